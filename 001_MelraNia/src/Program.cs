@@ -1,0 +1,97 @@
+using System;
+using System.Windows.Forms;
+using System.Reflection;
+using DevExpress.UserSkins;
+using DevExpress.Skins;
+using System.Runtime.InteropServices;
+using MelraNia.Common;
+
+namespace MelraNia
+{
+    static class Program
+    {
+        const int SW_SHOWNORMAL = 1;
+
+        [DllImport("User32", EntryPoint = "FindWindow")]
+        private static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
+
+        //设置此窗体为活动窗体。
+        [DllImport("user32.dll")]
+        public static extern void SetForegroundWindow(IntPtr hWnd);
+        
+        //调用ShowWindow函数来还原主窗体。
+        [DllImport("user32.dll")]
+        public static extern bool ShowWindow(IntPtr hWnd, int nCmdShow);
+
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Counts running processes whose name contains the marker but not "Server"; the count
+            // includes this process, so more than one means another client copy is running.
+            int procCnt = 0;
+            System.Diagnostics.Process[] arrProcesses = System.Diagnostics.Process.GetProcesses();
+
+            for (int i = 0; i < arrProcesses.Length; i++)
+            {
+                if ((arrProcesses[i].ProcessName.IndexOf("TelvaBex") >= 0) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
+                {
+                    try
+                    {
+                        // MainModule can throw for processes that belong to other users or differ
+                        // in bitness; those are skipped and left uncounted.
+                        if ((arrProcesses[i].MainModule.FileVersionInfo.FileName.IndexOf("TelvaBex") >= 0) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
+                        {
+                            procCnt++;
+                        }
+                    }
+                    catch (Exception)
+                    {}
+                }
+            }
+            // When the ADMINX marker file exists, multiple copies are allowed. This check runs
+            // before svCurPath is assigned further down, so it uses whatever value svCurPath holds
+            // at that point.
+            if (!Common.Util.FileExists(DM6.svCurPath + "ADMINX"))
+            {
+                if (procCnt > 1)
+                {
+                    // A launcher form is built only to read its caption, which FindWindow uses to
+                    // locate the running copy's window.
+                    TaxLauncher tc = new TaxLauncher(null);
+                    IntPtr index = FindWindow(null, tc.Text);
+                    tc = null;
+                    // Restores the window if it is minimized, then brings it to the front before
+                    // this copy exits.
+                    ShowWindow(index, SW_SHOWNORMAL);
+                    SetForegroundWindow(index);
+                    return;
+                }
+            }
+
+
+            Assembly asm = typeof(SkinProject1).Assembly;
+            SkinManager.Default.RegisterAssembly(asm);
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            BonusSkins.Register();
+            SkinManager.EnableFormSkins();
+
+            // The executable name is stripped from the full path, leaving its folder with a
+            // trailing separator, so that file names can be appended directly.
+            DM6.svCurPath = Application.ExecutablePath.Replace("MelraNia.exe", "");
+            Application.Run(new Common.UserLogin());
+        }
+        public class SkinRegistration : System.ComponentModel.Component
+        {
+            public SkinRegistration()
+            {
+                SkinManager.Default.RegisterAssembly(typeof(SkinProject1).Assembly);
+            }
+
+        }
+    }
+}

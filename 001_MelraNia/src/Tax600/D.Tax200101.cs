@@ -1,0 +1,370 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+
+namespace MelraNia.Tax600
+{
+    public partial class neoAddTax200101 : Common.NEOIC_FORM
+    {
+        /// <summary>
+        /// Fields without an access modifier are private to this class. This is a partial class, so
+        /// a field name declared here cannot be declared again in any other declaration of the same
+        /// type. None of these fields is initialized here, so reference fields stay null until
+        /// something assigns them.
+        /// </summary>
+        ComData.StringList AList;
+        string FCurrPath;
+        /// <summary>
+        /// r and Dummy start as null, so calling a string method on either before it is assigned
+        /// throws NullReferenceException.
+        /// </summary>
+        string r;
+        string Dummy;
+
+        /// <summary>
+        /// Both doubles start at 0 and keep whatever value was last assigned for the life of the
+        /// form instance.
+        /// </summary>
+        double sGasanDate;
+        double sGasanDate2;
+
+        /// <summary>
+        /// Controls are only declared here. Each must be created and added to a parent before its
+        /// properties or events are used. The declared type decides which DevExpress API is
+        /// available, so changing, for example, TextEdit to DateEdit changes what the calling code
+        /// can read.
+        /// </summary>
+        PanelControl panelControl27;
+        SimpleButton btnCal3;
+        LabelControl labelControl96;
+        TextEdit e30;
+        TextEdit e32;
+        TextEdit e31;
+        PanelControl panelControl31;
+        XtraTabPage n3;
+        LabelControl lbN2_Caption;
+        PanelControl panelControl24;
+        TextEdit e20;
+        TextEdit e22;
+        TextEdit e21;
+        LabelControl labelControl72;
+        SimpleButton btnCalMonth20;
+        LabelControl labelControl78;
+        LabelControl lb20_4;
+        LabelControl lb20_3;
+        LabelControl lbN2;
+        DateEdit e25;
+        TextEdit e413;
+        LabelControl labelControl65;
+        DateEdit e24;
+        PanelControl panelControl32;
+        PanelControl pnl4_;
+        LabelControl lbSingoGU40;
+        LabelControl labelControl87;
+        DateEdit e46;
+        DateEdit e45;
+        SimpleButton btnCalMonth40;
+        TextEdit e41_3;
+        LabelControl labelControl100;
+        LabelControl labelControl101;
+        LabelControl labelControl102;
+        TextEdit e44_;
+        TextEdit e40;
+        TextEdit e43_;
+        TextEdit e41_;
+        LabelControl labelControl103;
+        LabelControl labelControl104;
+        LabelControl labelControl105;
+        LabelControl labelControl106;
+        TextEdit e44;
+        LabelControl labelControl107;
+        TextEdit e43;
+        TextEdit e42;
+        SimpleButton btnCal4;
+        TextEdit e41;
+        LabelControl lbN4;
+        PanelControl panelControl34;
+        XtraTabPage n4;
+        /// <summary>
+        /// This is System.Windows.Forms.RadioButton, not a DevExpress editor. WinForms clears a
+        /// RadioButton automatically only when another RadioButton in the same parent container is
+        /// checked, so moving one to a different panel takes it out of its group.
+        /// </summary>
+        RadioButton rb221;
+        LabelControl labelControl74;
+        LabelControl labelControl69;
+        TextEdit e14;
+        LabelControl labelControl70;
+        TextEdit e13;
+        TextEdit e12;
+        SimpleButton btnCalDay;
+        LabelControl labelControl44;
+        LabelControl labelControl43;
+        DateEdit e54;
+        DateEdit e53;
+        TextEdit e52;
+        TextEdit e11_;
+        LabelControl labelControl66;
+        LabelControl labelControl67;
+        LabelControl labelControl68;
+        SimpleButton btnCal5;
+        TextEdit e51;
+        LabelControl labelControl40;
+        TextEdit e50;
+        LabelControl labelControl64;
+        TextEdit e14_;
+        TextEdit e10;
+        TextEdit e13_;
+        SimpleButton btnCal1;
+        TextEdit e11;
+        LabelControl lbSingoGU20;
+        PanelControl panelControl26;
+        SimpleButton btnCal2;
+        PanelControl pnl2_;
+        PanelControl panelControl22;
+        XtraTabPage n2;
+        LabelControl labelControl45;
+        LabelControl labelControl46;
+        LabelControl labelControl49;
+        LabelControl labelControl55;
+        LabelControl labelControl56;
+        LabelControl labelControl57;
+        LabelControl labelControl58;
+        LabelControl labelControl59;
+        LabelControl labelControl60;
+        LabelControl labelControl61;
+        LabelControl lbN1_Caption;
+        PanelControl panelControl21;
+        /// <summary>
+        /// nb, nb2 and nb4 are separate XtraTabControl instances. Each keeps its own selected page,
+        /// so changing the page in one leaves the others as they are.
+        /// </summary>
+        XtraTabControl nb;
+        XtraTabPage n7;
+        PanelControl panelcontrol;
+        PanelControl pnl7X;
+        SimpleButton btn20;
+        SimpleButton btn10;
+        LabelControl labelControl32;
+        LabelControl labelControl31;
+        LabelControl labelControl30;
+        LabelControl labelControl29;
+        LabelControl labelControl28;
+        LabelControl labelControl27;
+        LabelControl labelControl26;
+        LabelControl labelControl25;
+        LabelControl labelControl24;
+        LabelControl labelControl23;
+        LabelControl labelControl22;
+        LabelControl labelControl21;
+        LabelControl labelControl20;
+        LabelControl labelControl19;
+        LabelControl labelControl18;
+        LabelControl labelControl17;
+        LabelControl labelControl16;
+        LabelControl labelControl15;
+        LabelControl labelControl14;
+        LabelControl labelControl13;
+        LabelControl labelControl12;
+        LabelControl labelControl11;
+        SimpleButton btnCal7;
+        TextEdit e71;
+        LabelControl lbN7;
+        TextEdit e70;
+        PanelControl panelControl4;
+        LabelControl lbN7_Caption;
+        XtraTabPage n6;
+        PanelControl panelControl13;
+        SimpleButton btnCal6;
+        TextEdit e61;
+        TextEdit e60;
+        PanelControl panelControl15;
+        LabelControl lbN6_Caption;
+        XtraTabPage n5;
+        PanelControl panelControl16;
+        PanelControl panelControl18;
+        LabelControl lbN5;
+        XtraTabPage n1;
+        PanelControl panelControl19;
+        LabelControl labelControl63;
+        XtraTabPage n0;
+        PanelControl panelControl49;
+        PanelControl panelControl3;
+        SimpleButton btnPrint;
+        SimpleButton btnOK;
+        LabelControl labelControl1;
+        /// <summary>
+        /// Despite the cb prefix, cb1 to cb7 are RadioButtons, not check boxes. Within one parent
+        /// container only one of them stays checked at a time.
+        /// </summary>
+        RadioButton cb7;
+        RadioButton cb6;
+        RadioButton cb5;
+        RadioButton cb4;
+        RadioButton cb3;
+        RadioButton cb2;
+        RadioButton cb1;
+        PanelControl pnlMain;
+        LabelControl lbHint;
+        RadioButton rb222;
+        XtraTabControl nb2;
+        XtraTabPage nb2_0;
+        XtraTabPage nb2_1;
+        PanelControl panelControl2;
+        LabelControl labelControl2;
+        LabelControl lb20_2;
+        /// <summary>
+        /// rb211 and rb212 are RadioButtons, so they exclude each other only while they share a
+        /// parent container. If they are placed on different tab pages or panels, both can be
+        /// checked at once.
+        /// </summary>
+        RadioButton rb211;
+        RadioButton rb212;
+        LabelControl lb20_1;
+        XtraTabControl nb4;
+        XtraTabPage xtraTabPage1;
+        PanelControl panelControl5;
+        RadioButton rb422;
+        LabelControl labelControl3;
+        LabelControl lb40_4;
+        LabelControl lb40_3;
+        RadioButton rb421;
+        XtraTabPage xtraTabPage2;
+        PanelControl panelControl6;
+        /// <summary>
+        /// rb411 and rb412 follow the same rule: they exclude each other only while they share a
+        /// parent container.
+        /// </summary>
+        RadioButton rb412;
+        LabelControl lb40_1;
+        LabelControl labelControl47;
+        LabelControl lb40_2;
+        RadioButton rb411;
+        SimpleButton btnNext;
+        SimpleButton btnPrior;
+        PanelControl pl1;
+        LabelControl lb13;
+        /// <summary>
+        /// rb10 to rb13 follow the same parent-container rule as the other RadioButtons, so their
+        /// grouping depends on which panel holds them.
+        /// </summary>
+        RadioButton rb13;
+        LabelControl lb11;
+        LabelControl lb12;
+        RadioButton rb12;
+        RadioButton rb11;
+        RadioButton rb10;
+        TextEdit e52_1;
+        TextEdit e51_1;
+        LabelControl labelControl8;
+        LabelControl labelControl7;
+        LabelControl labelControl6;
+        LabelControl labelControl5;
+        LabelControl labelControl4;
+        LabelControl labelControl10;
+        LabelControl labelControl33;
+        LabelControl labelControl9;
+        LabelControl lbN6;
+        LabelControl labelControl35;
+        LabelControl lbN3;
+        LabelControl labelControl38;
+        LabelControl labelControl39;
+        LabelControl labelControl41;
+        LabelControl labelControl48;
+        LabelControl labelControl50;
+        LabelControl labelControl51;
+        LabelControl labelControl52;
+        LabelControl labelControl53;
+        LabelControl labelControl54;
+        LabelControl labelControl73;
+        LabelControl labelControl76;
+        LabelControl lbN4_Caption;
+        LabelControl lb90;
+        LabelControl lb75;
+        RadioButton rb90;
+        RadioButton rb75;
+        LabelControl lb30;
+        RadioButton rb30;
+        TextEdit e51_Temp;
+        SimpleButton btn51;
+        PanelControl panelControl1;
+        LabelControl labelControl79;
+        LabelControl labelControl82;
+        LabelControl labelControl80;
+        LabelControl labelControl81;
+        LabelControl labelControl83;
+        LabelControl labelControl84;
+        LabelControl labelControl85;
+        TextEdit e52_2;
+        TextEdit e51_2;
+        LabelControl lbCal1_2;
+        LabelControl lbCal1_1;
+        LabelControl lbCal1_Cal;
+        LabelControl lbCal1_4;
+        LabelControl lbCal1_3;
+        LabelControl lbCal1_Cal_;
+        LabelControl lbCal2_;
+        LabelControl lbCal2;
+        LabelControl lbCal3;
+        LabelControl lbCal3_;
+        LabelControl labelControl86;
+        LabelControl lbCal4_Cal;
+        LabelControl lbCal4_4;
+        LabelControl lbCal4_3;
+        LabelControl lbCal4_Cal_;
+        LabelControl lbCal4_2;
+        LabelControl lbCal4_1;
+        LabelControl lbCal6;
+        LabelControl lbCal6_;
+        LabelControl lbCal7;
+        LabelControl lbCal7_;
+        SimpleButton btnRemote;
+        PanelControl panelControl7;
+        PanelControl pnlGU7;
+        LabelControl labelControl88;
+        LabelControl lbX;
+        LabelControl labelControl90;
+        TextEdit g2;
+        TextEdit g1;
+        LabelControl labelControl91;
+        SimpleButton btnCalDay_G;
+        LabelControl labelControl92;
+        LabelControl labelControl94;
+        DateEdit gSDate;
+        DateEdit gBDate;
+        SimpleButton btnCal5_G;
+        TextEdit gResult;
+        TextEdit g1_Temp;
+        PanelControl pnlN5;
+        PanelControl pnlN5_Sub;
+        PanelControl pnlGU7_Sub;
+        LabelControl labelControl97;
+        TextEdit gResult_Sub;
+        LabelControl labelControl95;
+        LabelControl labelControl89;
+        LabelControl labelControl98;
+        LabelControl labelControl42;
+        PanelControl panelControl8;
+        LabelControl labelControl110;
+        LabelControl labelControl109;
+        PanelControl panelControl9;
+        LabelControl labelControl114;
+        LabelControl labelControl93;
+        PanelControl panelControl12;
+        LabelControl labelControl116;
+        LabelControl labelControl117;
+        PanelControl panelControl10;
+        LabelControl labelControl77;
+        LabelControl labelControl108;
+        LabelControl labelControl120;
+        PanelControl panelControl11;
+        LabelControl labelControl123;
+        PanelControl panelControl14;
+        LabelControl labelControl37;
+        LabelControl labelControl125;
+        LabelControl labelControl127;
+        LabelControl lbN1;
+        LabelControl labelControl112;
+        LabelControl lbN3_Caption;
+    }
+}
