@@ -113,7 +113,7 @@ namespace BranoMex.SDK.Server
         // The getter picks a random id on first read, so an unset id differs on every run and
         // earlier sessions won't be found again.
         if (fApplicationId == Guid.Empty)
-          fApplicationId = Guid.NewGuid();
+          ApplicationId = Guid.NewGuid();
 
         return fApplicationId;
       }
