@@ -52,7 +52,8 @@ namespace BranoMex.Everwood.Live {
   public enum LicenseValid {
     No = 0,
     Trial = 1,
-    Yes = 2
+    Yes = 2,
+    YesTrial = Trial
   }
 
   public enum ProductEdition {
@@ -68,7 +69,8 @@ namespace BranoMex.Everwood.Live {
   enum LicenseType {
     Error,
     Full,
-    Trial
+    Trial,
+    Payed = Full
   }
 
   enum LicenseResult {
@@ -86,6 +88,10 @@ namespace BranoMex.Everwood.Live {
     ReleaseLicenseRequired,
     Missing,
     BetaExpired,
+    Trial,
+    TrialReminder = TrialActive,
+    OutdatedLicense,
+    NoUpgradeAvailable
   }
 
   enum LicenseDialogAction {
@@ -102,6 +108,7 @@ namespace BranoMex.Everwood.Live {
 namespace BranoMex.Everwood.Live.Base {
 
   using System;
+  using System.Configuration;
   using System.IO;
   using System.Net;
   using System.Reflection;
@@ -109,6 +116,7 @@ namespace BranoMex.Everwood.Live.Base {
   using System.Xml;
   using Microsoft.Win32;
   using BranoMex.Mono.Helpers;
+  using Licensing;
 
   public enum LicenseDownloadResult {
     Success = 0,
@@ -118,7 +126,7 @@ namespace BranoMex.Everwood.Live.Base {
 
   [Obfuscation(Exclude = true, ApplyToMembers = false)]
   public static class LiveBase {
-    internal const string BASE_URL = "https://secure.vendor.example";
+    internal static readonly string BASE_URL = ServerSetting("AccountServerUrl", "https://secure.vendor.example");
     internal const string BASE_KEY = "Software\\BranoMex\\Everwood\\Live";
 
     internal static Statement ST;
@@ -128,6 +136,15 @@ namespace BranoMex.Everwood.Live.Base {
     private static bool fAccountSkipped;
     private static LicensedProducts fLicensedProducts;
     private static string fClientName;
+
+    /// <summary>
+    /// A server address from appSettings in BranoMex.Everwood.Live.dll.config beside this assembly;
+    /// without the file or the key the written address is used.
+    /// </summary>
+    internal static string ServerSetting(string aKey, string aDefault) {
+      var lSetting = ConfigurationManager.OpenExeConfiguration(typeof(LiveBase).Assembly.Location).AppSettings.Settings[aKey];
+      return lSetting != null ? lSetting.Value : aDefault;
+    }
 
     internal static string MachineID {
       get {
@@ -375,6 +392,10 @@ namespace BranoMex.Mono.Helpers {
     kNetworkDomain = -32764,
     kUserDomain = -32763,
     kClassicDomain = -32762
+  }
+
+  public enum MacFolderTypes : uint {
+    kApplicationSupportFolderType = 0x61737570 // 'asup'
   }
 
   public enum PlatformType {

@@ -183,7 +183,8 @@ namespace BranoMex.Everwood.Live
           {
             lPath = Path.Combine(fStorePath, lPath);
           }
-          ImportFromBlob(lPath, File.ReadAllBytes(lPath));
+          try { ImportFromBlob(lPath, File.ReadAllBytes(lPath)); }
+          catch (Exception) { } // a file that does not verify is passed over, the others still load
         }
       }
     }
@@ -680,7 +681,7 @@ namespace BranoMex.Everwood.Live
     public bool Download(String aUsername, String aPassword)
     {
       Byte[] lBuffer;
-      WebRequest lRequest = System.Net.HttpWebRequest.Create(String.Format(@"https://secure.licensing.example/api/licenses?name={0}&password={1}", HttpUtility.UrlEncode(aUsername), HttpUtility.UrlEncode(aPassword)));
+      WebRequest lRequest = System.Net.HttpWebRequest.Create(String.Format(Base.LiveBase.ServerSetting("LicenseDownloadUrl", @"https://secure.licensing.example") + "/api/licenses?name={0}&password={1}", HttpUtility.UrlEncode(aUsername), HttpUtility.UrlEncode(aPassword)));
       (lRequest as HttpWebRequest).AllowAutoRedirect = true;
       using (WebResponse lResp = lRequest.GetResponse())
       {

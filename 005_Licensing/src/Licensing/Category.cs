@@ -2,17 +2,23 @@ namespace Licensing
 {
 #region Enumerate
     /// <summary>
-    /// The values are fixed explicitly from 0 to 6.
+    /// The choice made in the trial and license dialog. The dialog's buttons set the second names;
+    /// the license check acts on the first. Cancel is 0, so closing the window cancels.
     /// </summary>
     public enum Category
     {
-        General = 0,
-        Network = 1,
-        Storage = 2,
-        Security = 3,
-        Display = 4,
-        Input = 5,
-        Audio = 6,
+        Cancel = 0,
+        KeepTrial = 1,
+        EnterSerialNumber = 2,
+        ImportLicense = 3,
+        Login = 4,
+        RequestLicense = 5,
+        PurchaseNecessary = 6,
+        Configure = 7,
+        UseTrial = KeepTrial,
+        EnterLicenseKey = EnterSerialNumber,
+        FixOutdatedSubscription = Login,
+        UseEarlierLicense = RequestLicense,
     }
 #endregion Enumerate
 }

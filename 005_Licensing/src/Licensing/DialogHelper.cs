@@ -20,7 +20,7 @@ namespace Licensing
             LicenseDialogs.ShowOwnedDialog(lExistingForm, false);
 
             if (descriptionText != null)
-                lExistingForm.TextBoxStatus.Text = descriptionText;
+                lExistingForm.StatusText.Text = descriptionText;
 
             bool lExecutionDone = false;
                 // The work runs through AsyncAction.Wrap while this thread pumps messages below,
@@ -64,8 +64,8 @@ namespace Licensing
                 // Value) or the title and then pump messages so the change is drawn. For example,
                 // (3, 10) shows 3 of 10.
                 codeToDo(
-                    (current, max) => { lExistingForm.ProgressBar.Maximum = max; lExistingForm.ProgressBar.Value = current; System.Windows.Forms.Application.DoEvents(); },
-                    new Action<string>(s => { lExistingForm.TextBoxTitle.Content = s; System.Windows.Forms.Application.DoEvents(); })
+                    (current, max) => { lExistingForm.InstallProgress.Maximum = max; lExistingForm.InstallProgress.Value = current; System.Windows.Forms.Application.DoEvents(); },
+                    new Action<string>(s => { lExistingForm.StatusLabel.Content = s; System.Windows.Forms.Application.DoEvents(); })
                     );
             }
             catch (Exception e)

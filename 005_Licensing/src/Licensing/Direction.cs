@@ -2,14 +2,14 @@ namespace Licensing
 {
 #region Enumerate
     /// <summary>
-    /// The values run clockwise from 0 to 3.
+    /// The state of the last update check.
     /// </summary>
     public enum Direction
     {
-        North = 0,
-        East = 1,
-        South = 2,
-        West = 3,
+        NotChecked = 0,
+        Skipped = 1,
+        LastCheckSucceeded = 2,
+        LastCheckFailed = 3,
     }
 #endregion Enumerate
 }

@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Interop;
 using BranoMex.Everwood.Live;
+using BranoMex.Everwood.Live.Base;
 
 namespace Licensing
 {
@@ -16,28 +17,28 @@ namespace Licensing
 			// Every status this loop handles returns on the first pass.
 			while (true)
 			{
-				var status = Level.Offline;
+				var status = LicenseDownloadResult.OtherError;
 				if (!silent)
 				{
 					DialogHelper.ShowDownloadingDialog(() => {
-						status = LiveBase.FetchLicenseStatus();
+						status = LiveBase.DoDownloadLicenses();
 					}, null);
 				}
 				else
 				{
-					status = LiveBase.FetchLicenseStatus();
+					status = LiveBase.DoDownloadLicenses();
 				}
 
 				switch (status)
 				{
-					case Level.Valid:
+					case LicenseDownloadResult.Success:
 						return true;
 
-					case Level.Invalid:
-						LiveBase.Token = null;
+					case LicenseDownloadResult.LoginFailed:
+						LiveBase.AccountToken = null;
 						return false;
 
-					case Level.Offline:
+					case LicenseDownloadResult.OtherError:
 						if (silent)
 						{
 							return false;

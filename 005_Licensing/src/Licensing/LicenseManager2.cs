@@ -8,6 +8,7 @@ namespace Licensing {
    using System.Web;
    using Microsoft.Win32;
    using BranoMex.Everwood.Live;
+   using BranoMex.Everwood.Live.Base;
    
    public static class LicenseManager2 {
       public const int DefaultPort = 6875;
@@ -140,7 +141,7 @@ namespace Licensing {
             return false;
          }
          String url = "http://{0}:{1}/getlicense?machineid={2}&ip={3}&machinename={4}&machineusername={5}&productname={6}&platform={7}&productversion={8}&builddate={9}&beta={10}";
-         url = String.Format(url, server.Host, server.Port, HttpUtility.UrlEncode(LiveBase.MachineId), HttpUtility.UrlEncode(GetLocalIPAddress()), HttpUtility.UrlEncode(Environment.MachineName), HttpUtility.UrlEncode(Environment.UserName), HttpUtility.UrlEncode(product.Name), HttpUtility.UrlEncode(product.Platform), productVersion, buildDate.ToString("yyyy-MM-dd"), !beta ? "false" : "true");
+         url = String.Format(url, server.Host, server.Port, HttpUtility.UrlEncode(LiveBase.MachineID), HttpUtility.UrlEncode(GetLocalIPAddress()), HttpUtility.UrlEncode(Environment.MachineName), HttpUtility.UrlEncode(Environment.UserName), HttpUtility.UrlEncode(product.Name), HttpUtility.UrlEncode(product.Platform), productVersion, buildDate.ToString("yyyy-MM-dd"), !beta ? "false" : "true");
          if (Live.UserName != null) {
             url = url + "&username=" + HttpUtility.UrlEncode(Live.UserName);
          }
@@ -182,10 +183,10 @@ namespace Licensing {
             return false;
          }
          String text;
-         text = LicenseManager.VerifyLicenseData(ref data);
+         text = Statement.LoadLicense(ref data);
          UInt32 signatureKey;
          
-         signatureKey = LicenseManager.tl(data);
+         signatureKey = Statement.HH(data);
          List<KeyValuePair<String, String>> sections = new List<KeyValuePair<String, String>>();
          Int32 position;
          
@@ -241,10 +242,10 @@ namespace Licensing {
                keyText = parts[1];
             }
          }
-         if (LicenseManager.tl(startDate.Ticks, signatureKey) != startSignature) {
+         if (Statement.HH2(startDate.Ticks, signatureKey) != startSignature) {
             sections = null;
          }
-         if (LicenseManager.tl(endDate.Ticks, signatureKey) != endSignature) {
+         if (Statement.HH2(endDate.Ticks, signatureKey) != endSignature) {
             sections.Clear();
          }
          if (keyText != signatureKey.ToString()) {

@@ -8,11 +8,12 @@ using System.Threading;
 using System.Linq;
 using System.Web;
 using BranoMex.Everwood.Live;
+using BranoMex.Everwood.Live.Base;
 
 namespace Licensing
 {
 	/// <summary>
-	/// Polls the version server, merges the answers into LiveBase.Catalog and raises VersionsChange
+	/// Polls the version server, merges the answers into LiveBase.LicensedProducts and raises VersionsChange
 	/// and Complete on the thread that last called Fetch.
 	/// </summary>
 	public static class LicenseService
@@ -34,23 +35,23 @@ namespace Licensing
 				// Java".
 				if (edition?.StartsWith("for ") == true)
 					edition = edition.Substring(4);
-				var candidate = new Pair<string, string>(name, edition);
-				BranoMex.Everwood.Live.LicensedProduct e;
+				var candidate = new Tuple<string, string>(name, edition);
+				BranoMex.Everwood.Live.Base.LicensedProduct e;
 				// Products are keyed by (name, edition), so the same product on two platforms gets
 				// two catalogue entries.
-				if (LiveBase.Catalog.Products.ContainsKey(candidate))
-				 e = LiveBase.Catalog.GetProduct(candidate);
+				if (LiveBase.LicensedProducts.Products.ContainsKey(candidate))
+				 e = LiveBase.LicensedProducts[candidate];
 				else {
-					e = new BranoMex.Everwood.Live.LicensedProduct();
+					e = new BranoMex.Everwood.Live.Base.LicensedProduct();
 				    e.Name = name;
 					e.Platform = edition;
 
 
-					LiveBase.Catalog.Products[candidate] = e;
+					LiveBase.LicensedProducts.Products[candidate] = e;
 				}
 
 				var version = p.Attribute("LatestVersion")?.Value;
-				var licensedBuild = BranoMex.Everwood.Live.LicensedProduct.GetBuildFromVersion(version);
+				var licensedBuild = BranoMex.Everwood.Live.Base.LicensedProduct.GetBuildFromVersion(version);
 				// LatestVersion only moves forward: a reply with an older or equal build leaves
 				// the stored version alone, while the URLs below are always overwritten.
 				if (licensedBuild > e.LatestVersionBuild) {
@@ -91,32 +92,32 @@ namespace Licensing
 				string internalName = null;
 				// The server may use a product's display name, so the first catalogue entry with
 				// that DisplayName supplies the internal Name tried as a second key.
-				foreach (var entry in LiveBase.Catalog.Products) {
+				foreach (var entry in LiveBase.LicensedProducts.Products) {
 					if (entry.Value.DisplayName == name) {
 						internalName = entry.Value.Name;
 						break;
 					}
 				}
 
-				var candidate = new Pair<string, string>(name, platform);
-				var alternate = internalName != null ? new Pair<string, string>(internalName, platform) : null;
-				BranoMex.Everwood.Live.LicensedProduct e;
-				if (LiveBase.Catalog.Products.ContainsKey(candidate))
-					e = LiveBase.Catalog.GetProduct(candidate);
-				else if (alternate != null && LiveBase.Catalog.Products.ContainsKey(alternate))
-					e = LiveBase.Catalog.GetProduct(alternate);
+				var candidate = new Tuple<string, string>(name, platform);
+				var alternate = internalName != null ? new Tuple<string, string>(internalName, platform) : null;
+				BranoMex.Everwood.Live.Base.LicensedProduct e;
+				if (LiveBase.LicensedProducts.Products.ContainsKey(candidate))
+					e = LiveBase.LicensedProducts[candidate];
+				else if (alternate != null && LiveBase.LicensedProducts.Products.ContainsKey(alternate))
+					e = LiveBase.LicensedProducts[alternate];
 				else {
-					e = new BranoMex.Everwood.Live.LicensedProduct();
+					e = new BranoMex.Everwood.Live.Base.LicensedProduct();
 					e.Name = name;
 					e.Platform = platform;
 					// A new entry is stored under the name as sent, not the internal name.
-					LiveBase.Catalog.Products[candidate] = e;
+					LiveBase.LicensedProducts.Products[candidate] = e;
 				}
 
 				var version = p.Attribute("version")?.Value;
 				var prerelease = p.Attribute("prerelease")?.Value == "true";
 				var expired = p.Attribute("expired")?.Value == "true";
-				var build = BranoMex.Everwood.Live.LicensedProduct.GetBuildFromVersion(version);
+				var build = BranoMex.Everwood.Live.Base.LicensedProduct.GetBuildFromVersion(version);
 				if (prerelease) {
 					if (build > e.LatestPrereleaseVersionBuild)
 						e.LatestPrereleaseVersion = version;
@@ -141,7 +142,7 @@ namespace Licensing
 
 		private static void UpdateAvailabilityIndicator()
 		{
-            Live.TrayBalloonEnabled = LiveBase.Catalog.Products.Values.Any(x => x.UpdateAvailable);
+            Live.TrayBalloonEnabled = LiveBase.LicensedProducts.Products.Values.Any(x => x.UpdateAvailable);
         }
 
 		internal static void OnCheckComplete() {
@@ -167,9 +168,9 @@ namespace Licensing
 		}
 		static void UpdateCheck(Action complete)
 		{
-            var uri = String.Format("https://secure.licensing.example" + kVersionsCgi + "?name={0}&machine={1}&client={2}", 
-                HttpUtility.UrlEncode(LiveBase.UserName),
-                HttpUtility.UrlEncode(LiveBase.MachineId),
+            var uri = String.Format(LiveBase.ServerSetting("UpdateServerUrl", "https://secure.licensing.example") + kVersionsCgi + "?name={0}&machine={1}&client={2}", 
+                HttpUtility.UrlEncode(LiveBase.AccountUsername),
+                HttpUtility.UrlEncode(LiveBase.MachineID),
                 HttpUtility.UrlEncode(LiveBase.ClientName)
                 );
 
@@ -191,10 +192,10 @@ namespace Licensing
 
 		static void LicenseCheck(Action complete)
 		{
-            var uri = String.Format("https://secure.licensing.example" + kDownloadsCgi + "?name={0}&token={1}&machine={2}&client={3}", 
-			                        HttpUtility.UrlEncode(LiveBase.UserName),
-			                        HttpUtility.UrlEncode(LiveBase.Token),
-			                        HttpUtility.UrlEncode(LiveBase.MachineId),
+            var uri = String.Format(LiveBase.ServerSetting("UpdateServerUrl", "https://secure.licensing.example") + kDownloadsCgi + "?name={0}&token={1}&machine={2}&client={3}", 
+			                        HttpUtility.UrlEncode(LiveBase.AccountUsername),
+			                        HttpUtility.UrlEncode(LiveBase.AccountToken),
+			                        HttpUtility.UrlEncode(LiveBase.MachineID),
 			                        HttpUtility.UrlEncode(LiveBase.ClientName)
 			                       );
 

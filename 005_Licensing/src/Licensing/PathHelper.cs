@@ -1,15 +1,16 @@
 using System;
 using System.Runtime.InteropServices;
+using Licensing;
 
-namespace Licensing
+namespace BranoMex.Mono.Helpers
 {
-	public partial class PathHelper
+	public partial class MacFolders
 	{
 		private const int PosixPathStyle = 0;
 		const string CoreServicesPath = "/System/Library/Frameworks/CoreServices.framework/Versions/A/CoreServices";
 
 		[DllImport(CoreServicesPath)]
-		extern static private short FSFindFolder(ErrorCode domain, uint folderType, bool createFolder, out FileSystemRef foundRef);
+		extern static private short FSFindFolder(MacDomains domain, MacFolderTypes folderType, bool createFolder, out FileSystemRef foundRef);
 
 		[DllImport(CoreFoundationInterop.CoreFoundationPath)]
 		extern static private IntPtr CFURLCreateFromFSRef(IntPtr allocator, ref FileSystemRef fsRef);
@@ -31,7 +32,7 @@ namespace Licensing
 		/// Resolves a macOS folder for the given domain and folder type to a POSIX path. Any
 		/// nonzero FSFindFolder status throws, with domain, type and status in the message.
 		/// </summary>
-		static public string GetFolderPath(ErrorCode domain, uint folderType)
+		static public string GetFolder(MacDomains domain, MacFolderTypes folderType)
 		{
 			var err = FSFindFolder(domain, folderType, false, out var @ref);
 			if (err != 0)
@@ -78,6 +79,14 @@ namespace Licensing
 			}
 		}
 
+
+		/// <summary>
+		/// FSRef: 80 opaque bytes that FSFindFolder fills and CFURLCreateFromFSRef reads.
+		/// </summary>
+		[StructLayout(LayoutKind.Sequential, Size = 80)]
+		private struct FileSystemRef
+		{
+		}
 
 		/// <summary>
 		/// Mirrors CFRange as two native-width fields, so the layout matches in both 32-bit and

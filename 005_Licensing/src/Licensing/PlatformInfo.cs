@@ -1,49 +1,49 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace Licensing
+namespace BranoMex.Mono.Helpers
 {
 	/// <summary>
 	/// The platform is detected once, in the static constructor. The uname system name is read only
 	/// on non-Windows platforms and stays null otherwise.
 	/// </summary>
-	static public class PlatformInfo
+	static public class PlatformSupport
 	{
-		static private Step platform;
+		static private PlatformType platform;
 		static private string unameOutput;
 
-		static PlatformInfo()
+		static PlatformSupport()
 		{ 
 			switch (Environment.OSVersion.Platform)
 			{
 				case PlatformID.Win32NT:
 				case PlatformID.Win32S:
 				case PlatformID.Win32Windows:
-					platform = Step.Windows;
+					platform = PlatformType.Windows;
 					break;
 				case PlatformID.WinCE:
-					platform = Step.WindowsCE;
+					platform = PlatformType.WinCE;
 					break;
 				case PlatformID.Xbox:
-					platform = Step.Xbox;
+					platform = PlatformType.XBox;
 					break;
 				default:
 					unameOutput = ReadSystemName();
 					if (unameOutput == null)
 					{
-						platform = Step.Unknown;
+						platform = PlatformType.Unknown;
 					}
 					else if (unameOutput == "Linux")
 					{
-						platform = Step.Linux;
+						platform = PlatformType.Linux;
 					}
 					else if (unameOutput == "Darwin")
 					{
-						platform = Step.Mac;
+						platform = PlatformType.Mac;
 					}
 					else
 					{
-						platform = Step.OtherUnix;
+						platform = PlatformType.UnixUnknown;
 					}
 					break;
 			}
@@ -82,9 +82,9 @@ namespace Licensing
 			return null;
 		}
 
-		static public Step GetPlatform()
+		static public PlatformType Platform
 		{
-			return platform;
+			get { return platform; }
 		}
 
 		static public string GetUnameOutput()

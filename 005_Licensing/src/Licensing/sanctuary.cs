@@ -1,5 +1,6 @@
 using Microsoft.Win32;
 using BranoMex.Everwood.Live;
+using BranoMex.Everwood.Live.Base;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -50,24 +51,21 @@ namespace Licensing
         private readonly T1 second;
     }
 
-    [DefaultMember("Items")]
-    public class ProductRegistry
+    public class LicensedProducts
     {
-        [SpecialName]
-        public LicensedProduct GetProduct(Pair<string, string> key)
+        public LicensedProduct this[Tuple<string, string> key]
         {
-            return this.products[key];
+            get { return this.products[key]; }
         }
-        [SpecialName]
-        public Dictionary<Pair<string, string>, LicensedProduct> Products()
+        public Dictionary<Tuple<string, string>, LicensedProduct> Products
         {
-            return this.products;
+            get { return this.products; }
         }
-        public void LoadProducts()
+        public void LoadFromRegistry()
         {
             // A missing Products key leaves the dictionary empty. Each product subkey adds one
             // entry for each platform subkey, keyed by (product, platform).
-            using (RegistryKey productsKey = Registry.LocalMachine.OpenSubKey(ProductRegistry.ProductsKeyPath))
+            using (RegistryKey productsKey = Registry.LocalMachine.OpenSubKey(LicensedProducts.ProductsKeyPath))
             {
                 if (productsKey == null)
                 {
@@ -84,22 +82,22 @@ namespace Licensing
                             var info = new LicensedProduct();
                             info.DisplayName = displayName;
                             info.LoadFromRegistry(productName, platformName);
-                            this.products[new Pair<string, string>(productName, platformName)] = info;
+                            this.products[new Tuple<string, string>(productName, platformName)] = info;
                         }
                     }
                 }
             }
         }
         internal const string ProductsKeyPath = @"Software\BranoMex\Everwood\Live\Products";
-        private Dictionary<Pair<string, string>, LicensedProduct> products = new Dictionary<Pair<string, string>, LicensedProduct>();
+        private Dictionary<Tuple<string, string>, LicensedProduct> products = new Dictionary<Tuple<string, string>, LicensedProduct>();
     }
 
-    public static class LicenseChecker
+    public static class LicenseCheck
     {
         private static bool TestProductLicense(LicensedProduct product, Guid id, int build, DateTime buildDate, bool interactive, out bool isTrial)
         {
-            // Platform text is mapped to an index first and to a Kind second. An unknown platform
-            // leaves -1, which becomes Kind.None. Null, empty and "any" all map to Kind.Any.
+            // Platform text is mapped to an index first and to a ProductEdition second. An unknown platform
+            // leaves -1, which becomes ProductEdition.None. Null, empty and "any" all map to ProductEdition.Any.
             int num = -1;
             switch ((product.Platform == null) ? null : product.Platform.ToLowerInvariant())
             {
@@ -127,38 +125,38 @@ namespace Licensing
                     num = 5;
                     break;
             }
-            Kind productType;
+            ProductEdition productType;
             switch (num)
             {
                 case 0:
-                    productType = Kind.DotNet;
+                    productType = ProductEdition.NET;
                     break;
                 case 1:
-                    productType = Kind.Cocoa;
+                    productType = ProductEdition.OSX;
                     break;
                 case 2:
-                    productType = Kind.Delphi;
+                    productType = ProductEdition.Delphi;
                     break;
                 case 3:
-                    productType = Kind.C;
+                    productType = ProductEdition.C;
                     break;
                 case 4:
-                    productType = Kind.Java;
+                    productType = ProductEdition.Java;
                     break;
                 case 5:
-                    productType = Kind.Any;
+                    productType = ProductEdition.Any;
                     break;
                 default:
-                    productType = Kind.None;
+                    productType = ProductEdition.None;
                     break;
             }
             bool valid;
-            LicenseEntry entry;
+            License entry;
             // A ValidDemo result marks a trial, Valid marks a full licence, and any other result
             // is treated as unlicensed.
-            switch (LiveBase.licenseStore.tl(product.Name, productType, id, 0, build, interactive, buildDate, false, out entry))
+            switch (LiveBase.ST.ConfirmService(product.Name, productType, id, 0, build, interactive, buildDate, false, out entry))
             {
-                case Priority.ValidDemo:
+                case LicenseValid.YesTrial:
                     isTrial = true;
                     product.Trial = true;
                     product.Licensed = false;
@@ -168,15 +166,15 @@ namespace Licensing
                     }
                     else
                     {
-                        // This throws InvalidOperationException if ra() has no value. One minute
+                        // This throws InvalidOperationException if EndDate has no value. One minute
                         // is added before whole days are taken, so a trial ending in, say, 2 days
                         // 23 h 59 m 30 s counts as 3 days left.
-                        TimeSpan timeSpan = (entry.ra() - DateTime.UtcNow).Value;
+                        TimeSpan timeSpan = (entry.EndDate - DateTime.UtcNow).Value;
                         product.TrialDaysLeft = timeSpan.Add(TimeSpan.FromSeconds(60.0)).Days;
                     }
                     valid = true;
                     break;
-                case Priority.Valid:
+                case LicenseValid.Yes:
                     isTrial = false;
                     valid = true;
                     break;
@@ -200,13 +198,13 @@ namespace Licensing
             product.LicenseBuildNewerThanSubscription = !valid;
             if (entry != null)
             {
-                product.LicenseFileExpired = (entry.rd() < DateTime.Today);
-                product.LicenseAllowsBeta = entry.qy();
-                product.LicenseInfo = entry.rf()["LicenseInfo"];
-                product.LicenseAllowsRelease = entry.qz();
-                if (!(entry.rb() == null))
+                product.LicenseFileExpired = (entry.FileEndDate < DateTime.Today);
+                product.LicenseAllowsBeta = entry.AllowBeta;
+                product.LicenseInfo = entry.OtherProperties["LicenseInfo"];
+                product.LicenseAllowsRelease = entry.AllowFinal;
+                if (!(entry.SubscriptionEnd == null))
                 {
-                    product.LicenseSubscriptionExpired = (DateTime)entry.rb() < DateTime.Today;
+                    product.LicenseSubscriptionExpired = (DateTime)entry.SubscriptionEnd < DateTime.Today;
                 }
                 else
                 {
@@ -314,40 +312,40 @@ namespace Licensing
         {
             expires = default(DateTime);
             string text = language;
-            Kind productType;
+            ProductEdition productType;
             if (string.Equals(((text != null) ? text.ToLowerInvariant() : null), "delphi"))
             {
-                productType = Kind.Delphi;
+                productType = ProductEdition.Delphi;
             }
             else if (string.Equals(((text != null) ? text.ToLowerInvariant() : null), "xcode") || string.Equals(((text != null) ? text.ToLowerInvariant() : null), "os x") || string.Equals(((text != null) ? text.ToLowerInvariant() : null), "osx") || string.Equals(((text != null) ? text.ToLowerInvariant() : null), "cocoa"))
             {
-                productType = Kind.Cocoa;
+                productType = ProductEdition.OSX;
             }
             else if (string.Equals(((text != null) ? text.ToLowerInvariant() : null), "java"))
             {
-                productType = Kind.Java;
+                productType = ProductEdition.Java;
             }
             else if (string.Equals(((text != null) ? text.ToLowerInvariant() : null), "net"))
             {
-                productType = Kind.DotNet;
+                productType = ProductEdition.NET;
             }
             else if (string.Equals(((text != null) ? text.ToLowerInvariant() : null), "any"))
             {
-                productType = Kind.Any;
+                productType = ProductEdition.Any;
             }
             else
             {
-                productType = Kind.None;
+                productType = ProductEdition.None;
             }
-            LicenseEntry entry;
-            if (LiveBase.licenseStore.tl(productName, productType, Guid.Empty, 0, 0, interactive, DateTime.MinValue, false, out entry) == Priority.Valid)
+            License entry;
+            if (LiveBase.ST.ConfirmService(productName, productType, Guid.Empty, 0, 0, interactive, DateTime.MinValue, false, out entry) == LicenseValid.Yes)
             {
                 if (entry == null)
                 {
                     return 0;
                 }
-                expires = entry.rd();
-                DateTime? expiration = entry.ra();
+                expires = entry.FileEndDate;
+                DateTime? expiration = entry.EndDate;
                 bool? flag;
                 if (expiration == null)
                 {
@@ -365,7 +363,7 @@ namespace Licensing
                     return 0;
                 }
                 int result;
-                if (int.TryParse(entry.rf()["LicenseCount"], out result))
+                if (int.TryParse(entry.OtherProperties["LicenseCount"], out result))
                 {
                     return result;
                 }
@@ -373,30 +371,29 @@ namespace Licensing
             }
             return 0;
         }
-        private static Dictionary<Pair<string, string>, Pair<bool, bool>> cachedResults = new Dictionary<Pair<string, string>, Pair<bool, bool>>();
-        [SpecialName]
-        internal static Dictionary<Pair<string, string>, Pair<bool, bool>> CachedResults()
+        private static Dictionary<Tuple<string, string>, Pair<bool, bool>> cachedResults = new Dictionary<Tuple<string, string>, Pair<bool, bool>>();
+        internal static Dictionary<Tuple<string, string>, Pair<bool, bool>> LicenseCache
         {
-            return LicenseChecker.cachedResults;
+            get { return LicenseCheck.cachedResults; }
         }
-        public static bool CheckLicense(LicensedProduct product, Guid id, int build, DateTime buildDate, bool interactive, out bool isTrial, bool silent = false)
+        public static bool CheckLicenseForProduct(LicensedProduct product, Guid id, int build, DateTime buildDate, bool interactive, out bool isTrial, bool silent = false)
         {
             bool trialNoticeShown = false;
             bool keepTrial = false;
             // The one-time RequireLicense attempt below runs only when no results have been cached
             // yet in this process.
-            bool firstPass = LicenseChecker.CachedResults().Count == 0;
+            bool firstPass = LicenseCheck.LicenseCache.Count == 0;
             // This loop repeats until a path returns. The Serial, Import, Login and Request
             // choices in the dialog fall through to a new licence test.
             while (true)
             {
-                if (LicenseChecker.TestProductLicense(product, id, build, buildDate, interactive, out isTrial) && !isTrial)
+                if (LicenseCheck.TestProductLicense(product, id, build, buildDate, interactive, out isTrial) && !isTrial)
                 {
                     return true;
                 }
                 // Passing true here skips Sanctuary activation when an activated ID that the
                 // product lists is already stored.
-                if (LicenseChecker.TryEmbarcaderoActivation(product, true))
+                if (LicenseCheck.TryEmbarcaderoActivation(product, true))
                 {
                     return true;
                 }
@@ -406,7 +403,7 @@ namespace Licensing
                 }
                 // Here a licence request runs, and the licence is tested again, only on the first
                 // pass and when no server is saved.
-                if (firstPass && !LicenseManager2.HasSavedServer() && BranoMex.Everwood.Live.Live.RequireLicense(false) && LicenseChecker.TestProductLicense(product, id, build, buildDate, interactive, out isTrial) && !isTrial)
+                if (firstPass && !LicenseManager2.HasSavedServer() && BranoMex.Everwood.Live.Live.RequireLicense(false) && LicenseCheck.TestProductLicense(product, id, build, buildDate, interactive, out isTrial) && !isTrial)
                 {
                     return true;
                 }
@@ -429,7 +426,7 @@ namespace Licensing
                     return true;
                 }
                 isTrial = false;
-                switch (LicenseChecker.ShowLicenseDialog(product, interactive))
+                switch (LicenseCheck.ShowLicenseDialog(product, interactive))
                 {
                     case Category.Cancel:
                         return false;
@@ -437,7 +434,7 @@ namespace Licensing
                         isTrial = true;
                         return true;
                     case Category.EnterSerialNumber:
-                        if (LicenseChecker.TryEmbarcaderoActivation(product, false))
+                        if (LicenseCheck.TryEmbarcaderoActivation(product, false))
                         {
                             return true;
                         }
@@ -446,10 +443,7 @@ namespace Licensing
                         BranoMex.Everwood.Live.Live.ImportLicenseFile();
                         break;
                     case Category.Login:
-                        using (LoginForm loginForm = new LoginForm())
-                        {
-                            loginForm.RunLogin(true);
-                        }
+                        BranoMex.Everwood.Live.Live.LoginDialog();
                         break;
                     case Category.RequestLicense:
                         BranoMex.Everwood.Live.Live.RequireLicense(false);
@@ -462,7 +456,7 @@ namespace Licensing
             bool isTrial;
             // A fresh Guid is passed on each call, and the current local time is used as the build
             // date.
-            bool result = LicenseChecker.CheckLicense(product, Guid.NewGuid(), build, DateTime.Now, true, out isTrial, false);
+            bool result = LicenseCheck.CheckLicenseForProduct(product, Guid.NewGuid(), build, DateTime.Now, true, out isTrial, false);
             return result;
         }
         private static Category ShowLicenseDialog(LicensedProduct product, bool interactive = false)
@@ -521,7 +515,7 @@ namespace Licensing
                 return false;
             }
             int activatedId;
-            bool flag5 = LicenseChecker.RunSanctuaryCheck(product, out activatedId);
+            bool flag5 = LicenseCheck.RunSanctuaryCheck(product, out activatedId);
             // A failed check clears the stored ID. The property setter also removes it from the
             // registry.
             if (flag5)

@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using Licensing;
+using BranoMex.Everwood.Live.Base;
 
 namespace BranoMex.Everwood.Live
 {

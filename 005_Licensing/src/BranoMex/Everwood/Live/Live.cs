@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Web;
 using Licensing;
+using BranoMex.Everwood.Live.Base;
 using Microsoft.Win32;
 
 namespace BranoMex.Everwood.Live
@@ -28,7 +29,7 @@ namespace BranoMex.Everwood.Live
 
 		private static IntPtr defaultHostHWND = IntPtr.Zero;
 
-		private static bool LoginDialog()
+		internal static bool LoginDialog()
 		{
 			var login = new LoginForm();
 			try
@@ -43,10 +44,10 @@ namespace BranoMex.Everwood.Live
 
 		private static void SaveAccount(string name, string newToken)
 		{
-			using (RegistryKey account = Registry.CurrentUser.CreateSubKey(LiveBase.RegistryBasePath + "\\Account"))
+			using (RegistryKey account = Registry.CurrentUser.CreateSubKey(LiveBase.BASE_KEY + "\\Account"))
 			{
-				LiveBase.UserName = name;
-				LiveBase.Token = newToken;
+				LiveBase.AccountUsername = name;
+				LiveBase.AccountToken = newToken;
 				account.SetValue("Username", name);
 				account.SetValue("Token", newToken);
 				account.DeleteValue("Skip", false);
@@ -55,7 +56,7 @@ namespace BranoMex.Everwood.Live
 
 		private static void MarkAccountSkipped()
 		{
-			using (RegistryKey account = Registry.CurrentUser.CreateSubKey(LiveBase.RegistryBasePath + "\\Account"))
+			using (RegistryKey account = Registry.CurrentUser.CreateSubKey(LiveBase.BASE_KEY + "\\Account"))
 			{
 				// Stored as a char. The constructor treats only the string "1" as skipped.
 				account.SetValue("Skip", '1');
@@ -70,7 +71,7 @@ namespace BranoMex.Everwood.Live
 		{
 			DateTime resetAt;
 
-			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(LiveBase.RegistryBasePath + "\\Delay"))
+			using (RegistryKey key = Registry.CurrentUser.CreateSubKey(LiveBase.BASE_KEY + "\\Delay"))
 			{
 				if (key != null)
 				{
@@ -111,12 +112,12 @@ namespace BranoMex.Everwood.Live
 
 		internal static string UserName
 		{
-			get { return LiveBase.UserName; }
+			get { return LiveBase.AccountUsername; }
 		}
 
 		internal static string Token
 		{
-			get { return LiveBase.Token; }
+			get { return LiveBase.AccountToken; }
 		}
 
 		internal static bool LoginSuppressed
@@ -127,7 +128,7 @@ namespace BranoMex.Everwood.Live
 
 		internal static bool CheckLicense(string name, string password, bool offlineOnly = false)
 		{
-			var tokenValid = Level.Offline;
+			var tokenValid = LicenseDownloadResult.OtherError;
 			if (offlineOnly == false)
 			{
 				// The same lookup runs inside the progress dialog when online, or directly when
@@ -136,28 +137,28 @@ namespace BranoMex.Everwood.Live
 					tokenValid = RequestToken(name, password);
 					// License status is fetched only after a token has been issued, so an Invalid
 					// result can come from either step.
-					if (tokenValid == Level.Valid)
-						tokenValid = LiveBase.FetchLicenseStatus();
+					if (tokenValid == LicenseDownloadResult.Success)
+						tokenValid = LiveBase.DoDownloadLicenses();
 				}, null);
 			}
 			else
 			{
 				tokenValid = RequestToken(name, password);
-				if (tokenValid == Level.Valid)
-					tokenValid = LiveBase.FetchLicenseStatus();
+				if (tokenValid == LicenseDownloadResult.Success)
+					tokenValid = LiveBase.DoDownloadLicenses();
 			}
 			switch (tokenValid)
 			{
-				case Level.Valid:
+				case LicenseDownloadResult.Success:
 					return true;
 
 				// Clearing the token makes HasCredentials false until the next login.
-				case Level.Invalid:
+				case LicenseDownloadResult.LoginFailed:
 					// The user's login is no longer valid
-					LiveBase.Token = null;
+					LiveBase.AccountToken = null;
 					return false;
 
-				case Level.Offline:
+				case LicenseDownloadResult.OtherError:
 					if (offlineOnly)
 					{
 						return false;
@@ -182,12 +183,12 @@ namespace BranoMex.Everwood.Live
 				var showResult = dialog.ShowDialog();
 				if (showResult.GetValueOrDefault())
 				{
-					result = LiveBase.LoadLicenseFile(dialog.FileName);
+					result = LiveBase.SaveNewLicense(dialog.FileName);
 				}
 			}
 			finally
 			{
-				(dialog as IDisposable)?.Dispose();
+				((object)dialog as IDisposable)?.Dispose();
 			}
 
 			return result;
@@ -206,8 +207,8 @@ namespace BranoMex.Everwood.Live
 				notifyIcon.Click += NotifyIcon_MouseClick;
 			}
 
-			LicenseService.AddStatusChangedHandler(LicenseService_StatusChanged);
-			LicenseService.CheckStatus(false, null);
+			LicenseService.VersionsChange += LicenseService_StatusChanged;
+			LicenseService.Fetch(false, null);
 		}
 
 		internal static bool ShowTrialNotice(string productName)
@@ -250,21 +251,21 @@ namespace BranoMex.Everwood.Live
 			return result;
 		}
 
-		public static Level RequestToken(string name, string password)
+		public static LicenseDownloadResult RequestToken(string name, string password)
 		{
-			var result = Level.Offline;
+			var result = LicenseDownloadResult.OtherError;
 			try
 			{
 				var request = (HttpWebRequest)HttpWebRequest.Create(new Uri(String.Format("{0}/api/gettoken.ashx?name={1}&password={2}&machine={3}&client={4}",
-					 LiveBase.ServerUrl, HttpUtility.UrlEncode(name), HttpUtility.UrlEncode(password), HttpUtility.UrlEncode(LiveBase.MachineId), HttpUtility.UrlEncode(LiveBase.ClientName))));
+					 LiveBase.BASE_URL, HttpUtility.UrlEncode(name), HttpUtility.UrlEncode(password), HttpUtility.UrlEncode(LiveBase.MachineID), HttpUtility.UrlEncode(LiveBase.ClientName))));
 				// A 401 reply throws WebException and maps to Invalid. Any other web failure maps
 				// to Offline.
 				using (var response = (HttpWebResponse)request.GetResponse())
 				{
 					if (response == null)
 					{
-						result = Level.Offline;
-						return Level.Offline;
+						result = LicenseDownloadResult.OtherError;
+						return LicenseDownloadResult.OtherError;
 					}
 
 					using (var sr = new StreamReader(response.GetResponseStream()))
@@ -275,15 +276,15 @@ namespace BranoMex.Everwood.Live
 						SaveAccount(name, token);
 					}
 
-					result = Level.Valid; // Returns a token
+					result = LicenseDownloadResult.Success; // Returns a token
 				}
 			}
 			catch (WebException ex)
 			{
-				result = Level.Offline;
+				result = LicenseDownloadResult.OtherError;
 				if ((ex.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.Unauthorized) // Credentials no longer valid.
 				{
-					result = Level.Invalid;
+					result = LicenseDownloadResult.LoginFailed;
 				}
 			}
 			return result;
@@ -304,38 +305,38 @@ namespace BranoMex.Everwood.Live
 			// Every status this loop handles returns on the first pass.
 			while (true)
 			{
-				var status = LiveBase.FetchLicenseStatus();
+				var status = LiveBase.DoDownloadLicenses();
 				switch (status)
 				{
-					case Level.Valid:
+					case LicenseDownloadResult.Success:
 						return true;
 
-					case Level.Invalid:
-					case Level.Offline:
+					case LicenseDownloadResult.LoginFailed:
+					case LicenseDownloadResult.OtherError:
 						return false;
 				}
 			}
 		}
 
-		public static Level FetchCertificate(out byte[] certificate)
+		public static LicenseDownloadResult FetchCertificate(out byte[] certificate)
 		{
-			var result = Level.Offline;
+			var result = LicenseDownloadResult.OtherError;
 			certificate = null;
 			try
 			{
-				certificate = LiveBase.DownloadFromServer("api/NLSCertificate.ashx");
+				certificate = LiveBase.DoDownloadBinaryFromServer("api/NLSCertificate.ashx");
 				if (certificate == null)
 				{
-					return Level.Offline;
+					return LicenseDownloadResult.OtherError;
 				}
 
-				result = Level.Valid;
+				result = LicenseDownloadResult.Success;
 			}
 			catch (WebException ex)
 			{
 				if ((ex.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.Unauthorized) // Credentials no longer valid.
 				{
-					result = Level.Invalid;
+					result = LicenseDownloadResult.LoginFailed;
 				}
 			}
 			catch (Exception)
@@ -358,7 +359,7 @@ namespace BranoMex.Everwood.Live
 
 		public static bool HasCredentials
 		{
-			get { return LiveBase.HasCredentials(); }
+			get { return LiveBase.HasAccount; }
 		}
 
 		public static bool TrayBalloonEnabled
@@ -368,7 +369,7 @@ namespace BranoMex.Everwood.Live
 		}
 
 		[Obfuscation(Exclude = true)]
-		public static bool ValidateLicense(String aString1, String aString2, Guid aGuid, Int32 aInt32, DateTime aDate, bool aBoolean, out bool aBoolean2)
+		public static bool LIP(String aString1, String aString2, Guid aGuid, Int32 aInt32, DateTime aDate, bool aBoolean, out bool aBoolean2)
 		{
 			// The license forms need an STA thread, so on any other apartment the call re-runs
 			// itself on a new STA thread and blocks until it finishes.
@@ -377,7 +378,7 @@ namespace BranoMex.Everwood.Live
 				var threadValid = false;
 				var threadRestricted = false;
 				var thread = new Thread(() => {
-					threadValid = ValidateLicense(aString1, aString2, aGuid, aInt32, aDate, aBoolean, out threadRestricted);
+					threadValid = LIP(aString1, aString2, aGuid, aInt32, aDate, aBoolean, out threadRestricted);
 				});
 				thread.SetApartmentState(ApartmentState.STA);
 				thread.Start();
@@ -390,12 +391,12 @@ namespace BranoMex.Everwood.Live
 
 			bool foundValue = false;
 			aBoolean2 = false;
-			var key = new Pair<string, string>(aString1, aString2);
+			var key = new Tuple<string, string>(aString1, aString2);
 			// Results are cached per (product name, edition) pair, so a second call returns the
 			// first outcome with no notice or form shown. ClearLicenseCache empties that cache.
-			if (LicenseChecker.CachedResults().ContainsKey(key))
+			if (LicenseCheck.LicenseCache.ContainsKey(key))
 			{
-				var info = LicenseChecker.CachedResults()[key];
+				var info = LicenseCheck.LicenseCache[key];
 				aBoolean2 = info.Second();
 				return info.First();
 			}
@@ -403,10 +404,10 @@ namespace BranoMex.Everwood.Live
 			var item = LiveBase.FindProduct(key);
 			if (item != null)
 			{
-				foundValue = LicenseChecker.CheckLicense(item, aGuid, aInt32, aDate, aBoolean, out aBoolean2, false);
+				foundValue = LicenseCheck.CheckLicenseForProduct(item, aGuid, aInt32, aDate, aBoolean, out aBoolean2, false);
 			}
 			// The outcome is cached even when it is false.
-			LicenseChecker.CachedResults()[key] = new Pair<bool, bool>(foundValue, aBoolean2);
+			LicenseCheck.LicenseCache[key] = new Pair<bool, bool>(foundValue, aBoolean2);
 
 			if (foundValue)
 			{
@@ -444,7 +445,7 @@ namespace BranoMex.Everwood.Live
 		[Obfuscation(Exclude = true)]
 		public static bool CheckLicenseCached(String aString1, String aString2, Guid aGuid, Int32 aInt32, DateTime aDate, bool aBoolean, out bool aBoolean2)
 		{
-			var result = LiveBase.ValidateLicenseCached(aString1, aString2, aGuid, aInt32, aDate, aBoolean, out aBoolean2);
+			var result = LiveBase.LIR(aString1, aString2, aGuid, aInt32, aDate, aBoolean, out aBoolean2);
 
 			return result;
 		}
@@ -452,7 +453,7 @@ namespace BranoMex.Everwood.Live
 		[Obfuscation(Exclude = true)]
 		public static void ClearLicenseCache()
 		{
-			LicenseChecker.CachedResults().Clear();
+			LicenseCheck.LicenseCache.Clear();
 		}
 
 		[Obfuscation(Exclude = true)]
@@ -464,7 +465,7 @@ namespace BranoMex.Everwood.Live
 
 			// A forced login always shows the form. Otherwise it shows only when there are no
 			// credentials and neither the stored Skip flag nor loginSuppressed is set.
-			if (aForce || (!HasCredentials && !LiveBase.SkipLoginPrompt && !loginSuppressed))
+			if (aForce || (!HasCredentials && !LiveBase.AccountSkipped && !loginSuppressed))
 			{
 				var login = new LoginForm();
 				result = login.RunLogin(aForce);

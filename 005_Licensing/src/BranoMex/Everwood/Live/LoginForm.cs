@@ -7,6 +7,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using BranoMex.Everwood.Live;
 using Licensing;
+using BranoMex.Everwood.Live.Base;
 
 namespace BranoMex.Everwood.Live
 {
@@ -43,12 +44,12 @@ namespace BranoMex.Everwood.Live
 				CancelButton.Visibility = Visibility.Collapsed;
 				// The first catalog product with at least one Branetec product ID counts as the
 				// license source; a null or empty ID array is treated as none.
-				var licensed = LiveBase.Catalog.AllProducts.Values
-					.Where(p => (p.BranetecProductIDs?.Length ?? 0) > 0)
+				var licensed = LiveBase.LicensedProducts.Products.Values
+					.Where(p => (p.EmbarcaderoProductIDs?.Length ?? 0) > 0)
 					.FirstOrDefault();
 				if (licensed != null)
 				{
-					BranetecVersionName = licensed.BranetecVersionName;
+					BranetecVersionName = licensed.EmbarcaderoVersionName;
 					NotLicensedText.Visibility = Visibility.Collapsed;
 					LicensedText.Visibility = Visibility.Visible;
 				}

@@ -7,6 +7,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Diagnostics;
 using Licensing;
+using BranoMex.Everwood.Live.Base;
 
 namespace BranoMex.Everwood.Live
 {
@@ -30,7 +31,7 @@ namespace BranoMex.Everwood.Live
 
 		public IEnumerable<LicensedProduct> LoadProducts()
 		{
-			var result = LiveBase.Catalog.AllProducts.Values.Where(p => p.Installed).OrderBy(p => p.ActualDisplayFullName);
+			var result = LiveBase.LicensedProducts.Products.Values.Where(p => p.Installed).OrderBy(p => p.ActualDisplayFullName);
 
 			return result;
 		}
@@ -93,7 +94,7 @@ namespace BranoMex.Everwood.Live
 			StatusText.Visibility = Visibility.Visible;
 			UpdateNoticeText.Visibility = Visibility.Collapsed;
 
-			LicenseService.ForceRefreshRemoteSync(true, RefreshRemoteSyncCompletion);
+			LicenseService.Fetch(true, RefreshRemoteSyncCompletion);
 		}
 
 		void HyperlinkButton_Click(object sender, RoutedEventArgs e)
@@ -107,7 +108,7 @@ namespace BranoMex.Everwood.Live
 			// The completion may come from a worker thread, so UI changes are marshalled to the
 			// dispatcher.
 			Dispatcher.Invoke(new UpdateViewDelegate(delegate {
-				if (LicenseService.UpdateCheckingServerErrored)
+				if (LicenseService.OfflineData)
 				{
 					StatusText.Text = LocalizedStrings.UpdateCheckedFailedForLicensed();
 					StatusText.Visibility = Visibility.Visible;

@@ -6,6 +6,7 @@ using System.Windows.Media.Animation;
 using System.Reflection;
 using System.Diagnostics;
 using Licensing;
+using BranoMex.Everwood.Live.Base;
 
 namespace BranoMex.Everwood.Live
 {
@@ -93,7 +94,7 @@ namespace BranoMex.Everwood.Live
             // Same trial-path test as lPanelUseTrial, but for an expired trial.
             TrialExtendHintText.Visibility = Visible(!product.LicenseBuildNewerThanSubscription && product.CouldBeTrial != 0 && product.TrialExpired && lChoice != Category.UseEarlierLicense && lChoice != Category.Configure);
 
-            SerialNumberText.Visibility = Visible(product.AcceptsBranetecSerialNumber && LicenseChecker.SanctuaryFileExists(product));
+            SerialNumberText.Visibility = Visible(product.AcceptsEmbarcaderoSerialNumber && LicenseCheck.SanctuaryFileExists(product));
 
             // Sign-in link and signed-in text are mutually exclusive on whether a username exists;
             // the two lines below split the signed-in case on whether a token is present.
@@ -164,8 +165,8 @@ namespace BranoMex.Everwood.Live
         [Obfuscation(Exclude = true)]
         public string ProductBranetecVersionName
         {
-            get { return fProduct.BranetecVersionName; }
-            set { fProduct.BranetecVersionName = value; }
+            get { return fProduct.EmbarcaderoVersionName; }
+            set { fProduct.EmbarcaderoVersionName = value; }
         }
 
         #endregion

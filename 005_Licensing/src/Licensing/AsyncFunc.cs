@@ -1,0 +1,35 @@
+using System;
+
+namespace Licensing
+{
+    internal static partial class AsyncWrappers
+    {
+        public partial class AsyncFunc<T>
+        {
+            /// <summary>
+            /// As AsyncAction.Complete: waits for the begun call, or runs the function here when
+            /// it was not begun, once; later calls return the same result.
+            /// </summary>
+            T Complete()
+            {
+                lock (this)
+                {
+                    if (Function != null)
+                    {
+                        Result = AsyncResult != null ? Function.EndInvoke(AsyncResult) : Function.Invoke();
+                        Function = null;
+                    }
+                    return Result;
+                }
+            }
+
+            /// <summary>
+            /// True for a function returned by Wrap.
+            /// </summary>
+            public static Boolean IsAsync(Func<T> function)
+            {
+                return function.Target is AsyncFunc<T>;
+            }
+        }
+    }
+}
