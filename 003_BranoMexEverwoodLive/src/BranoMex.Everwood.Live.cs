@@ -306,7 +306,6 @@ namespace BranoMex.Everwood.Live.Base {
         Console.WriteLine("Exception: '" + e.ToString() + "'");
         Console.WriteLine("The type failed to load: '" + e.TypeName + "'");
         Console.WriteLine("InnerException: '" + (e.InnerException != null ? e.InnerException.ToString() : null) + "'");
-        throw;
       }
       catch (Exception e) {
         Console.WriteLine("Exception: " + e.ToString());

@@ -14,7 +14,7 @@ namespace BranoMex.SDK
   /// HTTP client channel: each message is POSTed to TargetUrl and the response body is read back
   /// into the same message.
   /// </summary>
-  public class IpHttpClientChannel : IClientChannel
+  public partial class IpHttpClientChannel : IClientChannel
   {
     private readonly SslOptions fSslOptions = new SslOptions();
 

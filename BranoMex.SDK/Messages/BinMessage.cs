@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Text;
 
@@ -15,7 +16,7 @@ namespace BranoMex.SDK
   /// little-endian; WideString and Binary data are an Int32 length (-1 for a null Binary) and bytes.
   /// A server reads a request and writes its response with this class too.
   /// </summary>
-  public class BinMessage : IMessage
+  public class BinMessage : Component, IMessage
   {
     private const int SIGNATURE = 0x31584D42; // "BMX1"
     private const byte KIND_REQUEST = 0, KIND_RESPONSE = 1, KIND_EXCEPTION = 2;

@@ -9,9 +9,9 @@ namespace BuildInfo
 
     enum Kind
     {
-        First,
-        Second,
-        Third,
+        None,
+        Trial,
+        Licensed,
     }
 
     enum Category

@@ -24,7 +24,7 @@ namespace BuildInfo
         if (platform == PlatformID.Win32NT || platform == PlatformID.Win32S || platform == PlatformID.Win32Windows)
           valid = BranoMex.Everwood.Live.Live.LIP("BranoMex SDK", ".NET", ProductId, 8, BuildDate, IsEvenBuild(), out IsTrial);
         else
-          valid = BranoMex.Everwood.Live.Base.LiveBase.LIQ("BranoMex SDK", ".NET", ProductId, 8, BuildDate, IsEvenBuild(), ref IsTrial);
+          valid = BranoMex.Everwood.Live.Base.LiveBase.LIQ("BranoMex SDK", ".NET", ProductId, 8, BuildDate, IsEvenBuild(), out IsTrial);
 
         if (valid)
           CachedStatus = IsTrial ? Kind.Trial : Kind.Licensed;

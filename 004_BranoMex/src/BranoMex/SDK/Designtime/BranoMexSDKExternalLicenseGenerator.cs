@@ -57,7 +57,7 @@ namespace BranoMex.SDK.Designtime
     {
       if (!LicenseValidator.CachedStatus.HasValue)
       {
-        if (BranoMex.Everwood.Live.Base.LiveBase.LIR("BranoMex SDK", ".NET", LicenseValidator.ProductId, 8, LicenseValidator.BuildDate, LicenseValidator.IsEvenBuild(), ref LicenseValidator.IsTrial))
+        if (BranoMex.Everwood.Live.Base.LiveBase.LIR("BranoMex SDK", ".NET", LicenseValidator.ProductId, 8, LicenseValidator.BuildDate, LicenseValidator.IsEvenBuild(), out LicenseValidator.IsTrial))
           LicenseValidator.CachedStatus = LicenseValidator.IsTrial ? Kind.Trial : Kind.Licensed;
         else
           LicenseValidator.CachedStatus = Kind.None;
