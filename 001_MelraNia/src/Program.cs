@@ -4,7 +4,12 @@ using System.Reflection;
 using DevExpress.UserSkins;
 using DevExpress.Skins;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using MelraNia.Common;
+
+[assembly: InternalsVisibleTo("MelraNia.Tests")]
+[assembly: InternalsVisibleTo("Report.Tests")]
+[assembly: InternalsVisibleTo("Servers.Tests")]
 
 namespace MelraNia
 {
@@ -36,13 +41,13 @@ namespace MelraNia
 
             for (int i = 0; i < arrProcesses.Length; i++)
             {
-                if ((arrProcesses[i].ProcessName.IndexOf("TelvaBex") >= 0) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
+                if ((arrProcesses[i].ProcessName.IndexOf("MelraNia") >= 0) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
                 {
                     try
                     {
                         // MainModule can throw for processes that belong to other users or differ
                         // in bitness; those are skipped and left uncounted.
-                        if ((arrProcesses[i].MainModule.FileVersionInfo.FileName.IndexOf("TelvaBex") >= 0) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
+                        if ((arrProcesses[i].MainModule.FileVersionInfo.FileName.IndexOf("MelraNia") >= 0) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
                         {
                             procCnt++;
                         }

@@ -20,7 +20,7 @@ using Microsoft.Win32;
 
 namespace MelraNia
 {
-    public partial class TaxLauncher : NEOIC_FORM
+    public partial class TaxLauncher : LANNELIO_FORM
     {
         public static int Program_RegNumber = 962381942;
         public static string Program_Code = "009";

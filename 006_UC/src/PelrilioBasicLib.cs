@@ -11,13 +11,6 @@ namespace UC {
     //---------------------------------------------------------------------------------------------------------------
     using BranoMex.SDK;
 
-    public interface IBasicService {
-        int Sum(int A, int B);
-        System.Data.DataTable EXEC(string sStr);
-        string EXECNonQuery(string sStr);
-
-    }
-
     public class BasicService_Proxy : BranoMex.SDK.Proxy, IBasicService, IROService {
         public BasicService_Proxy(IMessage message, IClientChannel clientChannel) : base(message, clientChannel) {
         }
@@ -269,6 +262,7 @@ namespace UC {
             using (WebClient wc = new WebClient())
             {
                 wc.DownloadProgressChanged += wc_DownloadProgressChanged;
+                wc.DownloadFileCompleted += wc_DownloadFileCompleted;
                 wc.DownloadFileAsync(url, dest_dir + sFileName);
             }
         }
@@ -295,7 +289,12 @@ namespace UC {
             if (bComplete) return;
 
             proc1.Position = e.ProgressPercentage; proc1.Refresh();
-            if (e.ProgressPercentage == 100)
+        }
+
+        // A file counts as fetched when its download completes: no progress reaches 100% for an empty file.
+        void wc_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
+        {
+            if (e.Error == null && !e.Cancelled)
             {
                 bComplete = true;
 

@@ -185,6 +185,7 @@ namespace MelraNia.ComData
             // The embedded server opens the database file in this process. The connection is
             // closed again once the table is filled, so Execute has to reopen it.
             fb.ServerType = FbServerType.Embedded;
+            fb.ClientLibrary = "libfbclient.so.2";
             connection = new FbConnection(fb.ToString());
             connection.Open();
 
@@ -232,6 +233,7 @@ namespace MelraNia.ComData
             }
 
             fb.ServerType = FbServerType.Embedded;
+            fb.ClientLibrary = "libfbclient.so.2";
             connection = new FbConnection(fb.ToString());
             connection.Open();
 
@@ -332,6 +334,7 @@ namespace MelraNia.ComData
                     return;
                 }
                 fb.ServerType = FbServerType.Embedded;
+                fb.ClientLibrary = "libfbclient.so.2";
                 connection = new FbConnection(fb.ToString());
                 connection.Open();
             }
@@ -633,7 +636,7 @@ namespace MelraNia.ComData
         /// reversed: it checks whether the cell text occurs inside KeyValues. AcceptChanges clears
         /// dt's own row states, but ApplyUpdates does not use them.
         /// </summary>
-        public bool Locate(string KeyFields, string KeyValues, string Option)
+        public bool Locate(string KeyFields, string KeyValues, string Option = "")
         {
             int PRowFocus = RowFocus;
 
@@ -686,7 +689,7 @@ namespace MelraNia.ComData
 
 
 
-        public bool Locate(string KeyFields, string KeyValues, string KeyFields2, string KeyValues2, string Option)
+        public bool Locate(string KeyFields, string KeyValues, string KeyFields2, string KeyValues2, string Option = "")
         {
             RowFocus = -1;
 

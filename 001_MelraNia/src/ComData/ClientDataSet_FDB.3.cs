@@ -4,12 +4,8 @@ using MelraNia;
 using MelraNia.Common;
 namespace MelraNia.ComData
 {
-    public class ClientDataSet_FDB
+    public partial class ClientDataSet_FDB
     {
-        public string TableName; // 저장할 테이블 상수
-        public int RowFocus; // 저장할 Row 상수
-        public DataTable dt; // 원본데이터
-        public DataTable dt_org; // 변경할 데이터
         // insert 쿼리 생성
         public string InsertQuery(int opt = -1)
         {

@@ -236,4 +236,6 @@ namespace ComData
             this.Update();
         }
     }
+
+    public enum LabelBorderStyle { None, Top, Box, RoundRectangle }
 }

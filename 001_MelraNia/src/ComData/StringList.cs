@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using System.Data.SqlClient;
+using MelraNia.Common;
 
 using static MelraNia.Common.DB;
 using static MelraNia.Common.CommonVar;
@@ -967,6 +968,7 @@ namespace MelraNia.ComData
             fcsb.Password = DB.Password2;
             fcsb.Database = DB.Database2;
             fcsb.ServerType = FirebirdSql.Data.FirebirdClient.FbServerType.Embedded;
+            fcsb.ClientLibrary = "libfbclient.so.2";
             FirebirdSql.Data.FirebirdClient.FbConnection conn = new FirebirdSql.Data.FirebirdClient.FbConnection(fcsb.ToString());
             conn.Open();
             FirebirdSql.Data.FirebirdClient.FbTransaction transaction = conn.BeginTransaction();
@@ -1143,5 +1145,43 @@ namespace MelraNia.ComData
     {
         public string Name = "";
         public string Data = "";
+    }
+
+    /// <summary>
+    /// A list row: Name and Data, both starting as empty strings rather than null.
+    /// </summary>
+    public class StringListData
+    {
+        public string Name = "";
+        public string Data = "";
+    }
+
+    /// <summary>
+    /// What EXECList and EXECSqlList send to the data server, as XmlSerializer writes it: the
+    /// element names are the field names below.
+    /// </summary>
+    public class StringList_Send
+    {
+        public List<StringListData> sListData = new List<StringListData>();
+        public List<SqlListData> sSqlData = new List<SqlListData>();
+    }
+
+    /// <summary>
+    /// One parameterised statement: its text and its @parameters.
+    /// </summary>
+    public class SqlListData
+    {
+        public string CommandText = "";
+        public List<Param> Parameters = new List<Param>();
+    }
+
+    /// <summary>
+    /// One parameter: its name, its SqlDbType name and its value as neoStrToHex text.
+    /// </summary>
+    public class Param
+    {
+        public string Parameter = "";
+        public string ParameterType = "";
+        public string ParameterValue = "";
     }
 }

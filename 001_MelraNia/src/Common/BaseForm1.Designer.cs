@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Common
 {
-    public class BaseForm1 : NEOIC_FORM
+    public class BaseForm1 : LANNELIO_FORM
     {
         private System.ComponentModel.IContainer components = null;
 

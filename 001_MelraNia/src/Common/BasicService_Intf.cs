@@ -4,6 +4,18 @@ using BranoMex.SDK;
 using BranoMex.SDK.Types;
 
 namespace MelraNia.Common {
+  public interface IBasicService : IROService {
+    void EchoTypes(string inString, int inInt, bool inBoolean, DateTime inDateTime, double inDouble, string inWidestring, Binary inBinary, out string outString, out int outInt, out bool outBoolean, out DateTime outDateTime, out double outDouble, out string outWidestring, out Binary outBinary);
+    int Sum(int A, int B);
+    void CertifyUser(string Hddkey, string Mackey, string Procid, out bool ValidUser, out string custno);
+    void GetRegKey(string HddKey, string MacKey, string RegKey, string ComUser, string ComCpu, string ComRam, string ComOs, ref string RegCode, ref string saler, bool Timever);
+    void RegUser(string HddKey, string MacKey, string RegKey, string RegCode, string ComUser, string ComCpu, string ComRam, string ComOs, ref string RegOK, string saler);
+    void DemoKey(string HddKey, string MacKey, int ProcId, string Company, string Tel, ref string demokey);
+    System.Data.DataTable EXEC(string sStr);
+    string EXECNonQuery(string sStr);
+    void SENDMail(string sAddress, string sSubject, string sBody);
+  }
+
   public class BasicService_Proxy : Proxy, IBasicService {
     public BasicService_Proxy(IMessage message, IClientChannel clientChannel) : base(message, clientChannel) {}
 

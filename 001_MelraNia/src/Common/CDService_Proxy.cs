@@ -4,6 +4,14 @@ using BranoMex.SDK.Types;
 
 namespace MelraNia.Common
 {
+public interface ICDService : BranoMex.SDK.IROService {
+   System.Data.DataTable EXEC(String sID, String sStr, Boolean Encry = true, Boolean sShareId = false);
+   System.Data.DataTable EXECLOAD(String sID, String sStr);
+   String EXECNonQuery(String sID, String sStr);
+   String EXECList(String sID, System.Collections.Generic.List<MelraNia.ComData.StringListData> sStr);
+   String EXECSqlList(String sID, System.Collections.Generic.List<System.Data.SqlClient.SqlCommand> sStr);
+}
+
 public class CDService_Proxy : Proxy, ICDService, BranoMex.SDK.IROService {
    public CDService_Proxy(IMessage message, IClientChannel clientChannel) : base(message, clientChannel) {
    }

@@ -1,5 +1,3 @@
-using TelvaBex_TaxProcess;
-using TelvaBex_Wetax2;
 using MelraNia.ComData;
 using DevExpress.XtraEditors;
 using System;

@@ -59,8 +59,8 @@ namespace MelraNia.Common
             clientChannel = new IpHttpClientChannel();
             clientChannel.Password = "";
             clientChannel.SslOptions.Certificate = null;
-            clientChannel.TargetUrl = "http://203.0.113.10:18077/bin";
-            clientChannel.UserName = "http://203.0.113.10:18077/bin";
+            clientChannel.TargetUrl = System.Configuration.ConfigurationManager.AppSettings["DataServerUrl"] ?? "http://203.0.113.10:18077/bin";
+            clientChannel.UserName = clientChannel.TargetUrl;
 
 
 
@@ -334,27 +334,27 @@ namespace MelraNia.Common
 
         public static string UserId           = "SYSDBA";
         public static string Password         = "masterkey";
-        public static string Database         = DM6.svCurPath + "Data\\neoTax.FDB";
+        public static string Database         = (DM6.svCurPath + "Data\\neoTax.FDB").Replace('\\', Path.DirectorySeparatorChar);
 
 
         public static string UserId2          = "SYSDBA";
         public static string Password2        = "masterkey";
-        public static string Database2        = DM6.svCurPath + "Data\\neoPost.FDB";
+        public static string Database2        = (DM6.svCurPath + "Data\\neoPost.FDB").Replace('\\', Path.DirectorySeparatorChar);
 
 
         public static string roadUserId          = "SYSDBA";
         public static string roadPassword        = "masterkey";
-        public static string roadDatabase        = DM6.svCurPath + "Data\\roadPost.FDB";
+        public static string roadDatabase        = (DM6.svCurPath + "Data\\roadPost.FDB").Replace('\\', Path.DirectorySeparatorChar);
 
 
         public static string NtsUserId       = "SYSDBA";
         public static string NtsPassword     = "masterkey";
-        public static string NtsDatabase     = DM6.svCurPath + "Data\\neoapt.FDB";
+        public static string NtsDatabase     = (DM6.svCurPath + "Data\\neoapt.FDB").Replace('\\', Path.DirectorySeparatorChar);
 
 
         public static string MoctUserId         = "SYSDBA";
         public static string MoctPassword       = "masterkey";
-        public static string MoctDatabase       = DM6.svCurPath + "Data\\MoctApt.FDB";
+        public static string MoctDatabase       = (DM6.svCurPath + "Data\\MoctApt.FDB").Replace('\\', Path.DirectorySeparatorChar);
 
     }
 

@@ -195,6 +195,16 @@ namespace MelraNia.Common
             FShowDialog = false;
         }
 
+        /// <summary>
+        /// Prints a calculation log on the PrintLog report, whose _LOG parameter takes the log
+        /// text. pViewMode 0 is the preview, the others as in neoReport.
+        /// </summary>
+        public static void PrintLog(string sLog, int pViewMode)
+        {
+            vTStr.SetString("_LOG", sLog);
+            neoReport("PrintLog", pViewMode == 0 ? 1 : pViewMode);
+        }
+
         public static void SetComponent(Control[] s, bool bReadOnly, Object SC = null)
         {
             foreach(Control x in s)
@@ -1274,5 +1284,16 @@ namespace MelraNia.Common
         }
         public static List<Tuple<string, Font, Color>> WirteList_Help = new List<Tuple<string, Font, Color>>();
     }
+
+    /// <summary>
+    /// Reduction form kinds from GAM02: 1 the general form, then farmer, fisherman, start-up,
+    /// first home and factory relocation.
+    /// </summary>
+    enum JasanType { Ban = 1, Yong, Buk, Chum, Jang, Yang }
+
+    /// <summary>
+    /// Penalty-tax kinds: not filed, under-filed, then the two delay kinds.
+    /// </summary>
+    enum AddTaxMode { ZeroPay = 1, Little, Fix, Agree }
 
 }

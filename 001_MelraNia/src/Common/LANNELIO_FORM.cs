@@ -1,6 +1,5 @@
 #pragma warning disable  CS0108, CS0114, CS0472, CS0105
 
-using MelraNia.ComLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;

@@ -60,9 +60,9 @@ namespace MelraNia.Common
 
         public static string _gBcom = "주)샘플소프트";
 
-        public static void Init(StartMain Progress)
+        public static void Init(StartMain Progress = null)
 		{
-			clientChannel.TargetUrl = "http://203.0.113.10:8098/BIN";
+			clientChannel.TargetUrl = System.Configuration.ConfigurationManager.AppSettings["KeyServerUrl"] ?? "http://203.0.113.10:8098/BIN";
 			clientMessage.ContentType = "application/octet-stream";
 			clientMessage.SerializerInstance = null;
 			BasicService = CoBasicService.Create(clientMessage, clientChannel);
@@ -608,9 +608,9 @@ namespace MelraNia.Common
 			vHddKey = Get_MacKey();
 
             vProcID = NumAdd(FProcID);
-            if (Util.FileExists(DM6.svCurPath + "neokey.ini"))
+            if (Util.FileExists(DM6.svCurPath + "neoKey.ini"))
             {
-                vFreeDate = Util.FileRead(FProcID, "RMV", DM6.svCurPath + "neokey.ini");
+                vFreeDate = Util.FileRead(FProcID, "RMV", DM6.svCurPath + "neoKey.ini");
 			}
 			FLicense = Util.NCopy(vHddKey, 1, 4) + "-" + Util.NCopy(vHddKey, 6, 4) + "-" + Util.NCopy(vProcID, 1, 4) + "-" + Util.NCopy(vProcID, 5, 1) + Util.NCopy(FProgramCode, 1, 3);
 			Compute();

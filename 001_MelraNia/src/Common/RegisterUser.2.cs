@@ -4,10 +4,8 @@ using System.Data;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RE.Common2;
 using DevExpress.Export;
 using MelraNia;
-using MelraNia.Common.Domain;
 using System.Text.RegularExpressions;
 using MelraNia.Tax600;
 using DevExpress.XtraEditors.ViewInfo;
@@ -18,7 +16,7 @@ namespace MelraNia.Common
     /// <summary>
     /// 신규회원 가입창
     /// </summary>
-    public partial class RegisterUser : NEOIC_FORM
+    public partial class RegisterUser : LANNELIO_FORM
     {
         private static string SqlFormat(string format, params object[] args)
         {

@@ -6,16 +6,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 using MelraNia.ComData;
-using MelraNia.Neoic;
 using MelraNia.Common;
 using DevExpress.XtraTab;
 using System.Drawing.Drawing2D;
-using Com;
 using Newtonsoft.Json;
 
 namespace MelraNia.Common
 {
-    public partial class RegisterUser : NEOIC_FORM
+    public partial class RegisterUser : LANNELIO_FORM
     {
         public String sMackey = "";
         public Boolean bResult = false;

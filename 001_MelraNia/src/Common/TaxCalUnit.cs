@@ -1,7 +1,6 @@
 using System;
 using BranoMex.SDK;
 using MelraNia.ComData;
-using MelraNia.ComServer;
 using System.Data;
 using FastReport;
 using DevExpress.XtraEditors;

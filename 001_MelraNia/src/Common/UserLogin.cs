@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Common
 {
-    public partial class UserLogin : NEOIC_FORM
+    public partial class UserLogin : LANNELIO_FORM
     {
         private bool mouseDown;
         private Point lastLocation;

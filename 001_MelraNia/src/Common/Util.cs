@@ -2838,7 +2838,7 @@ namespace MelraNia.Common
         }
 
         /// <summary>
-        /// Kills every process whose name and module path both contain "TelvaBex", including the
+        /// Kills every process whose name and module path both contain "MelraNia", including the
         /// current process.
         /// </summary>
         public static void ProgramKill()
@@ -2846,14 +2846,15 @@ namespace MelraNia.Common
             Process[] plist = Process.GetProcesses();
             for (int i = 0; i < plist.Length; i++)
             {
-                if (!(plist[i].ProcessName.IndexOf("TelvaBex") < 0))
+                if (!(plist[i].ProcessName.IndexOf("MelraNia") < 0))
                 {
 
                     try
                     {
                         // MainModule can throw for processes that cannot be accessed, which is why
-                        // the error is ignored.
-                        if (!(plist[i].MainModule.FileVersionInfo.FileName.IndexOf("TelvaBex") < 0))
+                        // the error is ignored. Under Mono the main module is the runtime, so this
+                        // process is also matched by its id.
+                        if (!(plist[i].MainModule.FileVersionInfo.FileName.IndexOf("MelraNia") < 0) || plist[i].Id == Process.GetCurrentProcess().Id)
                         {
                             plist[i].Kill();
                         }
@@ -3271,7 +3272,7 @@ namespace MelraNia.Common
                 //ip주소 가져오기.
                 try
                 {
-                    string externalip = new WebClient().DownloadString("http://ipinfo.io/ip").Trim();
+                    string externalip = new WebClient().DownloadString(System.Configuration.ConfigurationManager.AppSettings["OuterIpUrl"] ?? "http://ipinfo.io/ip").Trim();
 
                     return externalip;
                 }
@@ -3280,7 +3281,7 @@ namespace MelraNia.Common
 
                     // Fallback service. The address is the text between the first ':' and
                     // "</body>".
-                    string address = new WebClient().DownloadString("http://checkip.dyndns.org");
+                    string address = new WebClient().DownloadString(System.Configuration.ConfigurationManager.AppSettings["OuterIpUrl2"] ?? "http://checkip.dyndns.org");
 
                     string strbuff1 = address.Substring(address.IndexOf("</body>"), address.Length - address.IndexOf("</body>"));
 
@@ -3510,5 +3511,20 @@ namespace MelraNia.Common
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// The Util and neoFunction helpers in the extension form that some callers write, e.g.
+    /// value.GetStr("") or text.neoHexToStr(). Files that import Util with using static keep
+    /// calling the helpers by their plain names.
+    /// </summary>
+    static class UtilExtensions
+    {
+        public static string GetStr(this object obj, string sDefault = "") { return Util.GetStr(obj, sDefault); }
+        public static int Pos(this string Data1, string Data2, bool Check = false) { return Util.Pos(Data1, Data2, Check); }
+        public static string neoHexToStr(this string BUF) { return neoFunction.neoHexToStr(BUF); }
+        public static string neoStrToHex(this string BUF, bool Replace = false) { return neoFunction.neoStrToHex(BUF, Replace); }
+        public static void SetComponentValues(this Control[] AObject, string AValue, int ATag = 1, bool AllowNull = false) { neoFunction.SetComponentValues(AObject, AValue, ATag, AllowNull); }
+        public static string GetComponentValues(this Control[] AObject, int ATag = 1) { return neoFunction.GetComponentValues(AObject, ATag); }
     }
 }

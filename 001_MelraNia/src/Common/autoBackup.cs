@@ -8,7 +8,7 @@ using System.IO.Compression;
 
 namespace MelraNia.Common
 {
-    public class autoBackup : NEOIC_FORM
+    public class autoBackup : LANNELIO_FORM
     {
         public string FDrv = "";
         public string FPath = "";

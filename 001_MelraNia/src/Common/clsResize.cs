@@ -226,7 +226,7 @@ namespace MelraNia.Common
         /// whenever it is not 1.0. Bounds are rebuilt from stored originals, but column widths,
         /// card widths, tab widths and most fonts are multiplied from their current values.
         /// </summary>
-        public void _resize(double sWidth, double sHeight, double commonSize, NEOIC_FORM MainForm)
+        public void _resize(double sWidth, double sHeight, double commonSize, LANNELIO_FORM MainForm)
         {
             // Clearing here lets each repository item be scaled exactly once in this pass, while
             // still being eligible again on the next call.

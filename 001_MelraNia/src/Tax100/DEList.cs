@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax100
 {
-    public partial class DEList : MelraNia.Common.NEOIC_FORM
+    public partial class DEList : MelraNia.Common.LANNELIO_FORM
     {
         public bool fResult;
         ComData.ClientDataSet qryList = new ComData.ClientDataSet();

@@ -7,7 +7,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class Attorney : NEOIC_FORM
+    public partial class Attorney : LANNELIO_FORM
     {
 
         #region 전역변수

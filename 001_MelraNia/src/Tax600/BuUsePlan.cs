@@ -13,7 +13,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class BuUsePlan : NEOIC_FORM
+    public partial class BuUsePlan : LANNELIO_FORM
     {
         public StringList INPUTDATA2;
         public bool fResult = false;

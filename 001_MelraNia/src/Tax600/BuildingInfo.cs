@@ -20,7 +20,7 @@ namespace MelraNia.Tax600
   using System.Drawing;
 
   //---건축물 대장---//
-  public class BuildingInfo : NEOIC_FORM
+  public class BuildingInfo : LANNELIO_FORM
   {
     private StringList DataList;
     private PanelControl pnlBase;

@@ -10,7 +10,7 @@ using MelraNia.ComData;
 
 namespace MelraNia.Tax600
 {
-    public partial class CInfo : NEOIC_FORM
+    public partial class CInfo : LANNELIO_FORM
     {
         public bool fResult = false;
         public string InputList;

@@ -5,7 +5,7 @@ using DevExpress.Utils;
 
 namespace MelraNia.Tax600
 {
-    public partial class CInfo3 : NEOIC_FORM
+    public partial class CInfo3 : LANNELIO_FORM
     {
         private void InitializeComponent()
         {

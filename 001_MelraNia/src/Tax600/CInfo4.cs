@@ -5,7 +5,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class CInfo4 : NEOIC_FORM
+    public partial class CInfo4 : LANNELIO_FORM
     {
         public string InputList;
         public bool fResult = false;

@@ -15,7 +15,7 @@ namespace MelraNia.Tax600
     /// Dialog that totals materials, labour and expenses, less an excluded amount, and returns the
     /// total plus the encoded entries.
     /// </summary>
-    public class CList : NEOIC_FORM
+    public class CList : LANNELIO_FORM
     {
         public Boolean fResult = false;
         public Double fAmt = 0;

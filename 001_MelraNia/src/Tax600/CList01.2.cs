@@ -5,7 +5,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList01 : MelraNia.Common.NEOIC_FORM
+    public partial class CList01 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Totals are read-only with N0 masks, and an empty value shows as 0.

@@ -9,7 +9,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList01 : NEOIC_FORM
+    public partial class CList01 : LANNELIO_FORM
     {
         /// <summary>
         /// Amount editors share S2_EditValueChanged; empty amounts display as 0.

@@ -4,12 +4,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MelraNia.Class;
 using MelraNia.Common;
 using Newtonsoft.Json;
 
-using static MelraNia.Common.TaxClass;
-using static MelraNia.Function.SystemTool;
 
 using DevExpress.Utils;
 using DevExpress.XtraBars;

@@ -1,17 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MelraNia.Common.Helpers;
-using MelraNia.UserControls;
-using MelraNia.Tax600.Helpers;
 using MelraNia.Tax600;
-using MelraNia.Tax600.Schemas;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using MelraNia.Common;
-using MelraNia.Common.P2P;
-using MelraNia.SourceObserver;
 using FastReport;
 using FastReport.Export.Pdf;
 using Newtonsoft.Json;

@@ -11,7 +11,7 @@ using System.Management;
 
 namespace MelraNia.Tax600
 { 
-    public partial class CList01 : NEOIC_FORM
+    public partial class CList01 : LANNELIO_FORM
     {
         public bool fResult = false;
         public double fAmt = 0;
@@ -71,7 +71,6 @@ namespace MelraNia.Tax600
         private TextEdit textEdit10;
         private TextEdit textEdit65;
         private TextEdit textEdit67;
-        private IContainer components = null;
 
         public CList01(string InputList)
         {
@@ -156,15 +155,6 @@ namespace MelraNia.Tax600
         private void textEdit9_EditValueChanged(object sender, EventArgs e)
         {
 
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,15 +1,13 @@
 using System.Drawing;
 using System.Windows.Forms;
-using zetax.Report;
 using MelraNia.Common;
 using MelraNia.ComData;
-using MelraNia.Accounting.Reports.event_handler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList02 : NEOIC_FORM
+    public partial class CList02 : LANNELIO_FORM
     {
         #region InitializeComponent
         /// <summary>

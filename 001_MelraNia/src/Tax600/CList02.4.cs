@@ -7,11 +7,10 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO.Compression;
 using System.Windows.Forms;
-using static MelraNia.Engine;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList02 : MelraNia.Common.NEOIC_FORM
+    public partial class CList02 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Styles the 196x22 entry boxes, plus the read-only subtotal and total rows that tabbing

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList02 : MelraNia.Common.NEOIC_FORM
+    public partial class CList02 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Hex-packed values of all controls; filled only when the dialog closes with OK.

@@ -8,7 +8,7 @@ using DevExpress.XtraGrid;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList02 : MelraNia.Common.NEOIC_FORM
+    public partial class CList02 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Lays out labels, entry boxes and the read-only total, which shows 0 when empty.

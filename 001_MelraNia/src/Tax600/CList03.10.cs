@@ -17,9 +17,6 @@ using Newtonsoft.Json.Linq;
 
 
 
-using Neoic;
-using Neoic.Tax;
-using Neoic.IO_1_12_17;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
@@ -28,7 +25,7 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// P_S4_1 editors tab in steps of three (52 to 76); P_S4_1_25 is 35 high, so P_S4_1_26 sits

@@ -1,5 +1,5 @@
 namespace MelraNia.Tax600 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM {
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM {
         private void InitializeComponentPart18() {
             this.B_S4_2_6.Properties.AppearanceFocused.Options.UseBorderColor = true;
             this.B_S4_2_6.Properties.AppearanceFocused.Options.UseFont = true;

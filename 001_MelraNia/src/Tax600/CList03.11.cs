@@ -1,5 +1,4 @@
 using MelraNia.Common;
-using MelraNia.DAC;
 using MelraNia.Properties;
 using DevExpress.Skins;
 using DevExpress.Utils;
@@ -21,7 +20,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Fields sit 30 px apart at x=168 (P_S4_1_17 at y=514, P_S4_1_6 at y=184); TabIndex drops

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-	public partial class CList03 : MelraNia.Common.NEOIC_FORM
+	public partial class CList03 : MelraNia.Common.LANNELIO_FORM
 	{
 		private void InitializeComponentPart20()
 		{

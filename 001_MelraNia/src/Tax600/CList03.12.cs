@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 using FastReport;
-using Neoic.DAO;
 using DevExpress.XtraTreeList;
 using System.IO.Compression;
 using DevExpress.XtraEditors.Repository;
@@ -19,7 +18,7 @@ using RepositoryItem = DevExpress.XtraEditors.Repository.RepositoryItem;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : NEOIC_FORM
+    public partial class CList03 : LANNELIO_FORM
     {
         /// <summary>
         /// Each box raises S4_EditValueChanged; rows sit 30 px apart (y 604, 574, …) and TabIndex

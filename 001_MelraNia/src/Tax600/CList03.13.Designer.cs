@@ -6,7 +6,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : NEOIC_FORM
+    public partial class CList03 : LANNELIO_FORM
     {
         private void InitializeComponentPart23()
         {

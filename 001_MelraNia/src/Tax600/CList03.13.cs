@@ -1,5 +1,4 @@
 using MelraNia.Common;
-using MelraNia.DBClass;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -17,7 +16,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : NEOIC_FORM
+    public partial class CList03 : LANNELIO_FORM
     {
         /// <summary>
         /// Every S4_1_* amount box shares S4_EditValueChanged, so an edit in any row runs that

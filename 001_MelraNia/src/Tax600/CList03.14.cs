@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : NEOIC_FORM
+    public partial class CList03 : LANNELIO_FORM
     {
         /// <summary>
         /// AutoHeight is off so each editor keeps its fixed 22-pixel height.

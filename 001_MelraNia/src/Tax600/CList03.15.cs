@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using MelraNia.Classes;
 using MelraNia.Common;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -12,14 +11,11 @@ using DevExpress.XtraGrid.Views.Layout;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using BranoMex.SDK.Server;
-using MelraNia.DA;
 using DevExpress.Data;
-using MelraNia.Purchase.DAO;
-using MelraNia.Purchase.DA;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM
     {
         #region Initialize Component
 

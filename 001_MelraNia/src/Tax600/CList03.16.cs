@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Styles editors in this part; only S4_27 wires S4_EditValueChanged for recalculation.

@@ -7,21 +7,15 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using MelraNia.Common;
-using MelraNia.Common.Settings;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using static MelraNia.Common.Common;
 using DevExpress.XtraEditors.Repository;
-using MelraNia.Common.Forms;
 using FastReport;
-using MelraNia.Pop;
-using MelraNia.Common.Utils;
-using MelraNia.API.ServiceReference;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : Common.NEOIC_FORM
+    public partial class CList03 : Common.LANNELIO_FORM
     {
         private void InitializeComponentPart32()
         {

@@ -2,13 +2,12 @@ using MelraNia.Common;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using MelraNia.Main;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Localization;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : NEOIC_FORM
+    public partial class CList03 : LANNELIO_FORM
     {
 		/// <summary>
 		/// Subtotal boxes are read-only, skip tabbing, and show 0 when empty.

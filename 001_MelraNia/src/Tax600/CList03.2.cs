@@ -3,7 +3,7 @@ namespace MelraNia.Tax600
 {
     using System.Windows.Forms;
 
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM
     {
         #region Designer generated code
 

@@ -88,6 +88,7 @@ namespace MelraNia.Tax600
             this.S4_20.Size = new System.Drawing.Size(118, 22);
             this.S4_20.TabIndex = 286;
             this.S4_20.Tag = "1";
+            this.S4_20.EditValueChanged += new System.EventHandler(this.S4_EditValueChanged);
             // 
             // S4_21
             // 

@@ -1,6 +1,6 @@
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM
     {
         void InitializeComponentPart39()
         {

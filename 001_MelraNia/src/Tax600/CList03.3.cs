@@ -8,7 +8,7 @@ using MelraNia.Common;
 namespace MelraNia.Tax600
 {
 
-    public partial class CList03 : NEOIC_FORM
+    public partial class CList03 : LANNELIO_FORM
     {
         /// <summary>
         /// Captions and "won" unit labels are disabled, read-only and skipped by Tab.

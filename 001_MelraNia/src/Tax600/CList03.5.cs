@@ -1,5 +1,5 @@
 namespace MelraNia.Tax600 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM {
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM {
         /// <summary>
         /// Amount boxes all share S4_EditValueChanged; rows sit 30 pixels apart.
         /// </summary>

@@ -1,5 +1,5 @@
 namespace MelraNia.Tax600 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM {
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM {
         private void InitializeComponentPart11() {
             ((DevExpress.XtraEditors.Repository.RepositoryItem)S4_4_2.Properties).LookAndFeel.SkinName = "Neoic Style";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)S4_4_2.Properties).LookAndFeel.UseDefaultLookAndFeel = false;

@@ -1,6 +1,6 @@
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : MelraNia.Common.NEOIC_FORM
+    public partial class CList03 : MelraNia.Common.LANNELIO_FORM
     {
     #region 관리코드 어셈블립니다 지우지 마세요
 	private void InitializeComponentPart14()

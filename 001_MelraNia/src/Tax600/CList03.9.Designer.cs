@@ -2,7 +2,7 @@
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03: Common.NEOIC_FORM
+    public partial class CList03: Common.LANNELIO_FORM
     {
         /// <summary>
         /// Required method for Designer support - do not modify

@@ -4,19 +4,16 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 
 using MelraNia.Common;
-using MelraNia.rds;
-using MelraNia.rds.dbTable;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSplashScreen;
 
-using TE = MelraNia.rds.dbTable.Table_Enum;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList03 : NEOIC_FORM
+    public partial class CList03 : LANNELIO_FORM
     {
         /// <summary>
         /// AutoHeight is off, so each Size height holds. Rows sit 30 px apart, e.g. 694 then 724.

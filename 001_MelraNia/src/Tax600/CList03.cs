@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
-using static PeldaLix.com_function;
 using System.Data.SqlClient;
 using FastReport;
 using FastReport.Data;
 using DevExpress.Data.ExpressionEditor.Native;
-using MelraNia.ClassLib600;
 using MelraNia.Common;
 using MelraNia.ComData;
-using MelraNia.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

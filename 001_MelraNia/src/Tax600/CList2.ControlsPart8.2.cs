@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class CList02 : MelraNia.Common.NEOIC_FORM
+    public partial class CList02 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Amount editors share S3_EditValueChanged and show null as "0"; name editors use Hangul

@@ -11,19 +11,15 @@ using MelraNia.Common;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 using System.Drawing.Imaging;
-using Neoic_API;
 using Newtonsoft.Json.Linq;
-using static MelraNia.Tax600.Connections;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
-using static MelraNia.Tax600.Cal600;
-using MelraNia.Tax600.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class Cal600e : MelraNia.Common.NEOIC_FORM
+    public partial class Cal600e : MelraNia.Common.LANNELIO_FORM
     {
         #region InitializeComponentPart5
 

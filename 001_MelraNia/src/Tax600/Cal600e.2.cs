@@ -14,7 +14,7 @@ using MelraNia.Tax600;
 
 namespace MelraNia.Tax600
 {
-    public partial class Cal600e : MelraNia.Common.NEOIC_FORM
+    public partial class Cal600e : MelraNia.Common.LANNELIO_FORM
     {
         private void _SINDATE_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
         {

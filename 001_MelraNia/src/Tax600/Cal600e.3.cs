@@ -10,12 +10,10 @@ using FirebirdSql.Data.FirebirdClient;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
-using MelraNia.Property;
 
 using MelraNia.ComData;
 using DevExpress.XtraGrid.Columns;
 using FastReport;
-using MelraNia.DataModule;
 using FastReport.Data;
 using System.Data.SqlClient;
 using DevExpress.Data.Helpers;
@@ -25,7 +23,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace MelraNia.Tax600
 {
-    public partial class Cal600e : NEOIC_FORM
+    public partial class Cal600e : LANNELIO_FORM
     {
         private void tvGrid1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 
 using MelraNia.Common;
-using MelraNia.Class;
-using MelraNia.Tax;
 
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
@@ -17,7 +15,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 
 namespace MelraNia.Tax600 {
-    public partial class Cal600e : NEOIC_FORM {
+    public partial class Cal600e : LANNELIO_FORM {
 
         private void InitializeComponentPart7() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Cal600e));

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MelraNia.Common;
 using MelraNia.ComData;
 
-using MelraNia.Taxtio;
 
 using Newtonsoft.Json;
 using DevExpress.XtraBars;
@@ -23,13 +22,11 @@ using FastReport.Utils;
 using FastReport.Table;
 using DevExpress.XtraBars.Helpers;
 using System.Security.Policy;
-using MelraNia.Com;
 using DevExpress.XtraBars.Ribbon;
-using Neoic.Style1;
 
 namespace MelraNia.Tax600
 {
-    public partial class Cal600e : NEOIC_FORM
+    public partial class Cal600e : LANNELIO_FORM
     {
         DataTable GetJasan(int uid)
         {

@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class Cal600e : NEOIC_FORM
+    public partial class Cal600e : LANNELIO_FORM
     {
         /// <summary>
         /// Editable boxes share _CC15_1_EditValueChanged; _CC22 columns are read-only with no

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 namespace MelraNia.Tax600
 {
-    public partial class Cal600e : MelraNia.Common.NEOIC_FORM
+    public partial class Cal600e : MelraNia.Common.LANNELIO_FORM
     {
 		/// <summary>
 		/// Every editable box shares one change handler; read-only totals have none.

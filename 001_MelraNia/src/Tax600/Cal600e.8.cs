@@ -7,18 +7,14 @@ using System.Data.Odbc;
 using System.Net.Sockets;
 using MelraNia.Common;
 using FirebirdSql.Data.FirebirdClient;
-using MelraNia.DAO;
-using CheckPassword;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using MelraNia.Common.ClassCalUtility;
 
 using System.Xml.Serialization;
-using MelraNia.Common.ClassCalUtility.Win.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class Cal600e : NEOIC_FORM
+    public partial class Cal600e : LANNELIO_FORM
     {
         /// <summary>
         /// Any new property assignments belong above the closing EndInit and ResumeLayout calls,

@@ -15,7 +15,7 @@ namespace MelraNia.Tax600
     /// <summary>
     /// Summary description for Cal600e.
     /// </summary>
-    public partial class Cal600e : MelraNia.Common.NEOIC_FORM
+    public partial class Cal600e : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Creates every control and begins their init before the InitializeComponentPart2 to Part8

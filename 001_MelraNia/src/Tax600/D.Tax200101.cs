@@ -4,7 +4,7 @@ using DevExpress.XtraTab;
 
 namespace MelraNia.Tax600
 {
-    public partial class neoAddTax200101 : Common.NEOIC_FORM
+    public partial class neoAddTax200101 : Common.LANNELIO_FORM
     {
         /// <summary>
         /// Fields without an access modifier are private to this class. This is a partial class, so

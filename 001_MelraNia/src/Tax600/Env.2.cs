@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class Env : Common.NEOIC_FORM
+    public partial class Env : Common.LANNELIO_FORM
     {
         private void btnCancel_Click(object sender, EventArgs e)
         {

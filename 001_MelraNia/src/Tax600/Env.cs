@@ -6,7 +6,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-	public partial class Env:MelraNia.Common.NEOIC_FORM
+	public partial class Env:MelraNia.Common.LANNELIO_FORM
 	{
 		private DevExpress.XtraEditors.GroupControl groupControl1;
 		private DevExpress.XtraBars.Ribbon.BackstageViewControl pc;

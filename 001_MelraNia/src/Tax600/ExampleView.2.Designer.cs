@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class ExampleView : NEOIC_FORM
+    public partial class ExampleView : LANNELIO_FORM
     {
         #region 구성 요소 디자이너에서 생성한 코드
 

@@ -6,7 +6,7 @@ namespace MelraNia.Tax600
     {
         private void InitializeComponentPart5()
         {
-            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(Tax600.ExampleView));
+            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ExampleView));
             btnRemote.Appearance.Font = new System.Drawing.Font("Pretendard SemiBold", 9.75F);
             btnRemote.Appearance.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
             btnRemote.Appearance.Options.UseFont = true;

@@ -14,13 +14,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 
-using static MelraNia.SubForm.Util.Common;
 
-using MelraNia.SubForm.File;
 
 namespace MelraNia.Tax600
 {
-    public partial class ExampleView : MelraNia.Common.NEOIC_FORM
+    public partial class ExampleView : MelraNia.Common.LANNELIO_FORM
     {
         void InitializeComponentPart2()
         {

@@ -10,7 +10,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class FacilityList : MelraNia.Common.NEOIC_FORM
+    public partial class FacilityList : MelraNia.Common.LANNELIO_FORM
     {
         public bool fResult = false;
         private StringList FacilityList01 = new StringList();

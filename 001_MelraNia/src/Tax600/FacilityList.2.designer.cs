@@ -1,6 +1,6 @@
 namespace MelraNia.Tax600
 {
-    public partial class FacilityList : MelraNia.Common.NEOIC_FORM
+    public partial class FacilityList : MelraNia.Common.LANNELIO_FORM
     {
         private void InitializeComponentPart5()
         {

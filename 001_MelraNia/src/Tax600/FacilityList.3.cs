@@ -17,15 +17,12 @@ namespace MelraNia.Tax600
     public partial class FacilityList : Common.LANNELIO_FORM
     {
 
-        ClientDataSet qryMen600;
-        ClientDataSet qryJasan600;
 
 
         #region/      MoveNextControl
         /// <summary>
         /// Grid that last opened the edit popup; read by EditProc.
         /// </summary>
-        NeoGrid popupGrid;  
         #endregion
 
 
@@ -300,13 +297,10 @@ namespace MelraNia.Tax600
         }
 
         #endregion
-        ImageCollection imgCollect;
         /// <summary>
         /// One table per facility category. Printing reads each one through ListToString and builds
         /// a separate table for the report, so these are not handed to the report directly.
         /// </summary>
-        neoDataTable Elevator, Escalator, PowerFacility, Heat, Bath, AirCon, SafeBox, Lpg, Tank, Underground, Manhole, Sewerage, OilTank,
-                    OutParking, InParking, Building;
         #region/      ListAdd
         /// <summary>
         /// Starting rows are added once the form is shown, giving each category empty rows to type
@@ -668,6 +662,18 @@ namespace MelraNia.Tax600
             // only.
             barManager.ItemClick += EditProc;
             pm.ShowPopup(MousePosition);
+        }
+
+        /// <summary>
+        /// The hand cursor shows over the cells of the "관리" columns, whose button opens the menu
+        /// above. Most grids hand in their view; neoGrid4 and neoGrid13 hand in the grid itself.
+        /// </summary>
+        private void GridView1_MouseMove(object sender, MouseEventArgs e)
+        {
+            GridView view = sender as GridView ?? ((NeoGrid)sender).GetView;
+            if (view == null) return;
+            DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hi = view.CalcHitInfo(view.GridControl.PointToClient(Control.MousePosition));
+            view.GridControl.Cursor = (hi.InRowCell && hi.Column.Caption == "관리") ? Cursors.Hand : Cursors.Default;
         }
         /// <summary>
         /// Handles both popup items for the grid held in popupGrid. Both the delete and copy paths

@@ -13,7 +13,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace MelraNia.Tax600
 {
-    public partial class FacilityList : NEOIC_FORM
+    public partial class FacilityList : LANNELIO_FORM
     {
         /// <summary>
         /// Creates every control and starts BeginInit/SuspendLayout here; configuration then

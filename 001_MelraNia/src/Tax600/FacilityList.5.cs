@@ -14,7 +14,7 @@ using FastReport.Table;
 
 namespace MelraNia.Tax600
 {
-    public partial class FacilityList : NEOIC_FORM
+    public partial class FacilityList : LANNELIO_FORM
     {
         #region TelvaBex 포멧별 디자인 설정
         /// <summary>

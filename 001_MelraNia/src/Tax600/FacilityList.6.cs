@@ -16,7 +16,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class FacilityList : MelraNia.Common.NEOIC_FORM
+    public partial class FacilityList : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Sets up the facility grids; combo cells store codes like "0", and delete columns start

@@ -9,16 +9,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Repository;
 using MelraNia.Common;
-using MelraNia.Common._Popup;
 
-using MelraNia.Main;
 using Json = Newtonsoft.Json;
 using System.Collections.Generic;
-using MelraNia.Common.Const.ClassForJson;
 
 namespace MelraNia.Tax600
 {
-    public partial class FacilityList : NEOIC_FORM
+    public partial class FacilityList : LANNELIO_FORM
     {
         #region 디자이너 생성 코드
 

@@ -11,12 +11,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 
 using MelraNia.Common;
-using static MelraNia.Common.NRuleControl;
 using FastReport;
 
 namespace MelraNia.Tax600
 {
-    public partial class FacilityList : MelraNia.Common.NEOIC_FORM
+    public partial class FacilityList : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Must run last in form setup, since it ends initialization and resumes layout for every

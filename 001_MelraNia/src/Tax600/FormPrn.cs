@@ -7,7 +7,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class FormPrn : NEOIC_FORM
+    public partial class FormPrn : LANNELIO_FORM
     {
         private string svCurPath;
         private int Fi, Fj;

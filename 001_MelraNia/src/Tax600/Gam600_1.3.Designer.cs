@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    partial class Gam600_1 : NEOIC_FORM
+    partial class Gam600_1 : LANNELIO_FORM
     {
         private void InitializeComponentPart3()
 		{

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using NeoERTax;
-using NeoPRC;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using MelraNia.Common;

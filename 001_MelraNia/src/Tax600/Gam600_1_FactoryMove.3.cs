@@ -1,10 +1,7 @@
-using MelraNia.BaseCode;
-using MelraNia.BaseCode.SMV;
 using System;
 using System.Drawing;
 using System.Management;
 using System.Windows.Forms;
-using static MelraNia.Delegate.Del_DATA;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
 using MelraNia.Common;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class Gam600_1_FactoryMove : NEOIC_FORM
+    public partial class Gam600_1_FactoryMove : LANNELIO_FORM
     {
 
         #region Windows Form 디자이너에서 생성한 코드

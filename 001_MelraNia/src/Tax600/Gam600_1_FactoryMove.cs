@@ -6,7 +6,7 @@ using MelraNia.ComData;
 
 namespace MelraNia.Tax600
 {
-    public partial class Gam600_1_FactoryMove : NEOIC_FORM
+    public partial class Gam600_1_FactoryMove : LANNELIO_FORM
     {
         public StringList INPUTDATA2;
         private string law;

@@ -8,7 +8,7 @@ using MelraNia.ComData;
 
 namespace MelraNia.Tax600
 {
-    public partial class Gam600_1_FirstHouse_R : NEOIC_FORM
+    public partial class Gam600_1_FirstHouse_R : LANNELIO_FORM
     {
         public string InputList = "";
         public bool fResult = false;

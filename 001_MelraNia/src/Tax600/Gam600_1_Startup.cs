@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace MelraNia.Tax600
 {
-    public partial class Gam600_1_Startup : NEOIC_FORM
+    public partial class Gam600_1_Startup : LANNELIO_FORM
     {
 
         public string InputList;

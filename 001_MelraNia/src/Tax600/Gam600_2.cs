@@ -11,7 +11,7 @@ using MelraNia.ComData;
 
 namespace MelraNia.Tax600
 {
-    public partial class Gam600_2 : Common.NEOIC_FORM
+    public partial class Gam600_2 : Common.LANNELIO_FORM
     {
         public StringList INPUTDATA2;
         private ClientDataSet qryMen, qryJasan;

@@ -10,14 +10,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using MelraNia.ComData;
-using MelraNia.ReportForm;
 using MelraNia.Common;
 using MelraNia.Tax600;
 
 
 namespace MelraNia.Tax600
 {
-    public class GamView : NEOIC_FORM
+    public class GamView : LANNELIO_FORM
     {
         NeoGrid cxGrid1;
         GridView tvGrid1;

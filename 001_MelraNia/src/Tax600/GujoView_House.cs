@@ -5,7 +5,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-	public partial class GujoView_House : MelraNia.Common.NEOIC_FORM
+	public partial class GujoView_House : MelraNia.Common.LANNELIO_FORM
 	{
 		private TGujoRec_House ARec_temp;
 

@@ -21,7 +21,7 @@ using System.Drawing.Drawing2D;
 
 namespace MelraNia.Tax600
 {
-	public partial class HousebuildingAmt : NEOIC_FORM
+	public partial class HousebuildingAmt : LANNELIO_FORM
 	{
         public bool fResult = false;
 		private StringList DataList = new StringList();

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
@@ -15,7 +15,7 @@ using MelraNia.ComData;
 namespace MelraNia.Tax600
 {
     // 재산
-    public partial class Jasan600 : NEOIC_FORM
+    public partial class Jasan600 : LANNELIO_FORM
     {
         ClientDataSet qryMen600 = new ClientDataSet();
         ClientDataSet qryList = new ClientDataSet();

@@ -11,15 +11,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
-using MelraNia.Alert;
 using MelraNia.Common;
-using MelraNia.Node;
 using DevExpress.XtraTreeList;
 using System.Drawing.Text;
 
 namespace MelraNia.Tax600
 {
-	public class Jasan602Siga : MelraNia.Common.NEOIC_FORM
+	public class Jasan602Siga : MelraNia.Common.LANNELIO_FORM
 	{
 		private DevExpress.XtraEditors.GroupControl pnlBase;
 		private DevExpress.XtraEditors.PanelControl pnlMain;

@@ -16,7 +16,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class Jasan602d : NEOIC_FORM
+    public partial class Jasan602d : LANNELIO_FORM
     {
         /// <summary>
         /// Clearing only marks the dialog for deletion and closes it with OK. bDeleteButton also

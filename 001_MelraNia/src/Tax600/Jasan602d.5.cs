@@ -14,11 +14,10 @@ using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraGrid.Views.Card;
 
 using MelraNia.Common;
-using MelraNia.Tax;
 
 namespace MelraNia.Tax600
 {
-    public partial class Jasan602d : NEOIC_FORM
+    public partial class Jasan602d : LANNELIO_FORM
     {
         #region Initialize
         /// <summary>

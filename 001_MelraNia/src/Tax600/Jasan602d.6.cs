@@ -15,7 +15,7 @@ using System.Management;
 using Newtonsoft.Json;
 namespace MelraNia.Tax600
 {
-    public partial class Jasan602d : MelraNia.Common.NEOIC_FORM
+    public partial class Jasan602d : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Both grids' EDIT buttons share one click handler, and all line add/delete buttons share

@@ -17,7 +17,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace MelraNia.Tax600
 {
-    public partial class Jasan602d : NEOIC_FORM
+    public partial class Jasan602d : LANNELIO_FORM
     {
         //그리드의 기본 설정 부분
         void InitializeComponentPart4()

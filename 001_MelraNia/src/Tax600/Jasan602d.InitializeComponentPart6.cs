@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-  public partial class Jasan602d : MelraNia.Common.NEOIC_FORM
+  public partial class Jasan602d : MelraNia.Common.LANNELIO_FORM
   {
     /// <summary>
     /// Ends form setup; flags save as "1"/"0", and EndInit/ResumeLayout calls stay last.

@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace MelraNia.Tax600
 {
-    public partial class Jasan602d : NEOIC_FORM
+    public partial class Jasan602d : LANNELIO_FORM
     {
         #region Neo 생성자 자동생성 코드
         public Jasan602d(

@@ -9,7 +9,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class JasanView600 : NEOIC_FORM
+    public partial class JasanView600 : LANNELIO_FORM
     {
         #region		Private Var
 

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using MelraNia.Common;
 using MelraNia.ComData;
-using MelraNia.Etc;
-using MelraNia.Tax;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -17,7 +15,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace MelraNia.Tax600
 {
-    public partial class JasanView600_HeavyTax : NEOIC_FORM
+    public partial class JasanView600_HeavyTax : LANNELIO_FORM
     {
         #region >>> 속성 <<<
         public StringList dataList = new StringList();

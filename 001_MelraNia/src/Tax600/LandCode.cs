@@ -5,7 +5,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class LandCode : NEOIC_FORM
+    public partial class LandCode : LANNELIO_FORM
     {
         // 지목종류
         // 코드	이름

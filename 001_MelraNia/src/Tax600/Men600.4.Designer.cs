@@ -1,8 +1,5 @@
 using MelraNia.Common;
 using System;
-using static MelraNia.Common.ADOCDWIN;
-using static MelraNia.Common.Common;
-using static MelraNia.EORDER.Common.BaseInfos;
 
 namespace MelraNia.Tax600
 {

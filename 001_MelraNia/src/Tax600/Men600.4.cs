@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using MelraNia.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Base;
 using MelraNia.ComData;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
-using static MelraNia.Common.ChildFormHost;
 using DevExpress.XtraEditors.Controls;
 using System.Data.OleDb;
 using MelraNia.Tax600;
@@ -23,7 +23,7 @@ using DevExpress.XtraSplashScreen;
 
 namespace MelraNia.Tax600
 {
-    public partial class Men600 : NEOIC_FORM
+    public partial class Men600 : LANNELIO_FORM
     {
         /// <summary>
         /// Doubles single quotes so a value can sit inside a single-quoted SQL literal; null

@@ -7,9 +7,9 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing;
 using System.IO;
+using System.Data;
 
 using MelraNia.Common;
-using MelraNia.TaxCheck;
 using MelraNia.ComData;
 
 using DevExpress.XtraEditors;

@@ -15,7 +15,7 @@ using FirebirdSql.Data.FirebirdClient;
 
 namespace MelraNia.Tax600
 {
-	public partial class Men600 : NEOIC_FORM
+	public partial class Men600 : LANNELIO_FORM
 	{
 		private void btnAllProc_Click(object sender, EventArgs e)
 		{

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class Men600 : NEOIC_FORM
+    public partial class Men600 : LANNELIO_FORM
     {
         /// <summary>
         /// chkEdit, chkAddTax and chkHeavy share one handler; emSINGOGU stores "1" or "3", not

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;
-using Microsoft.Win32;
 using System.Data.SqlClient;
 using System.Management;
 using DevExpress.Utils;
@@ -13,7 +12,6 @@ using DevExpress.XtraLayout.Utils;
 using MelraNia.Common;
 using MelraNia.ComData;
 using DevExpress.XtraGrid.Views.Grid;
-using MelraNia.ComData.Properties;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -23,15 +21,13 @@ using DevExpress.XtraLayout.Helpers;
 using FastReport.Design.PageDesigners.Code;
 using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraTab;
-using MelraNia.Neoic.TaxWin.TaxForm;
 
 namespace MelraNia.Tax600
 {
-    public partial class Men600 : NEOIC_FORM
+    public partial class Men600 : LANNELIO_FORM
     {
         public ClientDataSet qryList = new ClientDataSet();
         private ClientDataSet qryJasan600 = new ClientDataSet();
-        private bool bSelDesel = false;
         private ComData.neoDataTable TaxRateTable;
         private ComData.neoDataTable JuTaxRateTable;
         private Men600Filter FilterForm;
@@ -253,10 +249,10 @@ namespace MelraNia.Tax600
         private void fn_FMCreate()
         {
             ComData.StringList StL = new ComData.StringList();
-            // The last filter is kept as text in Filter100.ini under the working path. When the
+            // The last filter is kept as text in Filter600.ini under the working path. When the
             // file does not exist, the memo keeps its current value and the filter form is built
             // from that.
-            string FilterFile = DM6.svCurPath + "Filter100.ini";
+            string FilterFile = DM6.svCurPath + "Filter600.ini";
             if (Util.FileExists(FilterFile)) emFilterData.EditValue = Util.GetStr(File.ReadAllText(FilterFile), "");
             StL.Text = neoFunction.neoHexToStr(Util.GetStr(emFilterData.EditValue, ""));
             // The filter form is only constructed from the saved filter text and then disposed at

@@ -14,12 +14,10 @@ using MelraNia.Common;
 
 using static MelraNia.Common.neoFunction;
 using static MelraNia.Common.Util;
-using static MelraNia.Common.CopyTable;
-using MelraNia.Common.UserControls;
 
 namespace MelraNia.Tax600
 {
-    public partial class Men600Filter : NEOIC_FORM
+    public partial class Men600Filter : LANNELIO_FORM
     {
         /// <summary>
         /// Vertical screen position set by the caller before showing the form, and applied in

@@ -10,7 +10,7 @@ namespace MelraNia.Tax600
 	/// <summary>
 	/// Summary description for Men600View_HeavyTax.
 	/// </summary>
-	public class Men600View_HeavyTax : NEOIC_FORM
+	public class Men600View_HeavyTax : LANNELIO_FORM
 	{
 		private string FJumin;
 		private DevExpress.XtraEditors.PanelControl pnlMain;

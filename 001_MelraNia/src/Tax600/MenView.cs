@@ -10,7 +10,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class MenView : MelraNia.Common.NEOIC_FORM
+    public partial class MenView : MelraNia.Common.LANNELIO_FORM
     {
         public int fResult;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class NewBuildingUsePlan : NEOIC_FORM
+    public partial class NewBuildingUsePlan : LANNELIO_FORM
     {
         /// <summary>
         /// Footer sums use #,##0.##, so 1234.567 shows as 1,234.57.

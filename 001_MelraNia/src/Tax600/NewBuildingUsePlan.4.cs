@@ -10,7 +10,7 @@ using DevExpress.Data.Browsing;
 using Newtonsoft.Json;
 namespace MelraNia.Tax600
 {
-    public partial class NewBuildingUsePlan : NEOIC_FORM
+    public partial class NewBuildingUsePlan : LANNELIO_FORM
     {
         /// <summary>
         /// Sets up the read-only total and label cells; none can be typed in or tabbed to.

@@ -9,7 +9,7 @@ using System.Net;
 
 namespace MelraNia.Tax600
 {
-    public class PostReg : NEOIC_FORM
+    public class PostReg : LANNELIO_FORM
     {
         public static string fPostReg;
         public static bool ResultTOJI;
@@ -1789,7 +1789,7 @@ namespace MelraNia.Tax600
             switch (e.Button.Index)
             {
                 case 0:
-                    DongView dv = new Tax600.DongView(Util.GetStr(eE.EditValue, ""), Util.GetStr(e3.EditValue, ""), false);
+                    DongView dv = new DongView(Util.GetStr(eE.EditValue, ""), Util.GetStr(e3.EditValue, ""), false);
                     dv.ShowDialog();
                     string sResult = dv.fResult;
                     if (sResult != "")

@@ -11,7 +11,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class PostView2 : NEOIC_FORM
+    public partial class PostView2 : LANNELIO_FORM
     {
         private void tvGrid1_KeyDown(object sender, KeyEventArgs e)
         {

@@ -1,6 +1,6 @@
 namespace MelraNia.Tax600
 {
-    public partial class PostView2 : MelraNia.Common.NEOIC_FORM
+    public partial class PostView2 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// 필수 디자이너 변수입니다.

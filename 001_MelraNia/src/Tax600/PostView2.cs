@@ -12,7 +12,7 @@ using DevExpress.XtraTab;
 
 namespace MelraNia.Tax600
 {
-    public partial class PostView2 : NEOIC_FORM
+    public partial class PostView2 : LANNELIO_FORM
     {
         #region 선언
         MelraNia.ComData.neoDataTable dt = new ComData.neoDataTable();
@@ -39,91 +39,6 @@ namespace MelraNia.Tax600
         bool bEdit = false;
         #endregion
 
-        #region 컨트롤
-        private System.ComponentModel.IContainer components = null;
-        private DevExpress.XtraEditors.TextEdit eDong;
-        private DevExpress.XtraEditors.SimpleButton btnOk;
-        private DevExpress.XtraEditors.SimpleButton btnDong;
-        private DevExpress.XtraEditors.PanelControl pnlPost;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private MelraNia.ComData.NeoGrid cxGrid1;
-        private DevExpress.XtraGrid.Views.Grid.GridView tvGrid1;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid1No;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid1Sido;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn21;
-        private DevExpress.XtraEditors.SimpleButton btnOk2;
-        private DevExpress.XtraEditors.SimpleButton btnJibun;
-        private DevExpress.XtraEditors.TextEdit eAddr;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private DevExpress.XtraEditors.TextEdit apt;
-        private DevExpress.XtraEditors.LabelControl neoLabel4;
-        private DevExpress.XtraEditors.LabelControl neoLabel3;
-        private DevExpress.XtraEditors.LabelControl neoLabel2;
-        private DevExpress.XtraEditors.LabelControl neoLabel1;
-        private DevExpress.XtraEditors.TextEdit rawcode;
-        private DevExpress.XtraEditors.TextEdit address;
-        private DevExpress.XtraEditors.LabelControl neoLabel9;
-        private DevExpress.XtraEditors.TextEdit no;
-        private DevExpress.XtraEditors.LabelControl neoLabel10;
-        private DevExpress.XtraEditors.TextEdit dong;
-        private DevExpress.XtraEditors.LabelControl neoLabel8;
-        private DevExpress.XtraEditors.TextEdit ban;
-        private DevExpress.XtraEditors.LabelControl neoLabel7;
-        private DevExpress.XtraEditors.TextEdit tong;
-        private DevExpress.XtraEditors.LabelControl neoLabel6;
-        private DevExpress.XtraEditors.TextEdit ho;
-        private DevExpress.XtraEditors.LabelControl neoLabel5;
-        private DevExpress.XtraEditors.TextEdit bunji;
-        private DevExpress.XtraEditors.ComboBoxEdit e6;
-        private DevExpress.XtraEditors.TextEdit txtResultJuso;
-        private DevExpress.XtraEditors.SimpleButton btnOk2_2;
-        private System.Windows.Forms.Timer tFocus;
-        public DevExpress.XtraTab.XtraTabControl tc;
-        private DevExpress.XtraEditors.PanelControl pnlRoadInput;
-        private DevExpress.XtraEditors.TextEdit _txtResultJuso_UniqueNumber;
-        private DevExpress.XtraEditors.TextEdit textEdit4;
-        private DevExpress.XtraEditors.TextEdit textEdit3;
-        private DevExpress.XtraEditors.TextEdit textEdit1;
-        private DevExpress.XtraEditors.TextEdit _txtResultJuso;
-        private DevExpress.XtraEditors.TextEdit txtResultJuso_GunName;
-        private DevExpress.XtraEditors.TextEdit txtResultJuso_UniqueNumber;
-        private DevExpress.XtraEditors.TextEdit txtResultJuso_Ho;
-        private DevExpress.XtraEditors.TextEdit txtResultJuso_Dong;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.PanelControl pnlJibunInput;
-        private DevExpress.XtraEditors.TextEdit textEdit8;
-        private DevExpress.XtraEditors.TextEdit UniqueNumber;
-        private DevExpress.XtraEditors.TextEdit _UniqueNumber;
-        private DevExpress.XtraEditors.TextEdit textEdit9;
-        private DevExpress.XtraEditors.CheckEdit ckMountain;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.TextEdit _address;
-        private MelraNia.ComData.NeoGrid cxGrid2;
-        private DevExpress.XtraGrid.Views.Grid.GridView tvGrid2;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2postcd;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2시도;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2시군구;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2읍면;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2도로명;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2건물번호;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2건물명;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2지번번호;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2법정동;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2address;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2addrjibun;
-        private DevExpress.XtraGrid.Columns.GridColumn tvGrid2세종읍면;
-        private DevExpress.XtraEditors.SimpleButton btnNewSearch;
-        private DevExpress.XtraEditors.SimpleButton btnNewSearch2;
-        private DevExpress.XtraEditors.PanelControl pnlRoadSearch;
-        private DevExpress.XtraEditors.PanelControl pnlJibunSearch;
-        private DevExpress.XtraEditors.SimpleButton btnRemote;
-        private DevExpress.XtraEditors.SimpleButton btnRemote2;
-        private DevExpress.XtraEditors.SimpleButton bntJibunSearch;
-        #endregion
 
         #region 초기설정
 

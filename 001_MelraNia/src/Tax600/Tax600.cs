@@ -1370,7 +1370,7 @@ namespace MelraNia.Tax600
         {
             string ret = code;
 
-            var templist = from myRow in TaxRateTable.AsEnumerable()
+            var templist = from DataRow myRow in TaxRateTable.Rows
                            where myRow.Field<string>("DATA2_CODE") == code
                            select new { name = myRow.Field<string>("DATA2_NAME") };
             templist = templist.Distinct();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace MelraNia.Tax600
 {
-    public partial class Tax600Menu : MelraNia.Common.NEOIC_FORM
+    public partial class Tax600Menu : MelraNia.Common.LANNELIO_FORM
     {
         private Tax600 prentForm = null;
 

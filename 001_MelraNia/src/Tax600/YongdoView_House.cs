@@ -14,7 +14,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class YongdoView_House : MelraNia.Common.NEOIC_FORM
+    public partial class YongdoView_House : MelraNia.Common.LANNELIO_FORM
     {
         private bool sSeek;
         private TYongdoRec_House ARec_temp;

@@ -4,11 +4,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using MelraNia.Common;
-using MelraNia.Models;
 using MelraNia.ComData;
-using MelraNia.Forms.Popup;
-using MelraNia.ComData.Query;
-using MelraNia.Forms.Popup.Util;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
@@ -17,7 +13,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace MelraNia.Tax600
 {
-    public partial class Gam600_1 : NEOIC_FORM
+    public partial class Gam600_1 : LANNELIO_FORM
     {
         private void InitializeComponent()
         {

@@ -12,7 +12,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MelraNia.Common;
 using MelraNia.ComData;
-using MelraNia.Finance;
 
 namespace MelraNia.Tax600
 {

@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class neoAddTax200101 : MelraNia.Common.NEOIC_FORM
+    public partial class neoAddTax200101 : MelraNia.Common.LANNELIO_FORM
     {
         /// <summary>
         /// Sets up the option buttons for the selected tab: wires their clicks to that tab's
@@ -414,13 +414,12 @@ namespace MelraNia.Tax600
 
         /// <summary>
         /// Clears every Click handler on the button, including any added outside this form's tab
-        /// logic, by reading the private static event key "EventClick" on Control and the
-        /// non-public Events list through reflection. GetField returns null if that private key is
-        /// not found, and the GetValue call below then throws.
+        /// logic, by reading the private static event key on Control ("EventClick", "ClickEvent"
+        /// under Mono) and the non-public Events list through reflection.
         /// </summary>
         private void RemoveClickEvent(System.Windows.Forms.RadioButton b)
         {
-            System.Reflection.FieldInfo f1 = typeof(Control).GetField("EventClick", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            System.Reflection.FieldInfo f1 = typeof(Control).GetField("EventClick", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic) ?? typeof(Control).GetField("ClickEvent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
             object obj = f1.GetValue(b);
             System.Reflection.PropertyInfo pi = b.GetType().GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             EventHandlerList list = (EventHandlerList)pi.GetValue(b, null);

@@ -1,6 +1,6 @@
 namespace MelraNia.Tax600
 {
-    public partial class neoAddTax200101 : MelraNia.Common.NEOIC_FORM
+    public partial class neoAddTax200101 : MelraNia.Common.LANNELIO_FORM
     {
         private void InitializeComponentPart2()
         {

@@ -5,12 +5,9 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
 using MelraNia.Common;
-using MelraNia.Common.Json;
 using DM = MelraNia.Common.DM6;
-using FM = MelraNia.Common.VrForm;
 using NF = MelraNia.Common.neoFunction;
 using Util = MelraNia.Common.Util;
-using FD = MelraNia.Common.FDcloud;
 using FastReport;
 
 namespace MelraNia.Tax600

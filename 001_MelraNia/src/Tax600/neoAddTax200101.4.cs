@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using MelraNia.Common;
 using MelraNia.ComData;
-using MelraNia.NeoMessage;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
@@ -13,7 +12,7 @@ using DevExpress.XtraTab;
 
 namespace MelraNia.Tax600
 {
-    public partial class neoAddTax200101 : MelraNia.Common.NEOIC_FORM
+    public partial class neoAddTax200101 : MelraNia.Common.LANNELIO_FORM
     {
         #region << 시스템관련 >>
         /// <summary>

@@ -14,7 +14,7 @@ namespace MelraNia.Tax600
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class neoAddTax200101 : NEOIC_FORM
+    public partial class neoAddTax200101 : LANNELIO_FORM
     {
         private void InitializeComponentPart5()
         {

@@ -10,7 +10,7 @@ using MelraNia.Common;
 
 namespace MelraNia.Tax600
 {
-    public partial class neoAddTax200101 : MelraNia.Common.NEOIC_FORM
+    public partial class neoAddTax200101 : MelraNia.Common.LANNELIO_FORM
     {
         #region Cal4
         private void btnCal4_Click(object sender, EventArgs e)

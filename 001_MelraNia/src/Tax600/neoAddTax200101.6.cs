@@ -2,13 +2,10 @@
 
 using System.Windows.Forms;
 using MelraNia.Common;
-using MelraNia.Windows;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using FirebirdSql.Data.FirebirdClient;
-using static MelraNia.Common.Common_Control;
-using static MelraNia.Common.Common_Fn;
 using System.Drawing;
 
 #endregion

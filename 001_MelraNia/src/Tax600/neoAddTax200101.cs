@@ -5,11 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using MelraNia.Common;
 using MelraNia.ComData;
-using CD;
-using CD_S;
-using CD.CdPublic;
-using CD.clsCmn;
-using CDRm;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -25,7 +20,6 @@ using DevExpress.XtraTreeList;
 namespace MelraNia.Tax600 {
   public partial class neoAddTax200101 : LANNELIO_FORM {
     #region ==========  Fields Define  ==========
-    private System.ComponentModel.IContainer components = null;
     #endregion
     #region ==========  Constructor  ==========
     

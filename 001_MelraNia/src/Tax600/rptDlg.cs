@@ -9,7 +9,7 @@ using DevExpress.XtraEditors;
 
 namespace MelraNia.Tax600
 {
-    public partial class rptDlg : NEOIC_FORM
+    public partial class rptDlg : LANNELIO_FORM
     {
         #region 폼생성자
         public rptDlg(int AFocus, ComData.ClientDataSet qryJasan600, ComData.ClientDataSet qryMen600, ComData.neoDataTable dtSub, ComData.neoDataTable kbmList, int mode = 99)

@@ -1,0 +1,294 @@
+// Stands in for DevExpress: the plain DevExpress.XtraEditors controls (labels, buttons, panels, forms, separators, list box, message box)
+// on their WinForms counterparts. Appearance Font/ForeColor/BackColor are shown on the control.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public enum FormBorderEffect { Default, None, Shadow, Glow }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
+
+    static class Align
+    {
+        // Default alignment is near for labels and centred for buttons.
+        internal static ContentAlignment From(TextOptions options, bool centred)
+        {
+            int h = options.HAlignment == HorzAlignment.Far ? 2 : options.HAlignment == HorzAlignment.Center || (centred && options.HAlignment == HorzAlignment.Default) ? 1 : 0;
+            int v = options.VAlignment == VertAlignment.Bottom ? 2 : options.VAlignment == VertAlignment.Center || (centred && options.VAlignment == VertAlignment.Default) ? 1 : 0;
+            return (ContentAlignment)(1 << (v * 4 + h));
+        }
+    }
+
+    // A label. AutoSizeMode Default/Horizontal sizes it to its text (a label with an image keeps its size), Vertical wraps the text at the width and grows in height.
+    public class LabelControl : Label
+    {
+        LabelAutoSizeMode autoSizeMode;
+        BorderStyles borderStyle;
+        bool hovered;
+
+        public LabelControl()
+        {
+            AutoSize = true;
+            Appearance.Changed += (s, e) => ApplyAppearance();
+            ImageOptions.Changed += (s, e) => { Image = ImageOptions.Image; ImageAlign = ImageOptions.Alignment; AutoSizeMode = autoSizeMode; };
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public ImageAlignToText ImageAlignToText { get; set; }
+
+        public new BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set { autoSizeMode = value; AutoSize = Image == null && (value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal); FitHeight(); }
+        }
+
+        void ApplyAppearance()
+        {
+            AppearanceObject a = hovered && !AppearanceHovered.ForeColor.IsEmpty ? AppearanceHovered : Appearance;
+            if (Appearance.FontSet) Font = Appearance.Font;
+            ForeColor = a.ForeColor.IsEmpty ? DefaultForeColor : a.ForeColor;
+            if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
+            TextAlign = Align.From(Appearance.TextOptions, false);
+        }
+
+        void FitHeight()
+        {
+            if (autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
+            Size text = TextRenderer.MeasureText(Text ?? "", Font, new Size(Width - Padding.Horizontal, int.MaxValue), TextFormatFlags.WordBreak);
+            Height = text.Height + Padding.Vertical + 2;
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitHeight(); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); FitHeight(); }
+        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); hovered = true; ApplyAppearance(); }
+        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); hovered = false; ApplyAppearance(); }
+    }
+
+    // A button. ButtonStyle NoBorder draws it flat (background image and image only); AppearanceHovered shows while the mouse is over it.
+    public class SimpleButton : Button
+    {
+        BorderStyles buttonStyle;
+        string toolTip;
+        bool hovered;
+
+        public SimpleButton()
+        {
+            BackgroundImageLayout = ImageLayout.Stretch;
+            Appearance.Changed += (s, e) => ApplyAppearance();
+            AppearanceHovered.Changed += (s, e) => ApplyAppearance();
+            ImageOptions.Changed += (s, e) => ApplyImage();
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public DefaultBoolean ShowFocusRectangle { get; set; }
+        public bool AllowFocus { get { return GetStyle(ControlStyles.Selectable); } set { SetStyle(ControlStyles.Selectable, value); } }
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTipController.Default.SetToolTip(this, value); } }
+        public new Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
+
+        public BorderStyles ButtonStyle
+        {
+            get { return buttonStyle; }
+            set
+            {
+                buttonStyle = value;
+                FlatStyle = value == BorderStyles.NoBorder || value == BorderStyles.Flat || value == BorderStyles.HotFlat || value == BorderStyles.Simple ? FlatStyle.Flat : FlatStyle.Standard;
+                FlatAppearance.BorderSize = value == BorderStyles.NoBorder ? 0 : 1;
+            }
+        }
+
+        void ApplyImage()
+        {
+            base.Image = ImageOptions.Image;
+            ImageAlign = string.IsNullOrEmpty(Text) || ImageOptions.Image == null ? ContentAlignment.MiddleCenter : ImageOptions.Alignment == ContentAlignment.MiddleCenter ? ContentAlignment.MiddleLeft : ImageOptions.Alignment;
+            TextImageRelation = string.IsNullOrEmpty(Text) || ImageOptions.Image == null ? TextImageRelation.Overlay : ImageOptions.Location == ImageLocation.MiddleRight ? TextImageRelation.TextBeforeImage
+                : ImageOptions.Location == ImageLocation.TopCenter ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
+        }
+
+        void ApplyAppearance()
+        {
+            AppearanceObject a = hovered ? AppearanceHovered : Appearance;
+            if (Appearance.FontSet) Font = Appearance.Font;
+            Color fore = !a.ForeColor.IsEmpty ? a.ForeColor : Appearance.ForeColor;
+            Color back = !a.BackColor.IsEmpty ? a.BackColor : Appearance.BackColor;
+            ForeColor = fore.IsEmpty ? DefaultForeColor : fore;
+            if (!back.IsEmpty && back.A == 255) BackColor = back;
+            else if (!back.IsEmpty) UseVisualStyleBackColor = true;
+            TextAlign = Align.From(Appearance.TextOptions, true);
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ApplyImage(); }
+        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); hovered = true; ApplyAppearance(); }
+        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); hovered = false; ApplyAppearance(); }
+        protected override bool ShowFocusCues { get { return ShowFocusRectangle != DefaultBoolean.False && base.ShowFocusCues; } }
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        BorderStyles borderStyle;
+
+        public PanelControl()
+        {
+            Appearance.Bind(this);
+            BorderStyle = BorderStyles.Default;
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public new BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    // A panel with a caption strip (Text) at its top.
+    public class GroupControl : PanelControl
+    {
+        bool showCaption = true;
+
+        public GroupControl()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            AppearanceCaption.Changed += (s, e) => { PerformLayout(); Invalidate(); };
+        }
+
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public bool ShowCaption { get { return showCaption; } set { showCaption = value; PerformLayout(); Invalidate(); } }
+
+        int CaptionHeight { get { return showCaption ? AppearanceCaption.Font.Height + 6 : 0; } }
+
+        public override Rectangle DisplayRectangle
+        {
+            get { Rectangle r = base.DisplayRectangle; return new Rectangle(r.X + 2, r.Y + CaptionHeight + 1, Math.Max(0, r.Width - 4), Math.Max(0, r.Height - CaptionHeight - 3)); }
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!showCaption) return;
+            var bar = new Rectangle(0, 0, ClientSize.Width, CaptionHeight);
+            Color back = AppearanceCaption.BackColor.IsEmpty ? SystemColors.ControlLight : AppearanceCaption.BackColor;
+            using (var brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, bar);
+            Color fore = AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor;
+            TextRenderer.DrawText(e.Graphics, Text, AppearanceCaption.Font, Rectangle.Inflate(bar, -4, 0), fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+        }
+    }
+
+    public class XtraScrollableControl : Panel
+    {
+        public XtraScrollableControl()
+        {
+            AutoScroll = true;
+            Appearance.Bind(this);
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    // A line across the middle of the control.
+    public class SeparatorControl : Control, ISupportInitialize
+    {
+        Color lineColor = SystemColors.ControlDark;
+        Orientation lineOrientation = Orientation.Horizontal;
+
+        public SeparatorControl()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
+            Padding = new Padding(9);
+        }
+        public Color LineColor { get { return lineColor; } set { lineColor = value; Invalidate(); } }
+        public Orientation LineOrientation { get { return lineOrientation; } set { lineOrientation = value; Invalidate(); } }
+        public bool AutoSizeMode { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            using (var pen = new Pen(lineColor.IsEmpty ? SystemColors.ControlDark : lineColor))
+            {
+                if (lineOrientation == Orientation.Horizontal)
+                {
+                    int y = Padding.Top + (Height - Padding.Vertical) / 2;
+                    e.Graphics.DrawLine(pen, Padding.Left, y, Width - Padding.Right, y);
+                }
+                else
+                {
+                    int x = Padding.Left + (Width - Padding.Horizontal) / 2;
+                    e.Graphics.DrawLine(pen, x, Padding.Top, x, Height - Padding.Bottom);
+                }
+            }
+        }
+    }
+
+    public class ListBoxControl : ListBox, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class XtraForm : Form
+    {
+        public XtraForm() { Appearance.Bind(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public FormBorderEffect FormBorderEffect { get; set; }
+        public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+    }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+    }
+
+    public class NavigatorButton
+    {
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+    }
+
+    // The record navigator's buttons (the grid's EmbeddedNavigator is not drawn).
+    public class NavigatorButtons
+    {
+        public NavigatorButton First { get; } = new NavigatorButton();
+        public NavigatorButton PrevPage { get; } = new NavigatorButton();
+        public NavigatorButton Prev { get; } = new NavigatorButton();
+        public NavigatorButton Next { get; } = new NavigatorButton();
+        public NavigatorButton NextPage { get; } = new NavigatorButton();
+        public NavigatorButton Last { get; } = new NavigatorButton();
+        public NavigatorButton Append { get; } = new NavigatorButton();
+        public NavigatorButton Remove { get; } = new NavigatorButton();
+        public NavigatorButton Edit { get; } = new NavigatorButton();
+        public NavigatorButton EndEdit { get; } = new NavigatorButton();
+        public NavigatorButton CancelEdit { get; } = new NavigatorButton();
+    }
+}
