@@ -185,7 +185,7 @@ namespace MelraNia.ComData
             // The embedded server opens the database file in this process. The connection is
             // closed again once the table is filled, so Execute has to reopen it.
             fb.ServerType = FbServerType.Embedded;
-            fb.ClientLibrary = "libfbclient.so.2";
+            fb.ClientLibrary = "libfbclient.so.2"; fb.Pooling = false;
             connection = new FbConnection(fb.ToString());
             connection.Open();
 
@@ -233,7 +233,7 @@ namespace MelraNia.ComData
             }
 
             fb.ServerType = FbServerType.Embedded;
-            fb.ClientLibrary = "libfbclient.so.2";
+            fb.ClientLibrary = "libfbclient.so.2"; fb.Pooling = false;
             connection = new FbConnection(fb.ToString());
             connection.Open();
 
@@ -334,7 +334,7 @@ namespace MelraNia.ComData
                     return;
                 }
                 fb.ServerType = FbServerType.Embedded;
-                fb.ClientLibrary = "libfbclient.so.2";
+                fb.ClientLibrary = "libfbclient.so.2"; fb.Pooling = false;
                 connection = new FbConnection(fb.ToString());
                 connection.Open();
             }

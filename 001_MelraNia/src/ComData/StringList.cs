@@ -968,7 +968,7 @@ namespace MelraNia.ComData
             fcsb.Password = DB.Password2;
             fcsb.Database = DB.Database2;
             fcsb.ServerType = FirebirdSql.Data.FirebirdClient.FbServerType.Embedded;
-            fcsb.ClientLibrary = "libfbclient.so.2";
+            fcsb.ClientLibrary = "libfbclient.so.2"; fcsb.Pooling = false;
             FirebirdSql.Data.FirebirdClient.FbConnection conn = new FirebirdSql.Data.FirebirdClient.FbConnection(fcsb.ToString());
             conn.Open();
             FirebirdSql.Data.FirebirdClient.FbTransaction transaction = conn.BeginTransaction();
