@@ -376,12 +376,12 @@ namespace MelraNia.ComData
             sListData.Clear();
 
             if (Util.Length(sValue) == 0) return;
+            // "\r\n" and a lone "\n" both end a line.
+            sValue = sValue.Replace("\r\n", "\n").Replace("\n", "\r\n");
 
             for (int i = 0; i < sValue.Length; i++)
             {
-                // Only the two-character Environment.NewLine counts as a line break, so a lone
-                // '\n' stays inside the entry.
-                if (Util.Copy(sValue, i, 2) == Environment.NewLine)
+                if (Util.Copy(sValue, i, 2) == "\r\n")
                 {
                     string sTemp = Util.Copy(sValue, iStart, i - iStart);
                     // Moves past both newline characters. Consecutive breaks give empty entries.
@@ -412,10 +412,11 @@ namespace MelraNia.ComData
             sListData.Clear();
 
             if (Util.Length(sValue) == 0) return;
+            sValue = sValue.Replace("\r\n", "\n").Replace("\n", "\r\n");
 
             for (int i = 0; i < sValue.Length; i++)
             {
-                if (Util.Copy(sValue, i, 2) == Environment.NewLine)
+                if (Util.Copy(sValue, i, 2) == "\r\n")
                 {
                     string sTemp = Util.Copy(sValue, iStart, i - iStart);
                     iStart = i + 2;

@@ -208,6 +208,36 @@ namespace MelraNia.Common
             array[0] = $"{array[0]} + {sSetString}";
 			return string.Join(", ", array);
 		}
+		/// <summary>
+		/// An empty table with the JASAN600SUB columns that TaxCalc fills, for DM6.DataPost.
+		/// </summary>
+		public static neoDataTable Jasan600SubTable()
+		{
+			neoDataTable dt = new neoDataTable();
+			foreach (string s in new string[] { "TITLE", "CC03", "CC03W", "CC05", "CC06", "GAM01", "GAM02", "GAM04", "GAM05", "GAM06", "GAM07", "GAM08", "GAM09", "GAM10", "GAM11", "GAM12", "GAM13", "INPUTDATA", "CALLOG" })
+				dt.Columns.Add(s, typeof(string));
+			foreach (string s in new string[] { "CC04", "CC10", "GAM03", "CC15_SUM", "CC16_SUM", "CC17_SUM", "CC18_SUM", "CC19_SUM" })
+				dt.Columns.Add(s, typeof(double));
+			for (int i = 15; i <= 19; i++)
+				for (int n = 1; n <= 4; n++)
+					dt.Columns.Add("CC" + i + "_" + n, typeof(double));
+			return dt;
+		}
+
+		/// <summary>
+		/// The tax lines of the property on qryJasan's current row, computed from its columns and
+		/// INPUTDATA alone, appended to dtSub. Jasan601 and Jasan602 call it on Save, Cal600 when it
+		/// computes the lines again.
+		/// </summary>
+		public static void JasanTaxCalc(ClientDataSet qryJasan, ClientDataSet qryMen600, neoDataTable dtSub)
+		{
+			string sJgu = qryJasan.GetString("JGU");
+			if (sJgu == "1" || sJgu == "2" || sJgu == "3")
+				MelraNia.Tax600.Jasan601.TaxLines(qryJasan, qryMen600, dtSub);
+			else
+				MelraNia.Tax600.Jasan602.TaxLines(qryJasan, qryMen600, dtSub);
+		}
+
 		public static void TaxCalc(int iSingo, string sTitle, int BuGubun, neoDataTable TaxRateTable, neoDataTable dtJasan600Sub, StringList FList, string TaxCode, string TaxName, double cc15_1, double cc15_cov, double cc04, string cc03w, string cc06, int LOCAL_LAW_13_1, int LOCAL_LAW_13_2, int LOCAL_LAW_13_5, bool bGam, CheckEdit GAM_MIN, TextEdit GAM_DOCUMENTLOG, double dNap1, double dNap2, double dNap3, double dNap4, string sCC10_InputData4, ref double RealGamRate)
 		{
 			var newvlaue = new

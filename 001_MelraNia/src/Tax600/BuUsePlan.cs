@@ -180,7 +180,7 @@ namespace MelraNia.Tax600
             m = null;
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
+        public void btnPrint_Click(object sender, EventArgs e)
         {
             // The shared print list is cleared first so values left by another report cannot reach
             // this one.

@@ -88,7 +88,7 @@ namespace MelraNia.Tax600
             bottom.Top = top.Top + top.Height - dpi(1);
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
+        public void btnPrint_Click(object sender, EventArgs e)
         {
             // Report parameters are cleared first so values from another form do not leak into
             // this print.

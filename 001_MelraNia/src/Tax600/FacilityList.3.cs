@@ -348,7 +348,7 @@ namespace MelraNia.Tax600
         #endregion
 
         #region/      출력 클릭
-        private void btnPrint_Click(object sender, EventArgs e)
+        public void btnPrint_Click(object sender, EventArgs e)
         {
             neoDataTable elv = new neoDataTable();
             neoDataTable esc = new neoDataTable();

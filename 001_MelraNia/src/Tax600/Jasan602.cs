@@ -109,6 +109,13 @@ namespace MelraNia.Tax600
             DialogResult = DialogResult.OK;
         }
 
+        /// <summary>
+        /// The tax lines of a property of kinds 4-6 (TaxCalUnit.JasanTaxCalc).
+        /// </summary>
+        public static void TaxLines(ClientDataSet qryJasan, ClientDataSet qryMen600, neoDataTable dtSub)
+        {
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
