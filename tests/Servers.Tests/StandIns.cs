@@ -51,9 +51,10 @@ namespace Servers.Tests
     {
         /// <summary>
         /// Runs job, then waits until done holds (if given); every 100 ms each message box is read and
-        /// closed, and every other open window is handed to answer. Returns the messages in the order shown.
+        /// closed (or, where reply names one of its buttons for the message, that button is pressed), and every
+        /// other open window is handed to answer. Returns the messages in the order shown.
         /// </summary>
-        public static List<string> Run(Action job, Action<Form> answer = null, Func<bool> done = null)
+        public static List<string> Run(Action job, Action<Form> answer = null, Func<bool> done = null, Func<string, string> reply = null)
         {
             var messages = new List<string>();
             bool busy = false;
@@ -65,7 +66,9 @@ namespace Servers.Tests
                     if (form is NeoMessageForm)
                     {
                         messages.Add(Field<LabelControl>(form, "lbMain").Text);
-                        form.Close();
+                        string button = reply?.Invoke(messages.Last());
+                        var pressed = Descendants(form).OfType<SimpleButton>().FirstOrDefault(b => b.Visible && b.Text == button);
+                        if (pressed != null) pressed.PerformClick(); else form.Close();
                     }
                     else if (clock.Elapsed.TotalSeconds > 60)
                         form.Close(); // a job that never reaches its end fails instead of hanging
@@ -88,6 +91,11 @@ namespace Servers.Tests
             }
             finally { timer.Dispose(); }
             return messages;
+        }
+
+        public static IEnumerable<Control> Descendants(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
         public static T Field<T>(object target, string name)

@@ -24,7 +24,7 @@ namespace MelraNia.Tax600
             cbCalendar.EditValue = Common.Util.GetStr(Common.DM6.vTStr.GetString("CALENDAR"), "구버전 입력방법");
             cbSkin.EditValue = Common.DM6.vTStr.GetString("MONITOR");
             emTaxAddr.EditValue = Common.Util.GetInt(Common.DM6.ivTaxAddr, 0);
-            emYNo.EditValue = Common.DM6.ivYNo;
+            emYNo.EditValue = Common.Util.GetStr(Common.DM6.ivYNo, "1");
             emPrnEdit.Checked = Common.DM6.ivPrnEdit == 1;
             emHint.Checked = Common.DM6.ivHint == 1;
             eJuno.EditValue = Common.DM6.vTStr.GetString("JUNO");

@@ -311,9 +311,9 @@ namespace MelraNia.Tax600
             cbMen600Year_SelectedIndexChanged(null, null);
         }
 
-        private bool bLastLocation = false;
+        public bool bLastLocation = false;
         private bool bCopyData = false;
-        private string sCopyType = "";
+        public string sCopyType = "";
         private bool SaveOK = true;
         private bool bChangeCheck = true;
 

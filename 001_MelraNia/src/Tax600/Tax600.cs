@@ -635,6 +635,7 @@ namespace MelraNia.Tax600
             if (DM6.FViewer)
             {
                 show("뷰어에서는 자료 복원기능이 지원되지 않습니다.");
+                CopyStateReset();
                 return;
             }
 
@@ -645,8 +646,7 @@ namespace MelraNia.Tax600
             if (sender != null)
             {
                 od.InitialDirectory = sPath;
-                od.ShowDialog();
-                if (od.FileName == "") return;
+                if (od.ShowDialog() != DialogResult.OK) return;
 
                 sFile = System.IO.Path.GetFileName(od.FileName);
 
@@ -679,6 +679,7 @@ namespace MelraNia.Tax600
                 catch (Exception)
                 {
                     show("백업파일을 다시 확인해 주세요.");
+                    CopyStateReset();
                     return;
                 }
             }
@@ -713,6 +714,7 @@ namespace MelraNia.Tax600
                 {
                     closeProgress();
                     show("백업파일을 다시 확인해 주세요.");
+                    CopyStateReset();
                     return;
                 }
             }
@@ -1319,6 +1321,24 @@ namespace MelraNia.Tax600
                 }                
             }
             RestoreDataCommit();
+        }
+
+        /// <summary>
+        /// A restore that stops early leaves no copy pending: the copy and paste tags, copyPopup and the copy
+        /// flags of the open acquirer screen are reset, so its next search does not take the newest acquirer
+        /// for the copy (unlocking it and opening it as an amended return).
+        /// </summary>
+        private void CopyStateReset()
+        {
+            copyPopup = true;
+            tCopyNPaste.Tag = "0";
+            tPaste.Tag = "";
+            foreach (Form frm in MdiChildren)
+                if (frm is Men600)
+                {
+                    ((Men600)frm).bLastLocation = false;
+                    ((Men600)frm).sCopyType = "";
+                }
         }
 
         /// <summary>

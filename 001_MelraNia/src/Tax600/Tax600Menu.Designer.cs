@@ -19,6 +19,7 @@ namespace MelraNia.Tax600
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.panel6 = new System.Windows.Forms.Panel();
             this.dxNavBar3Item1_ = new MelraNia.ComData.NeoButton();
+            this.dxNavBar3Item2_ = new MelraNia.ComData.NeoButton();
             this.dxNavBar2Item2_ = new MelraNia.ComData.NeoButton();
             this.dxNavBar2Item1_ = new MelraNia.ComData.NeoButton();
             this.btnExample_ = new MelraNia.ComData.NeoButton();
@@ -50,12 +51,13 @@ namespace MelraNia.Tax600
             this.panelControl1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.panelControl1.Margin = new System.Windows.Forms.Padding(2);
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(178, 192);
+            this.panelControl1.Size = new System.Drawing.Size(178, 229);
             this.panelControl1.TabIndex = 6;
             // 
             // panel6
             // 
             this.panel6.BackColor = System.Drawing.Color.White;
+            this.panel6.Controls.Add(this.dxNavBar3Item2_);
             this.panel6.Controls.Add(this.dxNavBar3Item1_);
             this.panel6.Controls.Add(this.dxNavBar2Item2_);
             this.panel6.Controls.Add(this.dxNavBar2Item1_);
@@ -66,7 +68,7 @@ namespace MelraNia.Tax600
             this.panel6.Margin = new System.Windows.Forms.Padding(2);
             this.panel6.Name = "panel6";
             this.panel6.Padding = new System.Windows.Forms.Padding(20, 0, 0, 0);
-            this.panel6.Size = new System.Drawing.Size(174, 188);
+            this.panel6.Size = new System.Drawing.Size(174, 225);
             this.panel6.TabIndex = 8;
             // 
             // dxNavBar3Item1_
@@ -101,6 +103,27 @@ namespace MelraNia.Tax600
             this.dxNavBar3Item1_.TabStop = false;
             this.dxNavBar3Item1_.Text = "   시가표준액 조회";
             this.dxNavBar3Item1_.Click += new System.EventHandler(this.btnEdit_Click);
+            // 
+            // dxNavBar3Item2_
+            // 
+            this.dxNavBar3Item2_.Appearance.Font = new System.Drawing.Font("Pretendard SemiBold", 9.75F);
+            this.dxNavBar3Item2_.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(88)))), ((int)(((byte)(93)))), ((int)(((byte)(103)))));
+            this.dxNavBar3Item2_.Appearance.Options.UseFont = true;
+            this.dxNavBar3Item2_.Appearance.Options.UseForeColor = true;
+            this.dxNavBar3Item2_.Appearance.Options.UseTextOptions = true;
+            this.dxNavBar3Item2_.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.dxNavBar3Item2_.AppearanceHovered.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(221)))), ((int)(((byte)(231)))), ((int)(((byte)(250)))));
+            this.dxNavBar3Item2_.AppearanceHovered.Options.UseBackColor = true;
+            this.dxNavBar3Item2_.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.dxNavBar3Item2_.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.dxNavBar3Item2_.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dxNavBar3Item2_.Location = new System.Drawing.Point(20, 185);
+            this.dxNavBar3Item2_.Name = "dxNavBar3Item2_";
+            this.dxNavBar3Item2_.Size = new System.Drawing.Size(154, 37);
+            this.dxNavBar3Item2_.TabIndex = 8;
+            this.dxNavBar3Item2_.TabStop = false;
+            this.dxNavBar3Item2_.Text = "   환경설정";
+            this.dxNavBar3Item2_.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // dxNavBar2Item2_
             // 
@@ -244,7 +267,7 @@ namespace MelraNia.Tax600
             this.Appearance.Options.UseFont = true;
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(178, 192);
+            this.ClientSize = new System.Drawing.Size(178, 229);
             this.Controls.Add(this.panelControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.LookAndFeel.SkinName = "Neoic Style";
@@ -270,6 +293,7 @@ namespace MelraNia.Tax600
         private MelraNia.ComData.NeoButton dxNavBar2Item1_;
         private MelraNia.ComData.NeoButton dxNavBar2Item2_;
         private MelraNia.ComData.NeoButton dxNavBar3Item1_;
+        private MelraNia.ComData.NeoButton dxNavBar3Item2_;
         private MelraNia.ComData.NeoButton btnScreen_;
     }
 }
