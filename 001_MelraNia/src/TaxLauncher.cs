@@ -359,14 +359,14 @@ namespace MelraNia
                 {
                     Process p = new Process();
                     p.StartInfo.FileName = String.Format("{0}Form\\2026년 개정사항_취득박사.pdf", DM6.svCurPath);
-                    p.Start();
+                    Util.ShellStart(p.StartInfo);
                     p.Close();
                 }
                 else if (String.Compare(Util.GetStr(e.Item.ImageIndex, ""), "2025") >= 0)
                 {
                     Process p = new Process();
                     p.StartInfo.FileName = String.Format("{0}Form\\공지_2025년 개정사항_20250123.pdf", DM6.svCurPath);
-                    p.Start();
+                    Util.ShellStart(p.StartInfo);
                     p.Close();
                 }
             }

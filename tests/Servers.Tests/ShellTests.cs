@@ -21,7 +21,8 @@ namespace Servers.Tests
         /// <summary>Signs up and logs in as id, takes the demo (or viewer) version and opens the shell from the launcher.</summary>
         private static Tax600 Shell(string id, bool viewer = false)
         {
-            AccountTests.SignUp(id);
+            // A message that an earlier test's address search still owes is answered here too.
+            Dialogs.Run(() => AccountTests.SignUp(id));
             var login = new UserLogin();
             Dialogs.Field<BaseEdit>(login, "emUserID").EditValue = id;
             Dialogs.Field<BaseEdit>(login, "emUserPass").EditValue = "password1";

@@ -637,7 +637,7 @@ namespace MelraNia.Common
                         }
                     }
                 }
-                System.Diagnostics.Process.Start(sInfo);
+                Util.ShellStart(sInfo);
             }
             catch (Exception e)
             {

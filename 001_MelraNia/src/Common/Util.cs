@@ -2460,6 +2460,23 @@ namespace MelraNia.Common
 
             return true;
         }
+
+        /// <summary>
+        /// Process.Start through the desktop's shell, for documents and addresses. Mono's shell start gives up before
+        /// its xdg-open fallback when the name is not a program, so on Unix the name goes to xdg-open itself, with the
+        /// backslashes of the program's paths as slashes.
+        /// </summary>
+        public static void ShellStart(ProcessStartInfo info)
+        {
+            try
+            {
+                Process.Start(info);
+            }
+            catch (System.ComponentModel.Win32Exception) when (Environment.OSVersion.Platform == PlatformID.Unix && info.UseShellExecute)
+            {
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + info.FileName.Replace('\\', '/') + "\"") { UseShellExecute = false });
+            }
+        }
         #endregion
 
         #region 스프린트 반응형 사이즈

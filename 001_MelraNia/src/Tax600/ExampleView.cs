@@ -315,7 +315,7 @@ namespace MelraNia.Tax600
             {
                 // Process.Start on an http address hands it to the default browser through the
                 // shell. It runs on the UI thread, and any exception it throws is not caught here.
-                Process.Start(youtubeUrl);
+                Util.ShellStart(new ProcessStartInfo(youtubeUrl));
             }
         }
 

@@ -61,7 +61,7 @@ namespace MelraNia.Tax600
                             // <install>\Form\177.hwp via the shell's open verb.
                             psi.FileName = svCurPath + "\\Form\\" + cxTree.Nodes[Fj].Nodes[Fi][cxTree.Columns["REPORT"]].ToString() + ".hwp";
                             psi.UseShellExecute = true;
-                            Process.Start(psi);
+                            Util.ShellStart(psi);
                         }
                         catch (Exception ex)
                         {

@@ -219,7 +219,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 OnRowChanged(e.NewIndex);
                 return;
             }
-            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted) HideEditor(false);
+            // A reset that leaves the edited row in place (DataTable.AcceptChanges) keeps the editor's value.
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted)
+                HideEditor(e.ListChangedType == ListChangedType.Reset && IsValidRowHandle(focusedRowHandle) && rows[focusedRowHandle].Row == focusedDataRow);
             OnRowsChanged(false);
             // The focus stays on its data row when the rows move; otherwise on the same handle, within the rows.
             int prev = focusedRowHandle, n = RowCount, moved = -1;
