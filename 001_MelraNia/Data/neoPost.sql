@@ -81,3 +81,24 @@ INSERT INTO WICHI2 VALUES ('2023', 5000000, 999999999999, 1.20);
 INSERT INTO WICHI2 SELECT '2024', CHOGWA, EEHA, JISU FROM WICHI2 WHERE VYEAR = '2023';
 INSERT INTO WICHI2 SELECT '2025', CHOGWA, EEHA, JISU FROM WICHI2 WHERE VYEAR = '2023';
 COMMIT;
+
+-- Building uses of BuildingInfo (YongdoView): codes beginning with 1 are housing, 0 shared parts counted in neither.
+CREATE TABLE YONGDO (CD VARCHAR(10), NM VARCHAR(100), BIGNM VARCHAR(50), DOC VARCHAR(1000));
+INSERT INTO YONGDO VALUES ('001', '주차장', '공용', '건축물 안의 주차장, 공용 주차시설');
+INSERT INTO YONGDO VALUES ('002', '기계실·전기실', '공용', '공용 설비가 들어서는 부분');
+INSERT INTO YONGDO VALUES ('101', '단독주택', '주거용', '단독주택, 다중주택');
+INSERT INTO YONGDO VALUES ('102', '다가구주택', '주거용', '주택으로 쓰는 층수 3개 층 이하, 19세대 이하');
+INSERT INTO YONGDO VALUES ('103', '아파트', '주거용', '주택으로 쓰는 층수 5개 층 이상');
+INSERT INTO YONGDO VALUES ('104', '연립주택', '주거용', '4개 층 이하, 바닥면적 합계 660㎡ 초과');
+INSERT INTO YONGDO VALUES ('105', '다세대주택', '주거용', '4개 층 이하, 바닥면적 합계 660㎡ 이하');
+INSERT INTO YONGDO VALUES ('201', '제1종근린생활시설', '근린생활시설', '소매점, 휴게음식점, 의원, 목욕장');
+INSERT INTO YONGDO VALUES ('202', '제2종근린생활시설', '근린생활시설', '일반음식점, 사무소, 학원, 제조업소');
+INSERT INTO YONGDO VALUES ('203', '판매시설', '상업용', '도매시장, 소매시장, 상점');
+INSERT INTO YONGDO VALUES ('204', '업무시설', '업무용', '공공업무시설, 일반업무시설(사무실, 오피스텔)');
+INSERT INTO YONGDO VALUES ('205', '숙박시설', '상업용', '일반숙박시설, 관광숙박시설');
+INSERT INTO YONGDO VALUES ('206', '위락시설', '상업용', '유흥주점, 무도장, 카지노영업소 (고급오락장)');
+INSERT INTO YONGDO VALUES ('207', '공장', '산업용', '물품의 제조·가공·수리에 쓰는 건축물');
+INSERT INTO YONGDO VALUES ('208', '창고시설', '산업용', '창고, 하역장, 물류터미널');
+INSERT INTO YONGDO VALUES ('209', '교육연구시설', '공공용', '학교, 교육원, 연구소');
+INSERT INTO YONGDO VALUES ('210', '종교시설', '공공용', '교회, 성당, 사찰');
+COMMIT;

@@ -202,6 +202,13 @@ namespace MelraNia.Common
         public static void PrintLog(string sLog, int pViewMode)
         {
             vTStr.SetString("_LOG", sLog);
+            // Report mode 2 adds its pages to the report being prepared; any other mode starts a
+            // fresh report.
+            if (ReportMode != 2)
+            {
+                fR = null;
+                fR = new FastReport.Report();
+            }
             neoReport("PrintLog", pViewMode == 0 ? 1 : pViewMode);
         }
 

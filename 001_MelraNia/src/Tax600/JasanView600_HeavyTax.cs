@@ -239,7 +239,7 @@ namespace MelraNia.Tax600
         }
         private void btnOK_Click(System.Object sender, System.EventArgs e)
         {
-            if (qryList.Count() > 1)
+            if (qryList.Count() > 0)
                 DialogResult = DialogResult.OK;
             else
                 DialogResult = DialogResult.Cancel;
