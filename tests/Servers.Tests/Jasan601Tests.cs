@@ -106,12 +106,14 @@ namespace Servers.Tests
         public void BuildingWithLand_HasALandAndABuildingLine_AndAReduction()
         {
             var men = Acquirer("jasan3");
-            Assert.Empty(Add(men, "3", new Dictionary<string, object> { { "CC01", "경기도 양평군 양평읍 양근리 12-3" }, { "CC03", "2025-02-03" },
+            // Jasan600's "주택외건물" button opens kind 2; the land under the building makes kind 3.
+            Assert.Empty(Add(men, "2", new Dictionary<string, object> { { "chkLand", true }, { "CC01", "경기도 양평군 양평읍 양근리 12-3" }, { "CC03", "2025-02-03" },
                 { "CC03W", "001" }, { "CC06", "대지" }, { "CC04", 300 }, { "CC06_GUN", "공장" }, { "CC04_2", 120 },
                 { "CC10", 400000000 }, { "CC10_GUN", 100000000 }, { "GAM01", "공장의 지방 이전" }, { "GAM02", "61_1" },
                 { "GAM03", "100" }, { "GAM04", "107" }, { "GAM05", "과세" }, { "GAM06", "적용" }, { "GAM07", "60" }, { "GAM08", "120" } }));
 
             DataRow row = AccountTests.Rows(Services.Data, "SELECT * FROM JASAN600 WHERE TID = @id", "@id", "jasan3").Rows[0];
+            Assert.Equal(3, row["JGU"]);
             Assert.Equal("61_1", row["GAM02"]);
             Assert.Equal("60", row["GAM07"]);
             DataRow[] lines = Lines("jasan3").Rows.Cast<DataRow>().ToArray();

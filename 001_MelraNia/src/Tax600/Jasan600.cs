@@ -379,6 +379,7 @@ namespace MelraNia.Tax600
             tvGrid1_FocusedRowChanged(null, null);
 
             tvGrid1.RefreshData();
+            rpsGrid1CALC_CheckedChanged(null, null);
 
 
             // The dialog may set DM6.bvNext to carry straight on to the next stage, which is done
@@ -494,6 +495,7 @@ namespace MelraNia.Tax600
                     cxGrid1.GridLocation("UID", qryList.GetString("UID"));    // 리스트 물건 선택 이동
                     tvGrid1_FocusedRowChanged(null, null);
                     tvGrid1.RefreshData();
+                    rpsGrid1CALC_CheckedChanged(null, null);
                     break;
 
                 case 2: // 재산삭제

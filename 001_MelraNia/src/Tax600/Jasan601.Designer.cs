@@ -55,6 +55,7 @@ namespace MelraNia.Tax600
             this.GAM01 = new DevExpress.XtraEditors.ButtonEdit();
             this.CC03W_Cover = new DevExpress.XtraEditors.TextEdit();
             this.emHeavy = new DevExpress.XtraEditors.ButtonEdit();
+            this.chkLand = new DevExpress.XtraEditors.CheckEdit();
             this.CC06_CODE = new DevExpress.XtraEditors.TextEdit();
             this.GAM02 = new DevExpress.XtraEditors.TextEdit();
             this.GAM03 = new DevExpress.XtraEditors.TextEdit();
@@ -115,6 +116,7 @@ namespace MelraNia.Tax600
             ((System.ComponentModel.ISupportInitialize)(this.GAM01.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CC03W_Cover.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.emHeavy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLand.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CC06_CODE.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GAM02.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GAM03.Properties)).BeginInit();
@@ -305,7 +307,7 @@ namespace MelraNia.Tax600
             // 
             this.lbCC06_GUN.EditValue = "건물 종류";
             this.lbCC06_GUN.Enabled = false;
-            this.lbCC06_GUN.Location = new System.Drawing.Point(10, 178);
+            this.lbCC06_GUN.Location = new System.Drawing.Point(10, 208);
             this.lbCC06_GUN.Name = "lbCC06_GUN";
             this.lbCC06_GUN.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbCC06_GUN.Properties.Appearance.Options.UseBackColor = true;
@@ -321,7 +323,7 @@ namespace MelraNia.Tax600
             // 
             this.lbCC04_2.EditValue = "건물면적(㎡)";
             this.lbCC04_2.Enabled = false;
-            this.lbCC04_2.Location = new System.Drawing.Point(372, 178);
+            this.lbCC04_2.Location = new System.Drawing.Point(372, 208);
             this.lbCC04_2.Name = "lbCC04_2";
             this.lbCC04_2.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbCC04_2.Properties.Appearance.Options.UseBackColor = true;
@@ -337,7 +339,7 @@ namespace MelraNia.Tax600
             // 
             this.lbCC09.EditValue = "과세표준";
             this.lbCC09.Enabled = false;
-            this.lbCC09.Location = new System.Drawing.Point(10, 208);
+            this.lbCC09.Location = new System.Drawing.Point(10, 238);
             this.lbCC09.Name = "lbCC09";
             this.lbCC09.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbCC09.Properties.Appearance.Options.UseBackColor = true;
@@ -353,7 +355,7 @@ namespace MelraNia.Tax600
             // 
             this.lbCC10_GUN.EditValue = "건물분 가액(원)";
             this.lbCC10_GUN.Enabled = false;
-            this.lbCC10_GUN.Location = new System.Drawing.Point(372, 208);
+            this.lbCC10_GUN.Location = new System.Drawing.Point(372, 238);
             this.lbCC10_GUN.Name = "lbCC10_GUN";
             this.lbCC10_GUN.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbCC10_GUN.Properties.Appearance.Options.UseBackColor = true;
@@ -369,7 +371,7 @@ namespace MelraNia.Tax600
             // 
             this.lbCC10.EditValue = "취득가액(원)";
             this.lbCC10.Enabled = false;
-            this.lbCC10.Location = new System.Drawing.Point(10, 238);
+            this.lbCC10.Location = new System.Drawing.Point(10, 268);
             this.lbCC10.Name = "lbCC10";
             this.lbCC10.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbCC10.Properties.Appearance.Options.UseBackColor = true;
@@ -385,7 +387,7 @@ namespace MelraNia.Tax600
             // 
             this.lbCC11.EditValue = "시가표준액(원)";
             this.lbCC11.Enabled = false;
-            this.lbCC11.Location = new System.Drawing.Point(372, 238);
+            this.lbCC11.Location = new System.Drawing.Point(372, 268);
             this.lbCC11.Name = "lbCC11";
             this.lbCC11.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbCC11.Properties.Appearance.Options.UseBackColor = true;
@@ -401,7 +403,7 @@ namespace MelraNia.Tax600
             // 
             this.lbCC14.EditValue = "시가인정액(원)";
             this.lbCC14.Enabled = false;
-            this.lbCC14.Location = new System.Drawing.Point(10, 268);
+            this.lbCC14.Location = new System.Drawing.Point(10, 298);
             this.lbCC14.Name = "lbCC14";
             this.lbCC14.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbCC14.Properties.Appearance.Options.UseBackColor = true;
@@ -417,7 +419,7 @@ namespace MelraNia.Tax600
             // 
             this.lbGAM01.EditValue = "감면";
             this.lbGAM01.Enabled = false;
-            this.lbGAM01.Location = new System.Drawing.Point(372, 268);
+            this.lbGAM01.Location = new System.Drawing.Point(372, 298);
             this.lbGAM01.Name = "lbGAM01";
             this.lbGAM01.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbGAM01.Properties.Appearance.Options.UseBackColor = true;
@@ -433,7 +435,7 @@ namespace MelraNia.Tax600
             // 
             this.lbCC03W_Cover.EditValue = "취득원인(표시)";
             this.lbCC03W_Cover.Enabled = false;
-            this.lbCC03W_Cover.Location = new System.Drawing.Point(10, 298);
+            this.lbCC03W_Cover.Location = new System.Drawing.Point(10, 328);
             this.lbCC03W_Cover.Name = "lbCC03W_Cover";
             this.lbCC03W_Cover.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbCC03W_Cover.Properties.Appearance.Options.UseBackColor = true;
@@ -449,7 +451,7 @@ namespace MelraNia.Tax600
             // 
             this.lbHeavy.EditValue = "기신고 재산";
             this.lbHeavy.Enabled = false;
-            this.lbHeavy.Location = new System.Drawing.Point(372, 298);
+            this.lbHeavy.Location = new System.Drawing.Point(372, 328);
             this.lbHeavy.Name = "lbHeavy";
             this.lbHeavy.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(244)))), ((int)(((byte)(246)))), ((int)(((byte)(250)))));
             this.lbHeavy.Properties.Appearance.Options.UseBackColor = true;
@@ -613,7 +615,7 @@ namespace MelraNia.Tax600
             // CC06_GUN
             // 
             this.CC06_GUN.EnterMoveNextControl = true;
-            this.CC06_GUN.Location = new System.Drawing.Point(122, 178);
+            this.CC06_GUN.Location = new System.Drawing.Point(122, 208);
             this.CC06_GUN.Name = "CC06_GUN";
             this.CC06_GUN.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.CC06_GUN.Properties.Appearance.Options.UseFont = true;
@@ -625,7 +627,7 @@ namespace MelraNia.Tax600
             // CC04_2
             // 
             this.CC04_2.EnterMoveNextControl = true;
-            this.CC04_2.Location = new System.Drawing.Point(484, 178);
+            this.CC04_2.Location = new System.Drawing.Point(484, 208);
             this.CC04_2.Name = "CC04_2";
             this.CC04_2.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.CC04_2.Properties.Appearance.Options.UseFont = true;
@@ -640,7 +642,7 @@ namespace MelraNia.Tax600
             // CC09
             // 
             this.CC09.EnterMoveNextControl = true;
-            this.CC09.Location = new System.Drawing.Point(122, 208);
+            this.CC09.Location = new System.Drawing.Point(122, 238);
             this.CC09.Name = "CC09";
             this.CC09.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.CC09.Properties.Appearance.Options.UseFont = true;
@@ -653,7 +655,7 @@ namespace MelraNia.Tax600
             // CC10_GUN
             // 
             this.CC10_GUN.EnterMoveNextControl = true;
-            this.CC10_GUN.Location = new System.Drawing.Point(484, 208);
+            this.CC10_GUN.Location = new System.Drawing.Point(484, 238);
             this.CC10_GUN.Name = "CC10_GUN";
             this.CC10_GUN.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.CC10_GUN.Properties.Appearance.Options.UseFont = true;
@@ -668,7 +670,7 @@ namespace MelraNia.Tax600
             // CC10
             // 
             this.CC10.EnterMoveNextControl = true;
-            this.CC10.Location = new System.Drawing.Point(122, 238);
+            this.CC10.Location = new System.Drawing.Point(122, 268);
             this.CC10.Name = "CC10";
             this.CC10.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.CC10.Properties.Appearance.Options.UseFont = true;
@@ -687,7 +689,7 @@ namespace MelraNia.Tax600
             // CC11
             // 
             this.CC11.EnterMoveNextControl = true;
-            this.CC11.Location = new System.Drawing.Point(484, 238);
+            this.CC11.Location = new System.Drawing.Point(484, 268);
             this.CC11.Name = "CC11";
             this.CC11.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.CC11.Properties.Appearance.Options.UseFont = true;
@@ -702,7 +704,7 @@ namespace MelraNia.Tax600
             // CC14
             // 
             this.CC14.EnterMoveNextControl = true;
-            this.CC14.Location = new System.Drawing.Point(122, 268);
+            this.CC14.Location = new System.Drawing.Point(122, 298);
             this.CC14.Name = "CC14";
             this.CC14.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.CC14.Properties.Appearance.Options.UseFont = true;
@@ -717,7 +719,7 @@ namespace MelraNia.Tax600
             // GAM01
             // 
             this.GAM01.EnterMoveNextControl = true;
-            this.GAM01.Location = new System.Drawing.Point(484, 268);
+            this.GAM01.Location = new System.Drawing.Point(484, 298);
             this.GAM01.Name = "GAM01";
             this.GAM01.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.GAM01.Properties.Appearance.Options.UseFont = true;
@@ -733,7 +735,7 @@ namespace MelraNia.Tax600
             // CC03W_Cover
             // 
             this.CC03W_Cover.EnterMoveNextControl = true;
-            this.CC03W_Cover.Location = new System.Drawing.Point(122, 298);
+            this.CC03W_Cover.Location = new System.Drawing.Point(122, 328);
             this.CC03W_Cover.Name = "CC03W_Cover";
             this.CC03W_Cover.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.CC03W_Cover.Properties.Appearance.Options.UseFont = true;
@@ -745,7 +747,7 @@ namespace MelraNia.Tax600
             // emHeavy
             // 
             this.emHeavy.EnterMoveNextControl = true;
-            this.emHeavy.Location = new System.Drawing.Point(484, 298);
+            this.emHeavy.Location = new System.Drawing.Point(484, 328);
             this.emHeavy.Name = "emHeavy";
             this.emHeavy.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
             this.emHeavy.Properties.Appearance.Options.UseFont = true;
@@ -758,6 +760,21 @@ namespace MelraNia.Tax600
             this.emHeavy.TabIndex = 20;
             this.emHeavy.Tag = "0";
             // 
+            // chkLand
+            // 
+            this.chkLand.EnterMoveNextControl = true;
+            this.chkLand.Location = new System.Drawing.Point(122, 178);
+            this.chkLand.Name = "chkLand";
+            this.chkLand.Properties.Appearance.Font = new System.Drawing.Font("Pretendard", 9.75F);
+            this.chkLand.Properties.Appearance.Options.UseFont = true;
+            this.chkLand.Properties.AutoHeight = false;
+            this.chkLand.Properties.Caption = "부수토지 포함";
+            this.chkLand.CheckedChanged += new System.EventHandler(this.chkLand_CheckedChanged);
+            this.chkLand.Size = new System.Drawing.Size(240, 26);
+            this.chkLand.TabIndex = 21;
+            this.chkLand.Tag = "0";
+            this.chkLand.Visible = false;
+            // 
             // CC06_CODE
             // 
             this.CC06_CODE.EnterMoveNextControl = true;
@@ -767,7 +784,7 @@ namespace MelraNia.Tax600
             this.CC06_CODE.Properties.Appearance.Options.UseFont = true;
             this.CC06_CODE.Properties.AutoHeight = false;
             this.CC06_CODE.Size = new System.Drawing.Size(20, 26);
-            this.CC06_CODE.TabIndex = 21;
+            this.CC06_CODE.TabIndex = 22;
             this.CC06_CODE.Tag = "1";
             this.CC06_CODE.Visible = false;
             // 
@@ -780,7 +797,7 @@ namespace MelraNia.Tax600
             this.GAM02.Properties.Appearance.Options.UseFont = true;
             this.GAM02.Properties.AutoHeight = false;
             this.GAM02.Size = new System.Drawing.Size(20, 26);
-            this.GAM02.TabIndex = 22;
+            this.GAM02.TabIndex = 23;
             this.GAM02.Tag = "1";
             this.GAM02.Visible = false;
             // 
@@ -793,7 +810,7 @@ namespace MelraNia.Tax600
             this.GAM03.Properties.Appearance.Options.UseFont = true;
             this.GAM03.Properties.AutoHeight = false;
             this.GAM03.Size = new System.Drawing.Size(20, 26);
-            this.GAM03.TabIndex = 23;
+            this.GAM03.TabIndex = 24;
             this.GAM03.Tag = "1";
             this.GAM03.Visible = false;
             // 
@@ -806,7 +823,7 @@ namespace MelraNia.Tax600
             this.GAM04.Properties.Appearance.Options.UseFont = true;
             this.GAM04.Properties.AutoHeight = false;
             this.GAM04.Size = new System.Drawing.Size(20, 26);
-            this.GAM04.TabIndex = 24;
+            this.GAM04.TabIndex = 25;
             this.GAM04.Tag = "1";
             this.GAM04.Visible = false;
             // 
@@ -819,7 +836,7 @@ namespace MelraNia.Tax600
             this.GAM05.Properties.Appearance.Options.UseFont = true;
             this.GAM05.Properties.AutoHeight = false;
             this.GAM05.Size = new System.Drawing.Size(20, 26);
-            this.GAM05.TabIndex = 25;
+            this.GAM05.TabIndex = 26;
             this.GAM05.Tag = "1";
             this.GAM05.Visible = false;
             // 
@@ -832,7 +849,7 @@ namespace MelraNia.Tax600
             this.GAM06.Properties.Appearance.Options.UseFont = true;
             this.GAM06.Properties.AutoHeight = false;
             this.GAM06.Size = new System.Drawing.Size(20, 26);
-            this.GAM06.TabIndex = 26;
+            this.GAM06.TabIndex = 27;
             this.GAM06.Tag = "1";
             this.GAM06.Visible = false;
             // 
@@ -845,7 +862,7 @@ namespace MelraNia.Tax600
             this.GAM07.Properties.Appearance.Options.UseFont = true;
             this.GAM07.Properties.AutoHeight = false;
             this.GAM07.Size = new System.Drawing.Size(20, 26);
-            this.GAM07.TabIndex = 27;
+            this.GAM07.TabIndex = 28;
             this.GAM07.Tag = "1";
             this.GAM07.Visible = false;
             // 
@@ -858,7 +875,7 @@ namespace MelraNia.Tax600
             this.GAM08.Properties.Appearance.Options.UseFont = true;
             this.GAM08.Properties.AutoHeight = false;
             this.GAM08.Size = new System.Drawing.Size(20, 26);
-            this.GAM08.TabIndex = 28;
+            this.GAM08.TabIndex = 29;
             this.GAM08.Tag = "1";
             this.GAM08.Visible = false;
             // 
@@ -871,7 +888,7 @@ namespace MelraNia.Tax600
             this.CC10_InputData1.Properties.Appearance.Options.UseFont = true;
             this.CC10_InputData1.Properties.AutoHeight = false;
             this.CC10_InputData1.Size = new System.Drawing.Size(20, 26);
-            this.CC10_InputData1.TabIndex = 29;
+            this.CC10_InputData1.TabIndex = 30;
             this.CC10_InputData1.Tag = "1";
             this.CC10_InputData1.Visible = false;
             // 
@@ -884,7 +901,7 @@ namespace MelraNia.Tax600
             this.CC10_InputData2.Properties.Appearance.Options.UseFont = true;
             this.CC10_InputData2.Properties.AutoHeight = false;
             this.CC10_InputData2.Size = new System.Drawing.Size(20, 26);
-            this.CC10_InputData2.TabIndex = 30;
+            this.CC10_InputData2.TabIndex = 31;
             this.CC10_InputData2.Tag = "1";
             this.CC10_InputData2.Visible = false;
             // 
@@ -897,7 +914,7 @@ namespace MelraNia.Tax600
             this.CC10_InputData3.Properties.Appearance.Options.UseFont = true;
             this.CC10_InputData3.Properties.AutoHeight = false;
             this.CC10_InputData3.Size = new System.Drawing.Size(20, 26);
-            this.CC10_InputData3.TabIndex = 31;
+            this.CC10_InputData3.TabIndex = 32;
             this.CC10_InputData3.Tag = "1";
             this.CC10_InputData3.Visible = false;
             // 
@@ -910,7 +927,7 @@ namespace MelraNia.Tax600
             this.CC10_InputData4.Properties.Appearance.Options.UseFont = true;
             this.CC10_InputData4.Properties.AutoHeight = false;
             this.CC10_InputData4.Size = new System.Drawing.Size(20, 26);
-            this.CC10_InputData4.TabIndex = 32;
+            this.CC10_InputData4.TabIndex = 33;
             this.CC10_InputData4.Tag = "1";
             this.CC10_InputData4.Visible = false;
             // 
@@ -923,7 +940,7 @@ namespace MelraNia.Tax600
             this.BuildingInfo.Properties.Appearance.Options.UseFont = true;
             this.BuildingInfo.Properties.AutoHeight = false;
             this.BuildingInfo.Size = new System.Drawing.Size(20, 26);
-            this.BuildingInfo.TabIndex = 33;
+            this.BuildingInfo.TabIndex = 34;
             this.BuildingInfo.Tag = "1";
             this.BuildingInfo.Visible = false;
             // 
@@ -944,6 +961,7 @@ namespace MelraNia.Tax600
             this.gcJasan.Controls.Add(this.GAM03);
             this.gcJasan.Controls.Add(this.GAM02);
             this.gcJasan.Controls.Add(this.CC06_CODE);
+            this.gcJasan.Controls.Add(this.chkLand);
             this.gcJasan.Controls.Add(this.emHeavy);
             this.gcJasan.Controls.Add(this.CC03W_Cover);
             this.gcJasan.Controls.Add(this.GAM01);
@@ -986,8 +1004,8 @@ namespace MelraNia.Tax600
             this.gcJasan.Controls.Add(this.lbCC01);
             this.gcJasan.Location = new System.Drawing.Point(10, 10);
             this.gcJasan.Name = "gcJasan";
-            this.gcJasan.Size = new System.Drawing.Size(736, 334);
-            this.gcJasan.TabIndex = 34;
+            this.gcJasan.Size = new System.Drawing.Size(736, 364);
+            this.gcJasan.TabIndex = 35;
             this.gcJasan.Text = "재산 내역";
             // 
             // pnlMain
@@ -999,8 +1017,8 @@ namespace MelraNia.Tax600
             this.pnlMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMain.Location = new System.Drawing.Point(0, 0);
             this.pnlMain.Name = "pnlMain";
-            this.pnlMain.Size = new System.Drawing.Size(756, 354);
-            this.pnlMain.TabIndex = 35;
+            this.pnlMain.Size = new System.Drawing.Size(756, 384);
+            this.pnlMain.TabIndex = 36;
             // 
             // btnNext
             // 
@@ -1012,7 +1030,7 @@ namespace MelraNia.Tax600
             this.btnNext.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnNext.Name = "btnNext";
             this.btnNext.Size = new System.Drawing.Size(120, 30);
-            this.btnNext.TabIndex = 36;
+            this.btnNext.TabIndex = 37;
             this.btnNext.Text = "저장 후 세액계산";
             this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
             // 
@@ -1026,7 +1044,7 @@ namespace MelraNia.Tax600
             this.btnOK.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(90, 30);
-            this.btnOK.TabIndex = 37;
+            this.btnOK.TabIndex = 38;
             this.btnOK.Text = "저장";
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // 
@@ -1040,7 +1058,7 @@ namespace MelraNia.Tax600
             this.btnClose.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(90, 30);
-            this.btnClose.TabIndex = 38;
+            this.btnClose.TabIndex = 39;
             this.btnClose.Text = "닫기";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
@@ -1053,17 +1071,17 @@ namespace MelraNia.Tax600
             this.pnlBottom.Controls.Add(this.btnOK);
             this.pnlBottom.Controls.Add(this.btnNext);
             this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnlBottom.Location = new System.Drawing.Point(0, 354);
+            this.pnlBottom.Location = new System.Drawing.Point(0, 384);
             this.pnlBottom.Name = "pnlBottom";
             this.pnlBottom.Size = new System.Drawing.Size(756, 45);
-            this.pnlBottom.TabIndex = 39;
+            this.pnlBottom.TabIndex = 40;
             // 
             // Jasan601
             // 
             this.Appearance.BackColor = System.Drawing.Color.White;
             this.Appearance.Options.UseBackColor = true;
             this.Appearance.Options.UseFont = true;
-            this.ClientSize = new System.Drawing.Size(756, 399);
+            this.ClientSize = new System.Drawing.Size(756, 429);
             this.Controls.Add(this.pnlMain);
             this.Controls.Add(this.pnlBottom);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -1119,6 +1137,7 @@ namespace MelraNia.Tax600
             ((System.ComponentModel.ISupportInitialize)(this.GAM01.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CC03W_Cover.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.emHeavy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkLand.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CC06_CODE.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GAM02.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GAM03.Properties)).EndInit();
@@ -1181,6 +1200,7 @@ namespace MelraNia.Tax600
         private DevExpress.XtraEditors.ButtonEdit GAM01;
         private DevExpress.XtraEditors.TextEdit CC03W_Cover;
         private DevExpress.XtraEditors.ButtonEdit emHeavy;
+        private DevExpress.XtraEditors.CheckEdit chkLand;
         private DevExpress.XtraEditors.TextEdit CC06_CODE;
         private DevExpress.XtraEditors.TextEdit GAM02;
         private DevExpress.XtraEditors.TextEdit GAM03;

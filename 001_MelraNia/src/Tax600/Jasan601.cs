@@ -73,7 +73,6 @@ namespace MelraNia.Tax600
                 qryList.SetString("CALC", "1");
             }
             sJgu = qryList.GetString("JGU");
-            Text = Text + " - " + JasanName(sJgu);
 
             // The columns first (rows kept before INPUTDATA existed), then INPUTDATA over them.
             bLoading = true;
@@ -132,17 +131,16 @@ namespace MelraNia.Tax600
         private void ShowKind()
         {
             bool bLand = sJgu == "1", bBoth = sJgu == "3";
-            if (sJgu == "2")
-            {
-                lbCC06.EditValue = "종류";
-                lbCC04.EditValue = "건물면적(㎡)";
-                CC06.Properties.Buttons.Clear();
-            }
-            else if (bBoth)
-            {
-                lbCC06.EditValue = "토지 지목";
-                lbCC04.EditValue = "토지면적(㎡)";
-            }
+            lbCC06.EditValue = bLand ? "종류(지목)" : bBoth ? "토지 지목" : "종류";
+            lbCC04.EditValue = bLand ? "면적(㎡)" : bBoth ? "토지면적(㎡)" : "건물면적(㎡)";
+            // Only land has a category to pick (LandCode).
+            if (sJgu == "2") CC06.Properties.Buttons.Clear();
+            else if (CC06.Properties.Buttons.Count == 0) CC06.Properties.Buttons.Add(new EditorButton());
+            Text = Text.Split(new[] { " - " }, StringSplitOptions.None)[0] + " - " + JasanName(sJgu);
+            // Jasan600 adds both building kinds through its "주택외건물" button: the land under the
+            // building makes kind 3.
+            chkLand.Visible = !bLand;
+            chkLand.Checked = bBoth;
             lbGUN_UID.Visible = GUN_UID.Visible = bLand;
             lbBuilding.Visible = emBuilding.Visible = !bLand;
             lbCC06_GUN.Visible = CC06_GUN.Visible = bBoth;
@@ -186,6 +184,13 @@ namespace MelraNia.Tax600
                 sData5 = DATA5.Properties.Items.Count > 0 ? Util.GetStr(DATA5.Properties.Items[0].Value, "") : "";
             DATA5.EditValue = sData5;
             bLoading = false;
+        }
+
+        private void chkLand_CheckedChanged(object sender, EventArgs e)
+        {
+            if (sJgu == "1" || chkLand.Checked == (sJgu == "3")) return;
+            sJgu = chkLand.Checked ? "3" : "2";
+            ShowKind();
         }
 
         private void CC03W_EditValueChanged(object sender, EventArgs e)
@@ -285,6 +290,7 @@ namespace MelraNia.Tax600
                 FList.SetString(HeavyList.sListData[i].Name, HeavyList.sListData[i].Data, false);
 
             qryList.Edit();
+            qryList.SetString("JGU", sJgu);
             neoFunction.FieldValueCopy(qryList, FList.Text);
             qryList.SetString("CC03", sDate);
             // 취득유형 is the DATA1 group of the cause.
@@ -308,7 +314,8 @@ namespace MelraNia.Tax600
         /// and INPUTDATA: kind 1 one land line, kind 2 one building line, kind 3 a land line and
         /// a building line (the building's share CC10_GUN of the base). The share of a building's
         /// floors that BuildingInfo marks for heavy tax (13①②⑤) is taxed on a line of its own.
-        /// The amounts already paid in a heavy-tax filing (old_NAPAMT_1..4) go on the first line.
+        /// The amounts already paid in a heavy-tax filing (old_NAPAMT_1..4) and the vehicles of a
+        /// 과점주주 base (CInfo4, out of the rural special tax) go on the first line only.
         /// </summary>
         public static void TaxLines(ClientDataSet qryJasan, ClientDataSet qryMen600, neoDataTable dtSub)
         {
@@ -355,7 +362,7 @@ namespace MelraNia.Tax600
                                    i1, i2, i5, FList.GetString("GAM02") != "", GAM_MIN, GAM_DOCUMENTLOG,
                                    bFirst ? FList.GetNum("old_NAPAMT_1") : 0, bFirst ? FList.GetNum("old_NAPAMT_2") : 0,
                                    bFirst ? FList.GetNum("old_NAPAMT_3") : 0, bFirst ? FList.GetNum("old_NAPAMT_4") : 0,
-                                   sCC03W == "020" ? FList.GetString("CC10_InputData4") : "", ref dRealGamRate);
+                                   bFirst && sCC03W == "020" ? FList.GetString("CC10_InputData4") : "", ref dRealGamRate);
                 // The reduction text TaxCalc writes into its control is read back from the line
                 // (Gam600_1).
                 FList.SetString("GAM_DOCUMENTLOG", Util.GetStr(GAM_DOCUMENTLOG.EditValue, ""), false);
