@@ -90,7 +90,8 @@ namespace FastReport
 
         public Report() { BaseName = "Report"; }
 
-        /// <summary>Reads the template. Tables registered before stay registered.</summary>
+        /// <summary>Reads the template. Tables registered before stay registered, and so do the pages prepared before, which
+        /// Prepare(true) then appends to (several reports printed as one).</summary>
         public void Load(string fileName)
         {
             XmlDocument doc = new XmlDocument();
@@ -100,7 +101,6 @@ namespace FastReport
             Name = Attr("ReportName") != "" ? Attr("ReportName") : System.IO.Path.GetFileNameWithoutExtension(fileName.Replace('\\', '/'));
             Objects.Clear();
             parameters.Clear();
-            PreparedPages.Clear();
             foreach (XmlElement p in doc.DocumentElement.SelectNodes("Dictionary/Parameter"))
                 parameters[p.GetAttribute("Name")] = p.GetAttribute("Value");
             foreach (XmlElement e in doc.DocumentElement.SelectNodes("ReportPage"))

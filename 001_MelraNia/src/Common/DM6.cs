@@ -1075,10 +1075,9 @@ namespace MelraNia.Common
 
         public static void InputdataToDM6vTStr(StringList inputdata)
         {
-            // An empty input leaves any existing vTStr content in place.
+            // The rows are added to what vTStr holds already, so a caller's earlier parameters stay.
             if (inputdata.Text == "")
                 return;
-            vTStr.Clear();
 
             StringList InputTemp = new ComData.StringList();
             for (int i = 0; i < inputdata.Count(); i++)

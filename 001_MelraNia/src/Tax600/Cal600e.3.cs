@@ -389,7 +389,8 @@ namespace MelraNia.Tax600
 
             DM6.vTStr.SetString("_BNAME", arList.GetString("emBNAME"), false);
             DM6.vTStr.SetString("_NAME", arList.GetString("emNAME"), false);
-            DM6.vTStr.SetString("_COMPANYNO", arList.GetString("em_COMPANYNO"), false);
+            DM6.vTStr.SetString("_COMPANYNO", arList.GetString("emCOMPANYNO"), false);
+            DM6.vTStr.SetString("_emGAM03", arList.GetString("emGAM03"), false);
 
             // A new Report is created unless ReportMode is 2. In mode 2 the existing DM6.fR is
             // reused and the data below is registered onto it.
@@ -483,6 +484,8 @@ namespace MelraNia.Tax600
             DM6.vTStr.SetString("_ITEM", arList.GetString("emITEM"), false);
             DM6.vTStr.SetString("_BNAME", arList.GetString("emBNAME"), false);
             DM6.vTStr.SetString("_NAME", arList.GetString("emNAME"), false);
+            DM6.vTStr.SetString("_YEAR", arList.GetString("emYEAR"), false);
+            DM6.vTStr.SetString("_SEND_DATE", Util.GetDateTimeString(arList.GetString("emSENDDATE"), "-"), false);
 
             if (DM6.ReportMode != 2)
             {

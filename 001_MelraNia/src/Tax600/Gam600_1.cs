@@ -485,8 +485,8 @@ namespace MelraNia.Tax600
 
         /// <summary>
         /// This collects all control values and re-encodes the memos as hex, matching how the
-        /// constructor decodes them. emJGU2 is included only when it is visible, because only types
-        /// 2, 3 and 5 use it.
+        /// constructor decodes them. emJGU2 is included only for types 2, 3 and 5, which show it;
+        /// the type is tested, not the visibility, so a batch print of a form never shown keeps it.
         /// </summary>
         private StringList GetAllControlInfo()
         {
@@ -494,7 +494,7 @@ namespace MelraNia.Tax600
             list.Text = neoFunction.GetComponentValues(Util.GetControls(base.Controls), 1);
             list.SetString("emREASON", neoFunction.neoStrToHex(Util.GetStr(this.emREASON.EditValue, ""), false), false);
             list.SetString("emDOC", neoFunction.neoStrToHex(Util.GetStr(this.emDOC.EditValue, ""), false), false);
-            if (this.emJGU2.Visible)
+            if (this.itype == 2 || this.itype == 3 || this.itype == 5)
             {
                 list.SetString("emJGU2", Util.GetStr(this.emJGU2.EditValue, ""), false);
             }

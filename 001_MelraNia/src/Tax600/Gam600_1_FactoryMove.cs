@@ -239,6 +239,7 @@ namespace MelraNia.Tax600
         {
             StringList Gam600List = GetAllControlInfo();
 
+            DM6.vTStr.Clear();
             DM6.InputdataToDM6vTStr(Gam600List);
             DM6.vTStr.SetString("_LAW", law);
             DM6.vTStr.SetString("_GUIDE", Gam600List.GetString("emGUIDE"));
