@@ -95,6 +95,7 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => ApplyAppearance();
             AppearanceHovered.Changed += (s, e) => ApplyAppearance();
             ImageOptions.Changed += (s, e) => ApplyImage();
+            ApplyAppearance(); // its own text colour from the start, not the form's
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();

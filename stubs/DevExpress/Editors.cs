@@ -532,7 +532,8 @@ namespace DevExpress.XtraEditors
     // One radio button per item, laid out in Properties.Columns columns (0: all in one row).
     public class RadioGroup : BaseEdit
     {
-        readonly Panel panel = new Panel();
+        // The items are drawn in the editor's own text colour (or its appearance's), not the form's.
+        readonly Panel panel = new Panel { ForeColor = SystemColors.ControlText };
         readonly List<RadioButton> buttons = new List<RadioButton>();
 
         public RadioGroup() : this(new RepositoryItemRadioGroup()) { }

@@ -762,7 +762,7 @@ namespace MelraNia.Tax600
             this.MinimizeBox = false;
             this.Name = "Gam600_2";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "지방세 감면 신청서";
+            this.Text = "지방세 감면자료";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Gam600_2_FormClosing);
             this.Shown += new System.EventHandler(this.Gam600_2_Shown);
             this.Controls.SetChildIndex(this.pnlTop, 0);
