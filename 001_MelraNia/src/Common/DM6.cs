@@ -202,6 +202,13 @@ namespace MelraNia.Common
         public static void PrintLog(string sLog, int pViewMode)
         {
             vTStr.SetString("_LOG", sLog);
+            // Report mode 2 adds its pages to the report being prepared; any other mode starts a
+            // fresh report.
+            if (ReportMode != 2)
+            {
+                fR = null;
+                fR = new FastReport.Report();
+            }
             neoReport("PrintLog", pViewMode == 0 ? 1 : pViewMode);
         }
 
@@ -1075,10 +1082,9 @@ namespace MelraNia.Common
 
         public static void InputdataToDM6vTStr(StringList inputdata)
         {
-            // An empty input leaves any existing vTStr content in place.
+            // The rows are added to what vTStr holds already, so a caller's earlier parameters stay.
             if (inputdata.Text == "")
                 return;
-            vTStr.Clear();
 
             StringList InputTemp = new ComData.StringList();
             for (int i = 0; i < inputdata.Count(); i++)
