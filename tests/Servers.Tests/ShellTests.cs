@@ -132,5 +132,28 @@ namespace Servers.Tests
             Assert.Equal("0", shell.tCopyNPaste.Tag.ToString());
             Util.LogOut();
         }
+
+        [Fact]
+        public void Example_IsAddedFromItsShippedFile_WithItsPropertyAndTaxLines()
+        {
+            Shell("shell3");
+            var view = Dialogs.Shown(new ExampleView());
+            Dialogs.Field<CheckEdit>(view, "Play1").Checked = true;
+            bool added = false;
+            List<string> said = Dialogs.Run(() => Dialogs.Click(view, "btnExample_Click"), done: () => added,
+                reply: message => { added |= message.StartsWith("선택하신 예시사례"); return null; });
+            view.Close();
+
+            Assert.Equal("선택하신 예시사례 자료가 취득자 목록에 추가되었습니다.\r\n「취득자 등록」메뉴에서 해당 자료를 확인하시기 바랍니다.", said.Single());
+            DataRow men = Rows("SELECT * FROM MEN600 WHERE TID = @id").Rows.Cast<DataRow>().Single();
+            Assert.Equal("甲(예시 1-1)", men["NAME"]);
+            Assert.Equal("1", men["MDEL"].ToString());
+            DataRow jasan = Rows("SELECT * FROM JASAN600 WHERE TID = @id").Rows.Cast<DataRow>().Single();
+            Assert.Equal(men["UID"].ToString(), jasan["PUID"].ToString());
+            Assert.Equal("004", jasan["CC03W"]);
+            Assert.Contains("DATA5=024", jasan["INPUTDATA"].ToString());
+            Assert.Equal(new[] { "토지", "주택외건물(토지포함)" }, Rows("SELECT * FROM JASAN600SUB WHERE TID = @id ORDER BY UID").Rows.Cast<DataRow>().Select(r => r["TITLE"].ToString()));
+            Util.LogOut();
+        }
     }
 }
