@@ -121,10 +121,10 @@ namespace MelraNia.Tax600
             if (dtGrid1.Rows.Count <= 0)
             {
                 dtGrid1.Append();
-                // The default member is the taxpayer when the tab label contains "유상". Otherwise
+                // The default member is the taxpayer when the tab is the acquirer's. Otherwise
                 // the PNAME/PJUMIN fields of qryMen600 are used. The relation is set to "본인", and
                 // the row is marked as householder with the sole-owner flag set.
-                if (Util.Pos(lbTab1.Text, "유상", false) >= 0)
+                if (Util.Pos(lbTab1.Text, "취득자", false) >= 0)
                 {
                     dtGrid1.SetStr("MASTER", "1");
                     dtGrid1.SetStr("REL", "본인");
@@ -139,7 +139,7 @@ namespace MelraNia.Tax600
                     dtGrid1.SetStr("NAME", qryMen600.GetString("PNAME"));
                     dtGrid1.SetStr("JUMIN", qryMen600.GetString("PJUMIN"));
                     dtGrid1.SetStr("ONE_YN", "1");
-                } // if (Util.Pos(lbTab1.Text, "유상", false) >= 0)
+                } // if (Util.Pos(lbTab1.Text, "취득자", false) >= 0)
             } // if (dtGrid1.Rows.Count <= 0)
 
             // stTK is recreated for each source so rows from the previous grid's text are never
@@ -163,7 +163,7 @@ namespace MelraNia.Tax600
                 dtGrid2.Append();
                 // The same label test as for dtGrid1 chooses the name source, so both default rows
                 // describe the same person.
-                if (Util.Pos(lbTab1.Text, "유상", false) >= 0)
+                if (Util.Pos(lbTab1.Text, "취득자", false) >= 0)
                 {
                     dtGrid2.SetStr("NAME", qryMen600.GetString("NAME"));
                     dtGrid2.SetStr("JUSO", CC01);
@@ -178,7 +178,7 @@ namespace MelraNia.Tax600
                     dtGrid2.SetStr("JUSO", CC01);
                     dtGrid2.SetStr("DATE", "");
                     dtGrid2.SetStr("YN", "1");
-                } // if (Util.Pos(lbTab1.Text, "유상", false) >= 0)
+                } // if (Util.Pos(lbTab1.Text, "취득자", false) >= 0)
             } // if (dtGrid2.Rows.Count <= 0)
 
             // Grids 3 to 5 have no default row. When their encoded text is empty they hold only
@@ -270,9 +270,9 @@ namespace MelraNia.Tax600
                 } // for (int j = 0; j < plTK1.Count(); j++)
             } // for (int i = 0; i < stTK.Count(); i++)
 
-            // The donor home grid gets its default row regardless of whether the donor tab is
-            // shown, unlike dtBUGrid1 above. It always takes NAME, not PNAME.
-            if (dtBUGrid2.Rows.Count <= 0)
+            // Like dtBUGrid1 above, the second tab's home grid gets its default row only when that
+            // tab is shown. It always takes NAME, not PNAME.
+            if (dtBUGrid2.Rows.Count <= 0 && pc.ShowTabHeader == DevExpress.Utils.DefaultBoolean.True)
             {
                 dtBUGrid2.Append();
                 dtBUGrid2.SetStr("NAME", qryMen600.GetString("NAME"));

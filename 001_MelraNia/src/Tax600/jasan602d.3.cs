@@ -228,10 +228,9 @@ namespace MelraNia.Tax600
                 }
             }
 
-            // The second tab's grids (the BU set) are checked only while the tab header is hidden.
-            // With the header shown, those rows are still packed and tallied below, but they are
-            // never checked.
-            if (pc.ShowTabHeader == DevExpress.Utils.DefaultBoolean.False)
+            // The second tab's grids (the BU set) are checked only while the tab header is shown,
+            // i.e. while the user can reach them.
+            if (pc.ShowTabHeader == DevExpress.Utils.DefaultBoolean.True)
             {
                 for (int i = 0; i < tvBUGrid1.RowCount; i++)
                 {
