@@ -76,6 +76,87 @@ namespace Servers.Tests
             form.Dispose();
         }
 
+        private static System.Data.DataTable Lines(string tid)
+        {
+            return AccountTests.Rows(StandInServers.Services.Data, "SELECT * FROM JASAN600SUB WHERE TID = @id ORDER BY UID", "@id", tid);
+        }
+
+        [Fact]
+        public void House_IsSavedWithTheRateRowItsHouseholdGives()
+        {
+            ClientDataSet men = Acquirer("house3");
+            var list = new ClientDataSet { CommandText = string.Format("SELECT * FROM Jasan600 WHERE TID = 'house3' and PUID = {0}", DM6.ivUID) };
+            list.Open();
+            var form = Dialogs.Shown(new Jasan602(0, list, men, "4", "001"));
+            foreach (var value in new Dictionary<string, object> { { "CC01", "서울특별시 강남구 역삼동 1" }, { "CC03", "2025-07-01" }, { "CC03W", "001" },
+                { "CC04", 84.5 }, { "JC013", 120 }, { "JC005", true }, { "CC10", 500000000 } })
+                Dialogs.Field<BaseEdit>(form, value.Key).EditValue = value.Value;
+            // The household owns another house: two with this one.
+            Dialogs.Run(() => Dialogs.Click(form, "emHouse_ButtonClick"), window =>
+            {
+                if (!(window is Jasan602d)) return;
+                System.Data.DataRow other = Dialogs.Field<neoDataTable>(window, "dtGrid2").Rows[1];
+                other["NAME"] = "홍길동";
+                other["JUSO"] = "서울특별시 서초구 서초동 5";
+                other["DATE"] = "2015-03-02";
+                Dialogs.Click(window, "btnOK_Click");
+            }, () => !Application.OpenForms.OfType<Jasan602d>().Any());
+            Assert.Equal("1세대 2주택", Dialogs.Field<BaseEdit>(form, "emHouse").EditValue);
+            Assert.Empty(Dialogs.Run(() => Dialogs.Click(form, "btnOK_Click")));
+
+            System.Data.DataRow row = AccountTests.Rows(StandInServers.Services.Data, "SELECT * FROM JASAN600 WHERE TID = @id", "@id", "house3").Rows[0];
+            Assert.Equal(new object[] { "단독주택", "001", 500000000m }, new[] { row["CC06"], row["CC02"], row["CC10"] });
+            var input = new StringList { Text = row["INPUTDATA"].ToString() };
+            Assert.Equal(new[] { "2", "003", "120" }, new[] { input.GetString("iJuCount"), input.GetString("DATA5"), input.GetString("JC013") });
+            System.Data.DataRow line = Lines("house3").Rows.Cast<System.Data.DataRow>().Single();
+            // 개인 조정대상지역 2주택: 4% + 4%; education tax 20% of 2%; rural tax 10% of (2% + 4%).
+            Assert.Equal(new object[] { "단독주택", 8m, 40000000m, 2000000m, 3000000m },
+                         new[] { line["TITLE"], line["CC16_1"], line["CC17_1"], line["CC17_2"], line["CC17_3"] });
+        }
+
+        [Fact]
+        public void HouseholdCount_ChoosesTheRateRow()
+        {
+            neoDataTable rates = new JuTaxRateList().List();
+            System.Func<string, bool, int, string, double, string> rate = (cause, corp, count, flags, value) =>
+                Jasan602.HouseRate(rates, cause, corp, count, new StringList { Text = flags.Replace(";", "\r\n") }, value);
+            double uk = Util.Uk(1);
+            Assert.Equal("001", rate("001", false, 1, "JC005=1", 5 * uk));
+            Assert.Equal("003", rate("001", false, 2, "JC005=1", 5 * uk));
+            Assert.Equal("001", rate("001", false, 2, "JC005=1;JC006=1", 5 * uk));
+            Assert.Equal("001", rate("001", false, 2, "JC005=0", 5 * uk));
+            Assert.Equal("009", rate("001", false, 3, "JC005=0", 5 * uk));
+            Assert.Equal("007", rate("001", false, 4, "JC005=1", 5 * uk));
+            Assert.Equal("001", rate("001", false, 4, "JC005=1;JC003=1", 5 * uk));
+            Assert.Equal("013", rate("001", true, 0, "", 5 * uk));
+            // A gift of 3억 or more in an adjusted area, unless the donor's household owns only it; an inheritance of a sole house.
+            Assert.Equal("046", rate("005", false, 2, "JC005=1", 3 * uk));
+            Assert.Equal("045", rate("005", false, 1, "JC005=1", 3 * uk));
+            Assert.Equal("045", rate("005", false, 2, "JC005=1", 2 * uk));
+            Assert.Equal("044", rate("004", false, 1, "", 5 * uk));
+        }
+
+        [Fact]
+        public void ShopHouse_GivenWithDebt_HasHouseAndOtherLinesForTheGiftAndTheDebt()
+        {
+            ClientDataSet men = Acquirer("house4");
+            var jasan = new ClientDataSet { CommandText = "SELECT * FROM Jasan600 WHERE TID = 'house4'" };
+            jasan.Open();
+            jasan.Append();
+            foreach (var v in new Dictionary<string, string> { { "JGU", "6" }, { "CC03W", "006" }, { "CC06", "상가주택" }, { "CC09", "3" }, { "CC14", "1000000000" } })
+                jasan.SetString(v.Key, v.Value);
+            // 60㎡ of housing and 40㎡ of shops; 400,000,000 of debt taken over by an acquirer owning one house with it.
+            jasan.SetString("INPUTDATA", "CC03=20250701\r\nJC016=1\r\nJC017=400000000\r\nfJU_AREA=60\r\nfSA_AREA=40\r\niJuCount=1\r\niJuCount2=1");
+            neoDataTable sub = TaxCalUnit.Jasan600SubTable();
+            TaxCalUnit.JasanTaxCalc(jasan, men, sub);
+
+            Assert.Equal(new object[] { "상가주택-주택-증여분", "상가주택-주택외-증여분", "상가주택-주택-채무분", "상가주택-주택외-채무분" },
+                         sub.Rows.Cast<System.Data.DataRow>().Select(r => r["TITLE"]).ToArray());
+            Assert.Equal(new object[] { 360000000.0, 240000000.0, 240000000.0, 160000000.0 }, sub.Rows.Cast<System.Data.DataRow>().Select(r => r["CC15_1"]).ToArray());
+            // Gift 3.5%; the debt a purchase: the house at 1-3% by the house's 600,000,000 (1%), the shops at 4%.
+            Assert.Equal(new object[] { 3.5, 3.5, 1.0, 4.0 }, sub.Rows.Cast<System.Data.DataRow>().Select(r => r["CC16_1"]).ToArray());
+        }
+
         [Fact]
         public void BuildingValue_TakesTheReductionRateChosenInGamsan2024()
         {
