@@ -3,6 +3,7 @@
 //   the key/account server neoKeyLib/neoService   http://127.0.0.1:8098/BIN (every licence question refused)
 //   the outer-IP look-up   http://127.0.0.1:8098/ip (plain text) and /checkip (an HTML page)
 //   the update file server   http://127.0.0.1:8080/filemanage/<service>/[<directory>/]<filename>
+//   on the same port, the Korea Post and vworld look-ups   /KpostPortal/openapi2, /ned/data/... (LookUps.cs)
 // Start: mono StandInServers.exe [--data-port 18077] [--key-port 8098] [--file-port 8080] [--db <folder>] [--files <folder>]
 // --db holds data.db3 and key.db3 (default: beside the exe); --files holds <service>/... (default: files beside the exe).
 using System;
@@ -77,6 +78,8 @@ namespace StandInServers
           body = Encoding.ASCII.GetBytes("<html><head><title>Current IP Check</title></head><body>Current IP Address: " + address + "</body></html>");
         else if (path.StartsWith("/filemanage/") && File.Exists(Path.Combine(filesFolder, path.Substring(12))))
           body = File.ReadAllBytes(Path.Combine(filesFolder, path.Substring(12)));
+        else if ((body = LookUps.Answer(path, context.Request.RawUrl)) != null)
+          response.ContentType = "text/xml; charset=utf-8";
         else
           response.StatusCode = 404;
       }

@@ -1389,8 +1389,9 @@ namespace MelraNia.Tax600
         private void PostReg_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // A close from the title bar is treated as cancel. This sets DialogResult to Cancel
-            // before the check below, so fResult ends up false.
-            if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
+            // before the check below, so fResult ends up false. A close by an OK DialogResult
+            // (also reported as UserClosing under Mono) keeps the pick.
+            if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing && this.DialogResult != System.Windows.Forms.DialogResult.OK)
             {
                 btnCancel_Click(btnCancel, null);
             }
@@ -1879,12 +1880,12 @@ namespace MelraNia.Tax600
                 {
                     // The old file is removed first, so the handler never reads results from an
                     // earlier lookup.
-                    Util.DeleteFile("GetPrice.xml", false);
+                    Util.DeleteFile(DM6.svCurPath + "GetPrice.xml", false);
                     // The parcel code joins the eE code, the combo index plus one and the main and
                     // sub numbers, each left-padded to 4 digits. For example, code C with index 0,
                     // main 12 and sub 3 gives C + "1" + "0012" + "0003".
                     sToji = String.Format("{0}{1}{2}{3}", Util.GetStr(eE.EditValue, ""), Util.GetStr(e6.SelectedIndex + 1, ""), Util.LPad(Util.GetStr(e7.EditValue, ""), 4, '0'), Util.LPad(Util.GetStr(e8.EditValue, ""), 4, '0'));
-                    string str = String.Format("https://api.vworld.kr/ned/data/getIndvdLandPriceAttr?key={0}&pnu={1}&numOfRows=1000&format=xml", "YOUR_VWORLD_API_KEY", sToji);
+                    string str = String.Format("{2}/getIndvdLandPriceAttr?key={0}&pnu={1}&numOfRows=1000&format=xml", System.Configuration.ConfigurationManager.AppSettings["VworldKey"] ?? "YOUR_VWORLD_API_KEY", sToji, System.Configuration.ConfigurationManager.AppSettings["VworldUrl"] ?? "https://api.vworld.kr/ned/data");
                     System.Uri uri = new System.Uri(str);
 
                     // The download runs asynchronously and the completion handler is attached
@@ -1893,7 +1894,7 @@ namespace MelraNia.Tax600
                     using (WebClient wc = new WebClient())
                     {
                         wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
-                        wc.DownloadFileAsync(uri, "GetPrice.xml");
+                        wc.DownloadFileAsync(uri, DM6.svCurPath + "GetPrice.xml");
                     }
 
                     Util.Connect_Log("TOJI");
@@ -1906,15 +1907,15 @@ namespace MelraNia.Tax600
             {
                 try
                 {
-                    Util.DeleteFile("GetPrice2.xml", false);
+                    Util.DeleteFile(DM6.svCurPath + "GetPrice2.xml", false);
                     sToji = String.Format("{0}{1}{2}{3}", Util.GetStr(eE.EditValue, ""), Util.GetStr(e6.SelectedIndex + 1, ""), Util.LPad(Util.GetStr(e7.EditValue, ""), 4, '0'), Util.LPad(Util.GetStr(e8.EditValue, ""), 4, '0'));
-                    string str = String.Format("https://api.vworld.kr/ned/data/getIndvdHousingPriceAttr?key={0}&pnu={1}&numOfRows=1000&format=xml", "YOUR_VWORLD_API_KEY", sToji);
+                    string str = String.Format("{2}/getIndvdHousingPriceAttr?key={0}&pnu={1}&numOfRows=1000&format=xml", System.Configuration.ConfigurationManager.AppSettings["VworldKey"] ?? "YOUR_VWORLD_API_KEY", sToji, System.Configuration.ConfigurationManager.AppSettings["VworldUrl"] ?? "https://api.vworld.kr/ned/data");
                     System.Uri uri = new System.Uri(str);
 
                     using (WebClient wc = new WebClient())
                     {
                         wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted2);
-                        wc.DownloadFileAsync(uri, "GetPrice2.xml");
+                        wc.DownloadFileAsync(uri, DM6.svCurPath + "GetPrice2.xml");
                     }
 
                     Util.Connect_Log("JUTAK");
@@ -1952,7 +1953,7 @@ namespace MelraNia.Tax600
                 bDt.Columns.Add("stdLandAt");
                 bDt.Columns.Add("lastUpdtDt");
 
-                string src = "GetPrice.xml";
+                string src = DM6.svCurPath + "GetPrice.xml";
 
                 XmlDocument doc = new XmlDocument();
                 // Setting XmlResolver to null stops the downloaded XML from loading external
@@ -2024,7 +2025,7 @@ namespace MelraNia.Tax600
                 bDt.Columns.Add("stdLandAt");
                 bDt.Columns.Add("lastUpdtDt");
 
-                string src = "GetPrice2.xml";
+                string src = DM6.svCurPath + "GetPrice2.xml";
 
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;

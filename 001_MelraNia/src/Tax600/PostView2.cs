@@ -213,18 +213,18 @@ namespace MelraNia.Tax600
                 }
                 // The old file is removed first. This stops the completion handler from reading a
                 // previous response if the new download fails.
-                File.Delete("GetPrice2.xml");
+                File.Delete(DM6.svCurPath + "GetPrice2.xml");
 
                 // The query text goes into the URL exactly as typed. Each request asks for 50
                 // items from the page in currentPage.
-                string EncodingString = string.Format("http://biz.epost.go.kr/KpostPortal/openapi2?regkey={0}&target=postNew&query={1}&countPerPage=50&currentPage={2}", "YOUR_EPOST_REGKEY", eDong.Text, MelraNia.Common.Util.GetStr(currentPage, ""));
+                string EncodingString = string.Format("{3}?regkey={0}&target=postNew&query={1}&countPerPage=50&currentPage={2}", System.Configuration.ConfigurationManager.AppSettings["EpostRegKey"] ?? "YOUR_EPOST_REGKEY", eDong.Text, MelraNia.Common.Util.GetStr(currentPage, ""), System.Configuration.ConfigurationManager.AppSettings["EpostUrl"] ?? "http://biz.epost.go.kr/KpostPortal/openapi2");
                 Uri url = new Uri(EncodingString);
                 using (WebClient wc = new WebClient())
                 {
                     wc.DownloadFileCompleted += wc_DownloadFileCompleted;
                     // The download runs in the background. Results are added in
                     // wc_DownloadFileCompleted, which reads this same file name.
-                    wc.DownloadFileAsync(url, "GetPrice2.xml");
+                    wc.DownloadFileAsync(url, DM6.svCurPath + "GetPrice2.xml");
                 }
             }
             catch (Exception)
@@ -236,7 +236,7 @@ namespace MelraNia.Tax600
         {
             try
             {
-                string fileName = "GetPrice2.xml";
+                string fileName = DM6.svCurPath + "GetPrice2.xml";
 
                 var oXml = new XmlDocument();
                 oXml.Load(fileName);
