@@ -596,11 +596,38 @@ namespace MelraNia.Common
             vReValue = Util.Except_Holiday(value, true);
             return vReValue;
         }
-        //세액계산만들기
-        public static void DLLAddTax200101(string FList, string Dummy, double Value1, double Value2, bool view = false, string GasanDate = "" )
+        //세액계산만들기: the values the dialog saved to its .rlt file (ATRESULT, the penalty), or null when it was
+        //cancelled: the dialog deletes the file when it opens and writes it on OK only.
+        public static StringList DLLAddTax200101(string FList, string Dummy, double Value1, double Value2, bool view = false, string GasanDate = "" )
         {
             neoAddTax200101 frm = new neoAddTax200101(FList,Dummy,Value1,Value2, view, GasanDate);
-            frm.ShowDialog(); frm = null;
+            frm.ShowDialog();
+            if (!Util.FileExists(svCurPath + frm.r)) return null;
+            StringList vResult = new StringList();
+            // read in the encoding StringList.SaveToFile writes
+            vResult.Text = System.IO.File.ReadAllText(svCurPath + frm.r, System.Text.Encoding.Default);
+            return vResult;
+        }
+
+        /// <summary>
+        /// 가산세 계산 for a penalty cell of a return's line nLine (1-4): MEN600.SINGOGU "2" (수정신고) and "3"
+        /// (기한후신고) become the calculator's GU "3" and "4"; the deadline and the filing date; dTax the tax the
+        /// penalty is charged on; bDelay opens the late-payment page. The late days of lines 1-2 (지방세) split at the
+        /// local-tax reform dates, those of lines 3-4 (농어촌특별세) at the national-tax ones. Returns ATRESULT, or -1
+        /// when the calculator was cancelled.
+        /// </summary>
+        public static double AddTax200101(string sSingogu, int nLine, bool bDelay, double dTax, object oLimitDate, object oSinDate)
+        {
+            StringList vList = new StringList();
+            vList.SetString("GU", sSingogu == "2" ? "3" : sSingogu == "3" ? "4" : "", false);
+            vList.SetString("YDATE", Util.GetDateTimeString(oLimitDate, ""), false);
+            vList.SetString("NDATE", Util.GetDateTimeString(oSinDate, ""), false);
+            vList.SetNum("Value1", dTax, false);
+            vList.SetNum("Value4", dTax, false);
+            if (bDelay) vList.SetString("TAXPAGE", "5", false);
+            if (nLine > 2) vList.SetString("TYPE", "농어촌", false);
+            vList = DLLAddTax200101(vList.GetCommaText(), "1", dTax, 0, false, nLine > 2 ? "20190212" : "20190101");
+            return vList == null ? -1 : vList.GetNum("ATRESULT");
         }
 
         public static void URLView(String URL)

@@ -239,6 +239,7 @@ namespace MelraNia.Tax600
             this._CC20_1.TabIndex = 5;
             this._CC20_1.Tag = "1";
             this._CC20_1.EditValueChanged += new System.EventHandler(this._CC15_1_EditValueChanged);
+            this._CC20_1.DoubleClick += new System.EventHandler(this._CC20_1_DoubleClick);
             // 
             // _CC20_2
             // 
@@ -327,6 +328,7 @@ namespace MelraNia.Tax600
             this._CC21_1.TabIndex = 6;
             this._CC21_1.Tag = "1";
             this._CC21_1.EditValueChanged += new System.EventHandler(this._CC15_1_EditValueChanged);
+            this._CC21_1.DoubleClick += new System.EventHandler(this._CC20_1_DoubleClick);
             // 
             // _CC21_2
             // 
@@ -370,6 +372,7 @@ namespace MelraNia.Tax600
             this._CC21_2.TabIndex = 12;
             this._CC21_2.Tag = "1";
             this._CC21_2.EditValueChanged += new System.EventHandler(this._CC15_1_EditValueChanged);
+            this._CC21_2.DoubleClick += new System.EventHandler(this._CC20_1_DoubleClick);
             // 
             // _CC21_3
             // 
@@ -413,6 +416,7 @@ namespace MelraNia.Tax600
             this._CC21_3.TabIndex = 18;
             this._CC21_3.Tag = "1";
             this._CC21_3.EditValueChanged += new System.EventHandler(this._CC15_1_EditValueChanged);
+            this._CC21_3.DoubleClick += new System.EventHandler(this._CC20_1_DoubleClick);
             // 
             // _CC21_4
             // 
@@ -456,6 +460,7 @@ namespace MelraNia.Tax600
             this._CC21_4.TabIndex = 24;
             this._CC21_4.Tag = "1";
             this._CC21_4.EditValueChanged += new System.EventHandler(this._CC15_1_EditValueChanged);
+            this._CC21_4.DoubleClick += new System.EventHandler(this._CC20_1_DoubleClick);
             // 
             // _CCAdd_4
             // 

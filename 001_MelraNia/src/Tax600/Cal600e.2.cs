@@ -92,10 +92,10 @@ namespace MelraNia.Tax600
                 kbmList_old.SetStr("CC06", vQuery.GetString("CC06"));
                 kbmList_old.SetStr("CC15", vQuery.GetString("CC15_1"));
                 kbmList_old.SetStr("UID", vQuery.GetString("JASANUID")); //가산세 전용 UID  <jasan600sub UID> 
-                kbmList_old.SetStr("MAINUID", vQuery.GetString("JASANMAINUID")); //가산세 전용 UID  <jasan600 UID> 
+                kbmList_old.SetStr("MAINUID", vQuery.GetString("JASANMAINID")); //가산세 전용 UID  <jasan600 UID> 
 
                 DM6.qryTmp.Close();
-                DM6.qryTmp.CommandText = string.Format(" SELECT * FROM JASAN600 WHERE TID = '{0}' and UID = {1} ", Common.CommonVar.gId, vQuery.GetString("PUID"));
+                DM6.qryTmp.CommandText = string.Format(" SELECT * FROM JASAN600 WHERE TID = '{0}' and UID = {1} ", Common.CommonVar.gId, vQuery.GetString("JASANMAINID"));
                 DM6.qryTmp.Open();
 
 
@@ -222,6 +222,18 @@ namespace MelraNia.Tax600
             kbmList_old.Filtered = false;
             kbmList_old.Filter = "";
         }
+        /// <summary>
+        /// rptDlg's codes in this form's mode: 1 the return, 2 and 3 the reduction statements, 10
+        /// the amended return (rgGu 0) or the correction claim (rgGu 1).
+        /// </summary>
+        public void PrintForm(int code)
+        {
+            if (code == 1) btnPrint_Click(null, null);
+            else if (code == 2) btnGam600_1_Click(null, null);
+            else if (code == 3) btnGam600_2_Click(null, null);
+            else if (code == 10 && rgGu.SelectedIndex == 1) btnPrintG_Click(null, null);
+            else if (code == 10) btnPrint2_Click(null, null);
+        }
         private void btnPrintG_Click(object sender, EventArgs e)
         {
             string name = "";
@@ -246,35 +258,7 @@ namespace MelraNia.Tax600
             _ed18_13.Text = "";
             DM6.vTStr.Clear();
             DM6.vTStr.Text = neoFunction.GetComponentValues(Util.GetControls(this.Controls), 1);
-            if (FAttorney)
-            {
-                _ed18_1.Text = qryMen600.GetString("NAME");
-                _ed18_2.Text = "";
-                _ed18_3.Text = DM6.svShop;
-                _ed18_4.Text = DM6.svJuso;
-                _ed18_5.Text = "";
-                _ed18_6.Text = DM6.svTel;
-                _ed18_7.Text = DM6.svJumin;
-                _ed18_8.Text = DM6.svShopGu;
-                _ed18_9.Text = "";
-                _ed18_10.Text = "";
-                _ed18_11.Text = DM6.svHp;
-                _ed18_12.Text = DM6.svBirthDay;
-                _ed18_13.Text = "";
-                DM6.vTStr.SetString("_em_name", Util.QuotedStr(_ed18_1.Text), false);
-                DM6.vTStr.SetString("_s_gubun", Util.QuotedStr(_ed18_2.Text), false);
-                DM6.vTStr.SetString("_s_name", Util.QuotedStr(_ed18_3.Text), false);
-                DM6.vTStr.SetString("_s_juso", Util.QuotedStr(_ed18_4.Text), false);
-                DM6.vTStr.SetString("_s_code", Util.QuotedStr(_ed18_5.Text), false);
-                DM6.vTStr.SetString("_s_tel", Util.QuotedStr(_ed18_6.Text), false);
-                DM6.vTStr.SetString("_s_jumin", Util.QuotedStr(_ed18_7.Text), false);
-                DM6.vTStr.SetString("_s_relation", Util.QuotedStr(_ed18_8.Text), false);
-                DM6.vTStr.SetString("_s_date", Util.QuotedStr(_ed18_9.Text), false);
-                DM6.vTStr.SetString("_s_post", Util.QuotedStr(_ed18_10.Text), false);
-                DM6.vTStr.SetString("_s_hp", Util.QuotedStr(_ed18_11.Text), false);
-                DM6.vTStr.SetString("_s_birth", Util.QuotedStr(_ed18_12.Text), false);
-                DM6.vTStr.SetString("_s_companyname", Util.QuotedStr(_ed18_13.Text), false);
-            }
+            if (FAttorney && !AttorneyValues("경정청구서")) return;
 
             if (_EditSINDATE.EditValue != null)
             {
@@ -340,35 +324,7 @@ namespace MelraNia.Tax600
             DM6.vTStr.SetString("_s_hp", Util.QuotedStr(" "), false);
             DM6.vTStr.SetString("_s_birth", Util.QuotedStr(" "), false);
             DM6.vTStr.SetString("_s_companyname", Util.QuotedStr(" "), false);
-            if (FAttorney)
-            {
-                _ed18_1.Text = qryMen600.GetString("NAME");
-                _ed18_2.Text = "";
-                _ed18_3.Text = DM6.svShop;
-                _ed18_4.Text = DM6.svJuso;
-                _ed18_5.Text = "";
-                _ed18_6.Text = DM6.svTel;
-                _ed18_7.Text = DM6.svJumin;
-                _ed18_8.Text = DM6.svShopGu;
-                _ed18_9.Text = "";
-                _ed18_10.Text = "";
-                _ed18_11.Text = DM6.svHp;
-                _ed18_12.Text = DM6.svBirthDay;
-                _ed18_13.Text = "";
-                DM6.vTStr.SetString("_em_name", Util.QuotedStr(_ed18_1.Text), false);
-                DM6.vTStr.SetString("_s_gubun", Util.QuotedStr(_ed18_2.Text), false);
-                DM6.vTStr.SetString("_s_name", Util.QuotedStr(_ed18_3.Text), false);
-                DM6.vTStr.SetString("_s_juso", Util.QuotedStr(_ed18_4.Text), false);
-                DM6.vTStr.SetString("_s_code", Util.QuotedStr(_ed18_5.Text), false);
-                DM6.vTStr.SetString("_s_tel", Util.QuotedStr(_ed18_6.Text), false);
-                DM6.vTStr.SetString("_s_jumin", Util.QuotedStr(_ed18_7.Text), false);
-                DM6.vTStr.SetString("_s_relation", Util.QuotedStr(_ed18_8.Text), false);
-                DM6.vTStr.SetString("_s_date", Util.QuotedStr(_ed18_9.Text), false);
-                DM6.vTStr.SetString("_s_post", Util.QuotedStr(_ed18_10.Text), false);
-                DM6.vTStr.SetString("_s_hp", Util.QuotedStr(_ed18_11.Text), false);
-                DM6.vTStr.SetString("_s_birth", Util.QuotedStr(_ed18_12.Text), false);
-                DM6.vTStr.SetString("_s_companyname", Util.QuotedStr(_ed18_13.Text), false);
-            }
+            if (FAttorney && !AttorneyValues("과세표준 수정신고서")) return;
 
             if (!FAttorney)
             {
@@ -406,6 +362,31 @@ namespace MelraNia.Tax600
             DM6.neoReport("Cal600_JIe", 1);
 
             DM6.fR = null;
+        }
+        /// <summary>
+        /// 가산세 계산 from a penalty cell (CC20 of line 1, CC21 of lines 1-4): charged on the line's
+        /// CC17 - CC18 - CC19 from the statutory deadline to the amended filing date.
+        /// </summary>
+        private void _CC20_1_DoubleClick(object sender, EventArgs e)
+        {
+            TextEdit cell = (TextEdit)sender;
+            string sLine = cell.Name.Substring(cell.Name.Length - 1);
+            double dTax = Util.GetNum(((TextEdit)Controls.Find("_CC17_" + sLine, true)[0]).EditValue, 0) - Util.GetNum(((TextEdit)Controls.Find("_CC18_" + sLine, true)[0]).EditValue, 0) - Util.GetNum(((TextEdit)Controls.Find("_CC19_" + sLine, true)[0]).EditValue, 0);
+            double dResult = DM6.AddTax200101(qryMen600.GetString("SINGOGU"), Util.GetInt(sLine, 0), cell.Name.StartsWith("_CC21"), dTax, _LawSINDATE.EditValue, _EditSINDATE.EditValue);
+            if (dResult >= 0) cell.EditValue = dResult;
+        }
+        /// <summary>
+        /// 위임장: Attorney in the print button's mode fills the agent's parameters; false when it
+        /// was closed without printing.
+        /// </summary>
+        private bool AttorneyValues(string mode)
+        {
+            Attorney attorney = new Attorney(EL, mode);
+            attorney.ShowDialog();
+            if (!attorney.fResult) return false;
+            foreach (string key in new string[] { "_em_name", "_s_gubun", "_s_name", "_s_juso", "_s_code", "_s_tel", "_s_jumin", "_s_relation", "_s_date", "_s_post", "_s_hp", "_s_birth", "_s_companyname" })
+                DM6.vTStr.SetString(key, Util.QuotedStr(EL.GetString(key)), false);
+            return true;
         }
 
     }

@@ -16,9 +16,9 @@ namespace MelraNia.Tax600
         string FCurrPath;
         /// <summary>
         /// r and Dummy start as null, so calling a string method on either before it is assigned
-        /// throws NullReferenceException.
+        /// throws NullReferenceException. DM6.DLLAddTax200101 reads the result file r names.
         /// </summary>
-        string r;
+        internal string r;
         string Dummy;
 
         /// <summary>

@@ -159,11 +159,14 @@ namespace MelraNia.Tax600
                 e51_1.Properties.EditValueChanged += (this.e51_EditValueChanged);
             }
 
-            // Only the e52_2 day count is charged here, at 0.022/100 per day. For example,
-            // 10,000,000 for 30 days gives 66,000. When pnlGU7 is visible, gResult is added to the
-            // base first.
-            if (pnlGU7.Visible) e50.EditValue = Util.Trunc((Util.GetNum(e51_2.EditValue) + Util.GetNum(gResult.EditValue)) * Util.GetNum(e52_2.EditValue) * 0.022 / 100);
-            else e50.EditValue = Util.Trunc((Util.GetNum(e51_2.EditValue)) * Util.GetNum(e52_2.EditValue) * 0.022 / 100);
+            // Each period of btnCalDay_Click is charged at its own daily rate: e52 days at 0.03/100,
+            // e52_1 at 0.025/100 and e52_2 at 0.022/100. For example, 10,000,000 for 30 days of
+            // the last period gives 66,000. When pnlGU7 is visible, gResult is added to the base
+            // first.
+            double dAdd = pnlGU7.Visible ? Util.GetNum(gResult.EditValue) : 0;
+            e50.EditValue = Util.Trunc((Util.GetNum(e51.EditValue) + dAdd) * Util.GetNum(e52.EditValue) * 0.03 / 100
+                                       + (Util.GetNum(e51_1.EditValue) + dAdd) * Util.GetNum(e52_1.EditValue) * 0.025 / 100
+                                       + (Util.GetNum(e51_2.EditValue) + dAdd) * Util.GetNum(e52_2.EditValue) * 0.022 / 100);
 
             // This halving applies only when pl1 is visible and rb11 is checked. A null sender
             // skips the sync above and just recomputes.

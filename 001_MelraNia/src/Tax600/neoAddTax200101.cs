@@ -26,7 +26,7 @@ namespace MelraNia.Tax600 {
     /// <summary>
     /// Builds the dialog from FList, a comma text of saved keys and values. _Dummy picks the result
     /// file name, and GasanDate picks which reform date splits the penalty periods. Any GasanDate
-    /// other than "20190101" is handled like "20190212" apart from the labelControl80 text.
+    /// other than "20190101" is handled like "20190212".
     /// </summary>
     public neoAddTax200101(string FList, string _Dummy, double Value1, double Value2, bool View, string GasanDate = "20190212") {
 		
@@ -73,7 +73,7 @@ namespace MelraNia.Tax600 {
         labelControl9.Text = "(2019.2.12 전)";
         labelControl10.Text = "(2019.2.12 이후 2022.2.15 전)";
         labelControl81.Visible = true;
-        labelControl80.Text = "(2019.2.12 이후)";
+        labelControl80.Text = "(2022.2.15 이후)";
         labelControl83.Visible = true;
         e51_2.Visible = true;
         labelControl84.Visible = true;

@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using MelraNia.ComData;
+using MelraNia.Common;
+
+namespace MelraNia.Tax600
+{
+    // 수정 신고: 수정 전 신고(MEN600.INPUTDATA 의 ALTERCODE/ALTERID)와 수정 후 신고를 줄마다 비교
+    public partial class Compare600 : LANNELIO_FORM
+    {
+        ClientDataSet qryMen600 = new ClientDataSet();
+        ClientDataSet qryJasan600 = new ClientDataSet();
+        neoDataTable kbmList = new neoDataTable();
+        neoDataTable dtMen600Sub = new neoDataTable();
+        neoDataTable kbmCompare = new neoDataTable();
+
+        public Compare600()
+        {
+            InitializeComponent();
+            ResizeSetting(this);
+
+            qryMen600.CommandText = string.Format("SELECT * FROM MEN600 WHERE TID = '{0}' and UID = {1}", CommonVar.gId.Replace("'", "''"), Util.FormatFloat("#0", DM6.ivUID));
+            qryMen600.Open();
+
+            StringList inputdata = new StringList();
+            inputdata.Text = qryMen600.GetString("INPUTDATA");
+            ClientDataSet qryOld = new ClientDataSet();
+            qryOld.CommandText = string.Format("SELECT * FROM MEN600 WHERE TID = '{0}' and CODE = '{1}' AND MDEL = '1'", inputdata.GetString("ALTERID").Replace("'", "''"), inputdata.GetString("ALTERCODE").Replace("'", "''"));
+            qryOld.Open();
+            lbTitle.Text = string.Format("{0}     수정 전 {1} ({2})  →  수정 후 {3} ({4})", qryMen600.GetString("NAME"), qryOld.GetString("CODE"), Util.GetDateTimeString(qryOld.GetString("SINDATE"), "-"), qryMen600.GetString("CODE"), Util.GetDateTimeString(qryMen600.GetString("SINDATE"), "-"));
+
+            // 수정 후 재산: JASAN600SUB ⋈ JASAN600, the shape Cal600e and rptDlg read
+            qryJasan600.CommandText = string.Format(" SELECT J.JGU, J.CC01, J.CC02, J.CC03W CC03W_M, S.* FROM JASAN600SUB S LEFT JOIN JASAN600 J ON J.TID = S.TID and J.UID = S.PUID WHERE S.TID = '{0}' AND S.MENID = {1} AND J.CALC = '1' ORDER BY SEQ, PUID, UID", CommonVar.gId.Replace("'", "''"), Util.FormatFloat("#0", DM6.ivUID));
+            qryJasan600.Open();
+            kbmList.SetDataTableRecord(qryJasan600.dt);
+            kbmList.Columns.Add("CODE");
+            kbmList.Columns.Add("CC15", typeof(double));
+            foreach (DataRow row in kbmList.Rows)
+            {
+                row["CODE"] = Util.fn_GetSplit(Util.GetStr(row["TITLE"], ""), '-')[0];
+                row["CC15"] = Util.GetNum(row["CC15_1"], 0);
+            }
+
+            dtMen600Sub.SetDataTableRecord(SubLines(CommonVar.gId, qryMen600.GetInt("UID")));
+            DataTable dtOld = SubLines(qryOld.GetString("TID"), qryOld.GetInt("UID"));
+
+            // 줄마다 수정 전, 수정 후, 증감; 마지막은 합계
+            string[] aCol = { "CC15_1", "CC17_SUM", "CC18_SUM", "CC19_SUM", "CC22_SUM" };
+            kbmCompare.Columns.Add("TITLE");
+            kbmCompare.Columns.Add("GUBUN");
+            foreach (string sCol in aCol) kbmCompare.Columns.Add(sCol, typeof(double));
+            int nLines = Math.Max(dtOld.Rows.Count, dtMen600Sub.Rows.Count);
+            for (int i = 0; i <= nLines; i++)
+            {
+                string sTitle = i == nLines ? "합계" : i < dtMen600Sub.Rows.Count ? Util.GetStr(dtMen600Sub.Rows[i]["TITLE"], "") : Util.GetStr(dtOld.Rows[i]["TITLE"], "");
+                DataRow rOld = kbmCompare.Rows.Add(sTitle, "수정 전");
+                DataRow rNew = kbmCompare.Rows.Add("", "수정 후");
+                DataRow rDiff = kbmCompare.Rows.Add("", "증감");
+                foreach (string sCol in aCol)
+                {
+                    rOld[sCol] = LineValue(dtOld, i, nLines, sCol);
+                    rNew[sCol] = LineValue(dtMen600Sub, i, nLines, sCol);
+                    rDiff[sCol] = (double)rNew[sCol] - (double)rOld[sCol];
+                }
+            }
+            cxGrid1.DataSource = kbmCompare;
+        }
+
+        private DataTable SubLines(string sTid, int nUID)
+        {
+            ClientDataSet qrySub = new ClientDataSet();
+            qrySub.CommandText = string.Format("SELECT * FROM MEN600SUB WHERE TID = '{0}' and PUID = {1} ORDER BY UID", sTid.Replace("'", "''"), nUID);
+            qrySub.Open();
+            return qrySub.dt;
+        }
+
+        // line i of a return; i == nLines gives the return's total, a line it does not have 0
+        private static double LineValue(DataTable dt, int i, int nLines, string sCol)
+        {
+            double dValue = 0;
+            for (int j = 0; j < dt.Rows.Count; j++)
+                if (i == nLines || i == j) dValue += Util.GetNum(dt.Rows[j][sCol], 0);
+            return dValue;
+        }
+
+        private void btnCal600e_Click(object sender, EventArgs e)
+        {
+            StringList INPUTDATA2 = new StringList();
+            INPUTDATA2.Text = qryMen600.GetString("INPUTDATA2");
+            // Cal600e's default deadline (Cal600.SinResult) runs from the property's acquisition date
+            DM6.svDate = Util.GetDateTime(qryJasan600.GetString("CC03"));
+            Cal600e frm = new Cal600e(INPUTDATA2, qryMen600, qryJasan600, kbmList, dtMen600Sub, chkAttorney.Checked);
+            frm.ShowDialog();
+            if (frm.fResult)
+            {
+                qryMen600.SetString("INPUTDATA2", INPUTDATA2.Text);
+                qryMen600.ApplyUpdates(-1, true, false);
+
+                StringList vList = new StringList();
+                vList.Text = neoFunction.neoHexToStr(INPUTDATA2.GetString("Cal600e"));
+                rptDlg dlg = new rptDlg(1, qryJasan600, qryMen600, dtMen600Sub, kbmList, vList.GetInt("rgGu"));
+                dlg.ShowDialog();
+                frm.PrintForm(dlg.fResult);
+            }
+            frm.Dispose();
+        }
+    }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using MelraNia.ComData;
+using MelraNia.Common;
+using MelraNia.Tax600;
+using Xunit;
+
+namespace Servers.Tests
+{
+    /// <summary>
+    /// The amended return: an acquirer's return (code 0001) and its amended copy (0002, SINGOGU 2, linked by
+    /// INPUTDATA's ALTERCODE/ALTERID) whose land price went up, as the property and return screens store them.
+    /// </summary>
+    [Collection("servers")]
+    public class Compare600Tests
+    {
+        internal static int Insert(string table, params object[] values)
+        {
+            var qry = new ClientDataSet { CommandText = "SELECT * FROM " + table + " WHERE TID = '" + CommonVar.gId + "'" };
+            qry.Open();
+            qry.Append();
+            for (int i = 0; i < values.Length; i += 2) qry.SetString((string)values[i], Convert.ToString(values[i + 1]));
+            qry.ApplyUpdates(-1);
+            return qry.GetInt("UID");
+        }
+
+        private static void Returns(string id)
+        {
+            CommonVar.gId = id;
+            Util.kbmHoliday_Setting();   // as the launcher does at the start
+            // JASAN600 UID 1 is another acquirer's inherited flat: MEN600SUB.PUID (an acquirer's UID, 1 here) must not find it
+            Insert("JASAN600", "PUID", 99, "SEQ", 1, "JGU", 1, "CC01", "부산광역시 연제구 중앙대로 1001", "CC03", "2023-01-12", "CC03W", "004", "CALC", 1);
+            object[] man = { "JASANGU", "1", "NAME", "홍길동", "JUMIN", "8001011234567", "BUINESS", "개인", "MDEL", "1" };
+            int men1 = Insert("MEN600", Concat(man, "CODE", "0001", "SINGOGU", "1", "SINDATE", "2023-03-02"));
+            int men2 = Insert("MEN600", Concat(man, "CODE", "0002", "SINGOGU", "2", "SINDATE", "2023-06-01", "INPUTDATA", "ALTERCODE=0001\r\nALTERID=" + id));
+            Property(men1, 100000000, 0);
+            Property(men2, 120000000, 4600000);
+            DM6.ivUID = men2;
+        }
+
+        private static object[] Concat(object[] a, params object[] b)
+        {
+            object[] all = new object[a.Length + b.Length];
+            a.CopyTo(all, 0);
+            b.CopyTo(all, a.Length);
+            return all;
+        }
+
+        // the land, its tax line (4%, education tax 10% and rural tax 5% of it) and the return's line
+        private static void Property(int men, double price, double paid)
+        {
+            int jasan = Insert("JASAN600", "PUID", men, "SEQ", 1, "JGU", 1, "CC01", "서울특별시 중구 세종대로 110", "CC02", "001", "CC03", "2023-01-12", "CC03W", "001", "CALC", 1);
+            double tax = price * 0.04, sum = tax * 1.15;
+            object[] line = { "TITLE", "토지", "CC03", "2023-01-12", "CC03W", "001", "CC15_1", price, "CC16_1", 4, "CC17_1", tax, "CC17_2", tax / 10,
+                              "CC17_3", tax / 20, "CC17_SUM", sum, "CC19_SUM", paid };
+            int sub = Insert("JASAN600SUB", Concat(line, "PUID", jasan, "MENID", men));
+            Insert("MEN600SUB", Concat(line, "PUID", men, "CC22_SUM", sum - paid, "JASANUID", sub, "JASANMAINID", jasan));
+        }
+
+        [Fact]
+        public void Compare600_ShowsBothReturnsAndTheDifferenceLineByLine()
+        {
+            Returns("amend1");
+            var form = new Compare600();
+            DataTable rows = Dialogs.Field<neoDataTable>(form, "kbmCompare");
+
+            // 토지 (before, after, difference), then the totals
+            Assert.Equal(6, rows.Rows.Count);
+            Assert.Equal(new object[] { "토지", "수정 전", 100000000d, 4600000d, 0d, 0d, 4600000d }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "", "수정 후", 120000000d, 5520000d, 0d, 4600000d, 920000d }, rows.Rows[1].ItemArray);
+            Assert.Equal(new object[] { "", "증감", 20000000d, 920000d, 0d, 4600000d, -3680000d }, rows.Rows[2].ItemArray);
+            Assert.Equal("합계", rows.Rows[3]["TITLE"]);
+            Assert.Equal(-3680000d, rows.Rows[5]["CC22_SUM"]);
+            Assert.Contains("수정 전 0001 (2023-03-02)  →  수정 후 0002 (2023-06-01)", Dialogs.Field<Control>(form, "lbTitle").Text);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Cal600e_LoadsTheEarlierReturnsLines_AndItsSavedStateGoesBackToMen600()
+        {
+            Returns("amend2");
+            var form = new Compare600();
+            DataRow loaded = null;
+            bool printDialog = false;
+            Dialogs.Run(() => Dialogs.Click(form, "btnCal600e_Click"), window =>
+            {
+                if (window is Cal600e)
+                {
+                    loaded = ((Cal600e)window).kbmList_old.Rows[0];
+                    Dialogs.Click(window, "btnOK_Click");
+                }
+                else if (window is rptDlg)
+                {
+                    printDialog = true;
+                    window.Close();
+                }
+            });
+
+            // the earlier line's property is JASAN600 UID 2 (MEN600SUB.JASANMAINID): its location, and the
+            // deadline of a purchase (60 days) rather than of the inheritance on JASAN600 UID 1
+            Assert.Equal("2", loaded["MAINUID"]);
+            Assert.Equal("서울특별시 중구 세종대로 110", loaded["CC01"]);
+            StringList line = new StringList();
+            line.Text = loaded["INPUTDATA"].ToString();
+            Assert.Equal("2023-03-13", line.GetString("_LawSINDATE"));
+            Assert.Equal("2023-03-02", line.GetString("_SINDATE"));
+            Assert.Equal(100000000, line.GetNum("_CC15_1"));
+            Assert.True(printDialog);
+            StringList inputdata2 = new StringList();
+            inputdata2.Text = Util.Exec("SELECT INPUTDATA2 FROM MEN600 WHERE TID = 'amend2' and UID = " + DM6.ivUID).Rows[0][0].ToString();
+            Assert.Contains("emCODE=0001", neoFunction.neoHexToStr(inputdata2.GetString("Cal600e")));
+            form.Dispose();
+        }
+    }
+}
