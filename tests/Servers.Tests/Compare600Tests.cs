@@ -77,7 +77,7 @@ namespace Servers.Tests
         }
 
         [Fact]
-        public void Cal600e_LoadsTheEarlierReturnsLines_AndItsSavedStateGoesBackToMen600()
+        public void Cal600e_LoadsTheEarlierReturnsLines_SavesThemToMen600_AndShowsThemWhenOpenedAgain()
         {
             Returns("amend2");
             var form = new Compare600();
@@ -110,6 +110,20 @@ namespace Servers.Tests
             StringList inputdata2 = new StringList();
             inputdata2.Text = Util.Exec("SELECT INPUTDATA2 FROM MEN600 WHERE TID = 'amend2' and UID = " + DM6.ivUID).Rows[0][0].ToString();
             Assert.Contains("emCODE=0001", neoFunction.neoHexToStr(inputdata2.GetString("Cal600e")));
+            form.Dispose();
+
+            // opened again: the saved line comes back into the tax table
+            object shown = null;
+            form = new Compare600();
+            Dialogs.Run(() => Dialogs.Click(form, "btnCal600e_Click"), window =>
+            {
+                if (window is Cal600e)
+                {
+                    shown = Dialogs.Field<DevExpress.XtraEditors.TextEdit>(window, "_CC15_1").EditValue;
+                    window.BeginInvoke(new Action(window.Close));
+                }
+            });
+            Assert.Equal(100000000d, Util.GetNum(shown, 0));
             form.Dispose();
         }
     }

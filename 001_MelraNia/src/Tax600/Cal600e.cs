@@ -393,6 +393,10 @@ namespace MelraNia.Tax600
 			// once more. An empty result means no rows were ever saved.
 			savedRows.Text = Common.neoFunction.neoHexToStr(this.Cal600eList.GetString("kbmList_old"));
 			bool flag = savedRows.Text != "";
+			// The rows are filled with the grid's focus handler detached, as btnLoad_Click does:
+			// appending a row moves the focus, and GetRecord would then store the still empty editors
+			// over the row. The first restored row is shown once all are in.
+			this.tvGrid1.FocusedRowChanged -= this.tvGrid1_FocusedRowChanged;
 			if (flag)
 			{
 				for (int i = 0; i < savedRows.Count(); i++)
@@ -419,6 +423,11 @@ namespace MelraNia.Tax600
 				}
 			}
 			this.kbmList_old.First();
+			this.tvGrid1.FocusedRowChanged += this.tvGrid1_FocusedRowChanged;
+			if (flag)
+			{
+				this.GetRecord();
+			}
 			// Falls back to 0 (the amended-return mode) when no saved selection exists.
 			this.rgGu.SelectedIndex = Common.Util.GetInt(this.Cal600eList.GetInt("rgGu"), 0);
 			this.emCODE.EditValue = this.Cal600eList.GetString("emCODE");
