@@ -1,6 +1,9 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using MelraNia.ComData;
 using MelraNia.Common;
 using MelraNia.Tax600;
@@ -119,12 +122,62 @@ namespace Servers.Tests
             {
                 if (window is Cal600e)
                 {
-                    shown = Dialogs.Field<DevExpress.XtraEditors.TextEdit>(window, "_CC15_1").EditValue;
+                    shown = Dialogs.Field<TextEdit>(window, "_CC15_1").EditValue;
                     window.BeginInvoke(new Action(window.Close));
                 }
             });
             Assert.Equal(100000000d, Util.GetNum(shown, 0));
             form.Dispose();
+        }
+
+        /// <summary>The correction claim of rptDlg's code 10, printed with the agent from Attorney, then without.</summary>
+        private static string PrintClaim(bool attorney)
+        {
+            File.Delete(StandIns.Folder + "PrintOut.txt");
+            var form = new Compare600();
+            Dialogs.Field<CheckEdit>(form, "chkAttorney").Checked = attorney;
+            Dialogs.Run(() => Dialogs.Click(form, "btnCal600e_Click"), window =>
+            {
+                if (window is Cal600e)
+                {
+                    Dialogs.Field<RadioGroup>(window, "rgGu").SelectedIndex = 1;   // 경정청구
+                    Dialogs.Click(window, "btnOK_Click");
+                }
+                else if (window is rptDlg) Dialogs.Field<SimpleButton>(window, "btnPrint10").PerformClick();
+                else if (window is Attorney)
+                {
+                    Dialogs.Field<TextEdit>(window, "ed18_3").EditValue = "김세무";
+                    Dialogs.Field<TextEdit>(window, "ed18_8").EditValue = "세무대리인";
+                    Dialogs.Click(window, "btnPrint_Click");
+                }
+                else if (window is PrintPreview)
+                {
+                    Dialogs.Field<FastReport.Preview.PreviewControl>(window, "PView").Controls.OfType<ToolStrip>().Single().Items["Print"].PerformClick();
+                    window.Close();
+                }
+            });
+            form.Dispose();
+            return File.ReadAllText(StandIns.Folder + "PrintOut.txt");
+        }
+
+        [Fact]
+        public void CorrectionClaim_PrintsTheAgentFromAttorney_OrNone()
+        {
+            Returns("amend3");
+            // behind the licence check: this process prints
+            CommonVar.gNotPrint = false;
+            FastReport.Utils.Config.PreviewSettings.Buttons |= FastReport.PreviewButtons.Print;
+
+            string text = PrintClaim(true);
+            Assert.Contains("=== Cal600g_JI 1/1 ===", text);
+            Assert.Contains("s_name: 김세무", text);
+            Assert.Contains("s_relation: 세무대리인", text);
+            Assert.Contains("em_name: 홍길동", text);
+
+            text = PrintClaim(false);
+            Assert.Contains("=== Cal600g_JI 1/1 ===", text);
+            Assert.DoesNotContain("김세무", text);
+            Assert.Contains("CB: 1", text);
         }
     }
 }
