@@ -41,20 +41,23 @@ namespace MelraNia
 
             for (int i = 0; i < arrProcesses.Length; i++)
             {
-                if ((arrProcesses[i].ProcessName.IndexOf("MelraNia") >= 0) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
+                // MainModule can throw for processes that belong to other users or differ in bitness,
+                // and under Mono a process that has ended since the list was taken throws at its name;
+                // those are skipped and left uncounted.
+                try
                 {
-                    try
+                    // Under Mono a copy runs in a process named after the runtime, whose main module is the
+                    // runtime too: it is told by this program's file mapped into it (listed in /proc/<id>/maps).
+                    if (((arrProcesses[i].ProcessName.IndexOf("MelraNia") >= 0) || (arrProcesses[i].ProcessName.IndexOf("mono") >= 0)) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
                     {
-                        // MainModule can throw for processes that belong to other users or differ
-                        // in bitness; those are skipped and left uncounted.
-                        if ((arrProcesses[i].MainModule.FileVersionInfo.FileName.IndexOf("MelraNia") >= 0) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
+                        if (((arrProcesses[i].MainModule.FileVersionInfo.FileName.IndexOf("MelraNia") >= 0) || System.IO.File.ReadAllText("/proc/" + arrProcesses[i].Id + "/maps").Contains(Application.ExecutablePath)) && (arrProcesses[i].ProcessName.IndexOf("Server") < 0))
                         {
                             procCnt++;
                         }
                     }
-                    catch (Exception)
-                    {}
                 }
+                catch (Exception)
+                {}
             }
             // When the ADMINX marker file exists, multiple copies are allowed. This check runs
             // before svCurPath is assigned further down, so it uses whatever value svCurPath holds

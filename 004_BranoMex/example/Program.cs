@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using BranoMex.SDK;
 using BranoMex.SDK.Designtime;
+using BranoMex.SDK.Rodl;
 using BranoMex.SDK.Server;
 using Microsoft.CSharp;
 
@@ -18,7 +19,7 @@ namespace BranoMex.SDK.Designtime.Example
   /// Does what Visual Studio's designer does with the SDK's components, and prints what 004's classes answer.
   /// Start: xvfb-run -a mono DesignerHostExample.exe [server URL] (the surface's root is a Form, which needs a display); with
   /// a URL (a server that answers "URL?rodl" with the RODL) the RemoteService gets an HTTP channel and the RODL-fed lists are
-  /// asked too.
+  /// asked too. It also asks BuildInfo's licence gate, as its host does.
   /// </summary>
   static class Program
   {
@@ -35,6 +36,8 @@ namespace BranoMex.SDK.Designtime.Example
       if (args.Length > 0)
         service.Channel = new IpHttpClientChannel { TargetUrl = args[0] };
       request.RemoteService = service;
+      // The host asks the licence gate for the design-time licence of a component it adds; none means not licensed.
+      Console.WriteLine("Design-time licence of RemoteService: " + (BranoMexSDKExternalLicenseGenerator.GenerateLicense(typeof(RemoteService)) ?? "none (not licensed)"));
 
       Console.WriteLine("Designer of " + service.Site.Name + ": " + host.GetDesigner(service).GetType().Name);
       foreach (DesignerVerb verb in host.GetDesigner(service).Verbs)
@@ -62,8 +65,23 @@ namespace BranoMex.SDK.Designtime.Example
       Console.WriteLine("ServiceName converter: " + serviceName.Converter.GetType().Name + ", list from the RODL: "
         + serviceName.Converter.GetStandardValuesSupported(serviceContext));
       if (args.Length > 0)
-        foreach (object name in serviceName.Converter.GetStandardValues(serviceContext))
-          Console.WriteLine("  service: " + name);
+      {
+        // A converter that could not read the RODL has shown the designer's error window and hands no list, as the
+        // property grid takes it.
+        var names = serviceName.Converter.GetStandardValues(serviceContext);
+        if (names == null)
+          Console.WriteLine("  no list");
+        else
+          foreach (string name in names)
+          {
+            Console.WriteLine("  service: " + name);
+            // The operations the MethodName editor lists for that service, from the same RODL.
+            foreach (RodlOperation operation in ((RodlService)RemoteServiceHelpers.RetrieveRodl(service).Services.FindEntity(name)).DefaultInterface)
+              Console.WriteLine("    " + operation.Name + "(" + string.Join(", ", operation.Where(p => p.ParamFlag != ParamFlags.Result)
+                .Select(p => (p.ParamFlag == ParamFlags.Out ? "out " : p.ParamFlag == ParamFlags.InOut ? "var " : "") + p.Name + ": " + p.DataType))
+                + ")" + string.Concat(operation.Where(p => p.ParamFlag == ParamFlags.Result).Select(p => ": " + p.DataType)));
+          }
+      }
 
       var methodName = TypeDescriptor.GetProperties(request)["MethodName"];
       var methodEditor = (UITypeEditor)methodName.GetEditor(typeof(UITypeEditor));

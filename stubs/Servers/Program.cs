@@ -3,6 +3,7 @@
 //   the key/account server neoKeyLib/neoService   http://127.0.0.1:8098/BIN (every licence question refused)
 //   the outer-IP look-up   http://127.0.0.1:8098/ip (plain text) and /checkip (an HTML page)
 //   the update file server   http://127.0.0.1:8080/filemanage/<service>/[<directory>/]<filename>
+//   the RODL of the data and key servers   GET .../bin?rodl (Rodl.cs)
 // Start: mono StandInServers.exe [--data-port 18077] [--key-port 8098] [--file-port 8080] [--db <folder>] [--files <folder>]
 // --db holds data.db3 and key.db3 (default: beside the exe); --files holds <service>/... (default: files beside the exe).
 using System;
@@ -36,6 +37,7 @@ namespace StandInServers
       Directory.CreateDirectory(dbFolder);
       Services.Data = new SqlStore(Path.Combine(dbFolder, "data.db3"), Path.Combine(here, "DataServer.sql"));
       Services.Key = new SqlStore(Path.Combine(dbFolder, "key.db3"), Path.Combine(here, "KeyServer.sql"));
+      Rodl.Serve(dataPort, keyPort);
       var listener = new HttpListener();
       foreach (int port in new[] { dataPort, keyPort, filePort })
         listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -70,6 +72,11 @@ namespace StandInServers
           message.WriteToStream(buffer);
           body = buffer.ToArray();
           response.ContentType = message.ContentType;
+        }
+        else if (context.Request.Url.Query == "?rodl" && path.Equals("/bin", StringComparison.OrdinalIgnoreCase) && Rodl.Served.ContainsKey(context.Request.LocalEndPoint.Port))
+        {
+          body = Encoding.UTF8.GetBytes(Rodl.Served[context.Request.LocalEndPoint.Port]);
+          response.ContentType = "text/xml";
         }
         else if (path == "/ip")
           body = Encoding.ASCII.GetBytes(address);

@@ -137,9 +137,9 @@ namespace MelraNia.Common
 			string HddSN3 = "";
 
             s = "UNKNOWN";
-			ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_DiskDrive");
 			try
 			{
+				ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_DiskDrive");
 				foreach (ManagementObject mo in searcher.Get())
 				{
 					if (mo["Index"].ToString() == "0")

@@ -365,8 +365,11 @@ namespace MelraNia.Common
             // 
             // btnDuplicationCheck
             // 
+            this.btnDuplicationCheck.Appearance.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
             this.btnDuplicationCheck.Appearance.Font = new System.Drawing.Font("Pretendard", 10F);
+            this.btnDuplicationCheck.Appearance.Options.UseBackColor = true;
             this.btnDuplicationCheck.Appearance.Options.UseFont = true;
+            this.btnDuplicationCheck.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.btnDuplicationCheck.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnDuplicationCheck.Location = new System.Drawing.Point(340, 15);
             this.btnDuplicationCheck.LookAndFeel.SkinName = "Lannelio Style";
@@ -824,8 +827,11 @@ namespace MelraNia.Common
             // 
             // btnAddrSearch
             // 
+            this.btnAddrSearch.Appearance.BackColor = System.Drawing.Color.FromArgb(242, 242, 242);
             this.btnAddrSearch.Appearance.Font = new System.Drawing.Font("Pretendard", 10F);
+            this.btnAddrSearch.Appearance.Options.UseBackColor = true;
             this.btnAddrSearch.Appearance.Options.UseFont = true;
+            this.btnAddrSearch.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.btnAddrSearch.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnAddrSearch.Location = new System.Drawing.Point(230, 74);
             this.btnAddrSearch.LookAndFeel.SkinName = "Lannelio Style";

@@ -3348,6 +3348,9 @@ namespace MelraNia.Common
             FindOpenFormClose("Tax600");
             FindOpenFormClose("TaxLauncher");
             CommonVar.gLogOut = false;
+            // A modal dialog disables the other forms until it closes (under Mono, only then); StartMain
+            // ends its dialog by hiding itself, so the login window is enabled again before it is shown.
+            CommonVar.UserLoginForm.Enabled = true;
             CommonVar.UserLoginForm.Show();
         }
 
