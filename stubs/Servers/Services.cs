@@ -59,7 +59,7 @@ namespace StandInServers
         {
           string saler = message.ReadAnsiString("saler");
           message.InitializeResponseMessage();
-          message.WriteAnsiString("RegCode", "NNNN-NNNN-NNNN-NNNN"); // the code the client takes for no (RegistDays.TimeRegAutoProcess)
+          message.WriteAnsiString("RegCode", "");
           message.WriteAnsiString("saler", saler);
         }
         else if (method == "RegUser" || method == "Demokey")

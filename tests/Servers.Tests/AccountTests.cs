@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -113,11 +115,30 @@ namespace Servers.Tests
             form.Close();
         }
 
+        /// <summary>The login window as the program shows it, filled in.</summary>
+        private static UserLogin LoginWindow(string id, string password)
+        {
+            var form = Dialogs.Shown(new UserLogin());
+            Dialogs.Field<BaseEdit>(form, "emUserID").EditValue = id;
+            Dialogs.Field<BaseEdit>(form, "emUserPass").EditValue = password;
+            return form;
+        }
+
+        /// <summary>
+        /// Presses a button as the user does, from the message loop: a button that cannot take the click (its window
+        /// hidden or disabled) does nothing.
+        /// </summary>
+        private static void Press(Form form, string button)
+        {
+            form.BeginInvoke((Action)(() => Dialogs.Field<Button>(form, button).PerformClick()));
+        }
+
         [Fact]
-        public void Login_StartsTheLauncherUnregistered_OpensTheShell_AndLogsOutAndInAgain()
+        public void Login_StartsTheLauncherUnregistered_OpensTheShell_AndLogsOutAndInAgainAsAnotherMember()
         {
             SignUp("member5");
-            UserLogin form = Login("member5", "password1");
+            SignUp("member6");
+            UserLogin form = LoginWindow("member5", "password1");
             Dialogs.Field<CheckEdit>(form, "emRememberCheck").Checked = true;
             var seen = new Dictionary<string, string>();
             Action<Form> answer = window =>
@@ -126,22 +147,25 @@ namespace Servers.Tests
                 {
                     // The key server holds no licence, so the launcher offers demo or viewer.
                     seen["buy"] = "shown";
-                    Dialogs.Click(window, "btnDemo_Click");
+                    Press(window, "btnDemo");
                 }
-                else if (window is TaxLauncher && Dialogs.Field<LabelControl>(window, "lbTitle").Text.EndsWith("2025"))
+                else if (window is TaxLauncher && Dialogs.Field<LabelControl>(window, "lbTitle").Text.EndsWith("2025") && !seen.ContainsKey("title"))
                 {
                     seen["title"] = Dialogs.Field<LabelControl>(window, "lbTitle").Text;
                     seen["licence"] = Dialogs.Field<LabelControl>(window, "lbMsg").Text;
                     seen["version"] = Dialogs.Field<LabelControl>(window, "lbNewVersion").Text;
-                    Dialogs.Click(window, "bTax600_Click");
+                    Press(window, "bTax600");
+                }
+                else if (window is TaxLauncher && seen.ContainsKey("title") && !seen.ContainsKey("shell"))
+                {
                     seen["shell"] = Util.FindOpenForm("Tax600").ToString();
-                    Util.LogOut();
+                    Press(window, "btnLogOut");
                 }
             };
 
             // The login window hides itself; the launcher stays open until the test logs out.
             Func<bool> loggedOut = () => seen.ContainsKey("shell") && !Application.OpenForms.OfType<TaxLauncher>().Any();
-            List<string> said = Dialogs.Run(() => Dialogs.Click(form, "btnLogin_Click"), answer, loggedOut);
+            List<string> said = Dialogs.Run(() => Press(form, "btnLogin"), answer, loggedOut);
 
             Assert.True(seen.ContainsKey("shell"), string.Join(" / ", said));
             Assert.Equal("shown", seen["buy"]);
@@ -157,13 +181,76 @@ namespace Servers.Tests
             Assert.DoesNotContain("MONITOR", stored);
             Assert.Equal("LOGIN_MelraNia", Rows(Services.Key, "SELECT * FROM CONNECT_LOG WHERE id = @id", "@id", "member5").Rows[0]["stype"]);
 
-            // Logged out to the login window; logging in again finds the settings row.
+            // Logged out to the login window, which takes the next member's login.
+            Assert.True(form.Visible && form.Enabled, "the login window is back and takes input");
             seen.Clear();
+            Dialogs.Field<BaseEdit>(form, "emUserID").EditValue = "member6";
             Dialogs.Field<BaseEdit>(form, "emUserPass").EditValue = "password1";
-            Dialogs.Run(() => Dialogs.Click(form, "btnLogin_Click"), answer, loggedOut);
+            Dialogs.Run(() => Press(form, "btnLogin"), answer, loggedOut);
             Assert.Equal("취득박사2025", seen["title"]);
-            Assert.Equal(1, Rows(Services.Data, "SELECT * FROM ENV WHERE TID = @id", "@id", "member5").Rows.Count);
-            form.Close();
+            Assert.Equal("member6", CommonVar.gId);
+            Assert.Equal(1, Rows(Services.Data, "SELECT * FROM ENV WHERE TID = @id", "@id", "member6").Rows.Count);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void Registering_AtTheStartAndFromTheLauncher_IsRefusedByTheKeyServer_AndTheDemoGoesOn()
+        {
+            SignUp("member7");
+            UserLogin form = LoginWindow("member7", "password1");
+            var asked = new HashSet<Form>();
+            string licence = null;
+            Action<Form> answer = window =>
+            {
+                if (window is RegisterUser && window.Enabled && asked.Add(window))
+                    Press(window, "btnOK"); // the member and invoice details stand as entered: 다음단계
+                else if (window is BuyAlert)
+                    Press(window, asked.Count == 0 ? "btnReg3" : "btnDemo");
+                else if (window is TaxLauncher && Dialogs.Field<LabelControl>(window, "lbTitle").Text.EndsWith("2025") && licence == null)
+                {
+                    licence = Dialogs.Field<LabelControl>(window, "lbMsg").Text;
+                    Press(window, "bReg");
+                }
+                else if (window is TaxLauncher && asked.Count == 2)
+                    Press(window, "btnLogOut");
+            };
+            List<string> said = Dialogs.Run(() => Press(form, "btnLogin"), answer, () => asked.Count == 2 && !Application.OpenForms.OfType<TaxLauncher>().Any());
+
+            Assert.Equal(2, said.Count(m => m.StartsWith("프로그램 등록이 완료되지 않았습니다.")));
+            Assert.Equal("『데모버전』", licence);
+            Assert.False(RegistDays.FRegistered);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void SecondCopy_StartedWhileOneRuns_EndsAndTheFirstRunsOn()
+        {
+            // The program from a folder of its own: this test runner has the MelraNia.exe beside it loaded.
+            string folder = Path.Combine(Path.GetTempPath(), "MelraNia-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(StandIns.Folder).Where(f => f.EndsWith(".dll") || f.EndsWith(".so") || f.Contains("/MelraNia.exe")))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            Func<Process> start = () => Process.Start(new ProcessStartInfo("mono", "\"" + folder + "/MelraNia.exe\"")
+                { UseShellExecute = false, WorkingDirectory = folder, RedirectStandardOutput = true, RedirectStandardError = true });
+            using (Process first = start())
+            {
+                try
+                {
+                    Assert.False(first.WaitForExit(5000), "the first copy ended by itself");
+                    using (Process second = start())
+                    {
+                        bool ended = second.WaitForExit(30000);
+                        if (!ended) second.Kill();
+                        Assert.True(ended, "a second copy runs beside the first");
+                    }
+                    Assert.False(first.HasExited);
+                }
+                finally
+                {
+                    if (!first.HasExited) first.Kill();
+                    Directory.Delete(folder, true);
+                }
+            }
         }
     }
 }
