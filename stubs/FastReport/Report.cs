@@ -76,7 +76,7 @@ namespace FastReport
         public StringAlignment Align;
     }
 
-    public class Report : Base
+    public partial class Report : Base
     {
         static readonly Regex Expr = new Regex(@"\[([^\[\]]+)\]");
         readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
@@ -90,7 +90,8 @@ namespace FastReport
 
         public Report() { BaseName = "Report"; }
 
-        /// <summary>Reads the template. Tables registered before stay registered.</summary>
+        /// <summary>Reads the template. Tables registered before stay registered, and so do the pages prepared before
+        /// (Prepare(true) adds the next report's pages to them).</summary>
         public void Load(string fileName)
         {
             XmlDocument doc = new XmlDocument();
@@ -100,7 +101,6 @@ namespace FastReport
             Name = Attr("ReportName") != "" ? Attr("ReportName") : System.IO.Path.GetFileNameWithoutExtension(fileName.Replace('\\', '/'));
             Objects.Clear();
             parameters.Clear();
-            PreparedPages.Clear();
             foreach (XmlElement p in doc.DocumentElement.SelectNodes("Dictionary/Parameter"))
                 parameters[p.GetAttribute("Name")] = p.GetAttribute("Value");
             foreach (XmlElement e in doc.DocumentElement.SelectNodes("ReportPage"))
