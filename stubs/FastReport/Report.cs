@@ -62,6 +62,8 @@ namespace FastReport
     /// <summary>One prepared page: positioned texts and pictures, in pixels at 96 dpi.</summary>
     internal class PreparedPage
     {
+        /// <summary>The report it was prepared from (pages of several reports follow each other after Prepare(true)).</summary>
+        public string Report;
         public SizeF Size;
         public List<PreparedItem> Items = new List<PreparedItem>();
     }
@@ -166,9 +168,9 @@ namespace FastReport
             return PreparedPages.Count > 0;
         }
 
-        static PreparedPage NewPage(Base page, float mm)
+        PreparedPage NewPage(Base page, float mm)
         {
-            return new PreparedPage { Size = new SizeF(page.Num("PaperWidth", 210) * mm, page.Num("PaperHeight", 297) * mm) };
+            return new PreparedPage { Report = Name, Size = new SizeF(page.Num("PaperWidth", 210) * mm, page.Num("PaperHeight", 297) * mm) };
         }
 
         void PutBand(Base page, Base band, float left, ref float y, float margin, float mm, ref PreparedPage pp)

@@ -65,7 +65,7 @@ namespace FastReport
             for (int c = 0; c < copies; c++)
                 for (int i = 0; i < report.PreparedPages.Count; i++)
                 {
-                    sb.AppendLine(string.Format("=== {0} {1}/{2} ===", report.Name, i + 1, report.PreparedPages.Count));
+                    sb.AppendLine(string.Format("=== {0} {1}/{2} ===", report.PreparedPages[i].Report, i + 1, report.PreparedPages.Count));
                     sb.AppendLine(PageText(report.PreparedPages[i], (item, n) =>
                     {
                         string png = string.Format("{0}_{1}_{2}.png", stem, i + 1, n);
