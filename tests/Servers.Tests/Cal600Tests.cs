@@ -199,7 +199,9 @@ namespace Servers.Tests
             LateReturn("cal4");
             string printOut = StandIns.Folder + "PrintOut.txt";
             File.Delete(printOut);
+            // behind the licence check: this process prints (a demo start before may have taken printing away)
             CommonVar.gNotPrint = false;
+            FastReport.Utils.Config.PreviewSettings.Buttons |= FastReport.PreviewButtons.Print;
             Cal600 form = Open();
             // 서식인쇄 → 취득세 신고서 → print from the preview
             Dialogs.Run(() => Dialogs.Click(form, "btnPrint_Click"), window =>
