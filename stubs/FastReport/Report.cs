@@ -92,8 +92,8 @@ namespace FastReport
 
         public Report() { BaseName = "Report"; }
 
-        /// <summary>Reads the template. Tables registered before stay registered, and so do the pages prepared before
-        /// (Prepare(true) adds the next report's pages to them).</summary>
+        /// <summary>Reads the template. Tables registered before stay registered, and so do the pages prepared before, which
+        /// Prepare(true) then appends to (several reports printed as one).</summary>
         public void Load(string fileName)
         {
             XmlDocument doc = new XmlDocument();
