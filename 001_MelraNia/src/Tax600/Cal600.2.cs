@@ -105,7 +105,9 @@ namespace MelraNia.Tax600
                     return new NewBuildingUsePlan(INPUTDATA2, yongdoList, qryMen600);
                 case 7: return new FacilityList(INPUTDATA2, qryMen600, qryJasan600);
                 case 9: return new BuUsePlan(INPUTDATA2, qryMen600, qryJasan600);
-                case 10: return new Cal600e(INPUTDATA2, qryMen600, qryJasan600, kbmList, dtSub, false);
+                case 10:
+                    DM6.svDate = Util.GetDateTime(qryJasan600.GetString("CC03"));
+                    return new Cal600e(INPUTDATA2, qryMen600, qryJasan600, kbmList, dtSub, false);
             }
             return null;
         }

@@ -271,12 +271,14 @@ namespace MelraNia.Tax600
         /// <summary>
         /// 납부지연 penalty of line n through DM6.AddTaxClac_Delay: the tax due (CC17 − CC18 − CC19) from the
         /// deadline to the filing date. A claw-back (SINGOGU2 "2") adds the interest on the relief
-        /// granted before (old_CC18, line 1) from its deadline to the date the reason arose.
+        /// granted before (old_CC18, line 1) from its deadline to the date the reason arose. A result of
+        /// 가산세 계산 (_CC21_Click) stands instead.
         /// </summary>
         private double AddTaxDelay(DataRow line, int n)
         {
             StringList vList = new StringList();
             vList.Text = Util.GetStr(line["INPUTDATA"], "");
+            if (vList.GetString("CC21_" + n) != "") return vList.GetNum("CC21_" + n);
             bool agree = FSingogu2 == 2 && vList.GetString("old_CC03") != "";
             // the earlier return's deadline: its cause is kept only by name, so 60 days (SinResult here)
             string oldLimit = agree ? Util.GetDateTimeString(SinResult(Util.GetDateTime(vList.GetString("old_CC03")), "", true), "-") : "";
@@ -306,10 +308,23 @@ namespace MelraNia.Tax600
             Recalc();
         }
 
-        /// <summary>납부지연 가산세 cell (CC21): computed again from the deadline and the filing date.</summary>
+        /// <summary>
+        /// 납부지연 가산세 cell (CC21): 가산세 계산 (neoAddTax200101) of the line's tax due from the deadline
+        /// to the filing date; its result stays the line's CC21 (INPUTDATA "CC21_n").
+        /// </summary>
         private void _CC21_Click(object sender, EventArgs e)
         {
-            if (FocusedLine() != null && !DM6.FJasanLock) Recalc();
+            DataRow line = FocusedLine();
+            if (line == null || DM6.FJasanLock) return;
+            int n = Util.GetInt(((Control)sender).Name.Substring(6), 0);
+            double dResult = DM6.AddTax200101(qryMen600.GetString("SINGOGU"), n, true, Util.GetNum(line["CC17_" + n], 0) - Util.GetNum(line["CC18_" + n], 0) - Util.GetNum(line["CC19_" + n], 0),
+                LawDate(line), qryMen600.GetString("SINDATE"));
+            if (dResult < 0) return;
+            StringList vList = new StringList();
+            vList.Text = Util.GetStr(line["INPUTDATA"], "");
+            vList.SetNum("CC21_" + n, dResult, false);
+            line["INPUTDATA"] = vList.Text;
+            Recalc();
         }
 
         /// <summary>Computes the focused line again and shows it.</summary>
