@@ -101,9 +101,29 @@ namespace MelraNia.Tax600
                 vList.Text = neoFunction.neoHexToStr(INPUTDATA2.GetString("Cal600e"));
                 rptDlg dlg = new rptDlg(1, qryJasan600, qryMen600, dtMen600Sub, kbmList, vList.GetInt("rgGu"));
                 dlg.ShowDialog();
-                frm.PrintForm(dlg.fResult);
+                // 일괄인쇄: the chosen forms one after the other
+                if (dlg.fResult == 94)
+                    foreach (int code in DM6.ReportList) PrintForm(frm, code);
+                else
+                    PrintForm(frm, dlg.fResult);
             }
             frm.Dispose();
+        }
+
+        // rptDlg's forms in Cal600e's mode: its own (1, 2, 3, 10) from Cal600e, the others as the return (Cal600) prints them
+        private void PrintForm(Cal600e frm, int code)
+        {
+            if (code == 1 || code == 2 || code == 3 || code == 10)
+                frm.PrintForm(code);
+            else if (code > 0 && code < 94)
+            {
+                Cal600 cal = new Cal600();
+                cal.LoadData();
+                cal.PrintForm(code, false);
+                cal.Dispose();
+                // the form's texts went to MEN600.INPUTDATA2
+                qryMen600.Open();
+            }
         }
     }
 }
