@@ -441,8 +441,8 @@ namespace MelraNia.Tax600
 				Cal600 cal = new Cal600();
 				this._LawSINDATE.EditValue = Common.Util.GetDateTimeString(cal.SinResult(Common.DM6.svDate, this.qryJasan600.GetString("CC03W_M"), true), "-");
 			}
-			// Until this point FOnChanged is false, so the value assignments above do not trigger
-			// the recalculation in _CC15_1_EditValueChanged.
+			// Unless GetRecord has shown restored rows, FOnChanged is false until this point, so the
+			// value assignments above do not trigger the recalculation in _CC15_1_EditValueChanged.
 			this.FOnChanged = true;
 			bool flag3 = this._ed18_1.Text == "";
 			if (flag3)

@@ -174,7 +174,7 @@ namespace MelraNia.Tax600
         }
         private void btnCal5_g_Click(object sender, EventArgs e)
         {
-            // This uses the same daily rate as e50. gResult_Sub mirrors the result.
+            // This uses the daily rate of e50's last period. gResult_Sub mirrors the result.
             gResult.EditValue = Util.Trunc(Util.GetNum(g1.EditValue) * Util.GetNum(g2.EditValue) * 0.022 / 100);
 
             gResult_Sub.EditValue = gResult.EditValue;
@@ -288,8 +288,8 @@ namespace MelraNia.Tax600
                 e52_2.EditValue = 0;
             }
 
-            // Called with a null sender, so only e50 is recomputed from the new e52_2 and the e51
-            // fields are not resynced.
+            // Called with a null sender, so only e50 is recomputed from the new day counts and the
+            // e51 fields are not resynced.
             btnCal5_Click(null, null);
         }
         #endregion
