@@ -49,7 +49,8 @@ namespace StandInServers
         {
           HttpListenerContext context;
           try { context = listener.GetContext(); } catch (Exception) { return; }
-          Handle(context, filesFolder);
+          // A request still answered when the listener stops finds its response closed.
+          try { Handle(context, filesFolder); } catch (ObjectDisposedException) { }
         }
       }) { IsBackground = true }.Start();
       return listener;

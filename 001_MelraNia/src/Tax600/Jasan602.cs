@@ -300,7 +300,8 @@ namespace MelraNia.Tax600
         /// row, the surcharges 13①②⑤ of those floors). A 부담부증여 with its debt (JC016, JC017)
         /// has those lines for the gift, and again for the debt, taxed as a purchase by the
         /// acquirer's household (iJuCount2). Every TITLE begins with the kind name; the reduction
-        /// goes on the house lines, the amounts already paid (old_NAPAMT_1..4) on the first line.
+        /// goes on the house lines, the amounts already paid (old_NAPAMT_1..4) and the vehicles of a
+        /// 과점주주 base (CInfo4) on the first line only.
         /// </summary>
         public static void TaxLines(ClientDataSet qryJasan, ClientDataSet qryMen600, neoDataTable dtSub)
         {
@@ -343,7 +344,7 @@ namespace MelraNia.Tax600
                                    GAM_MIN, GAM_DOCUMENTLOG,
                                    bFirst ? FList.GetNum("old_NAPAMT_1") : 0, bFirst ? FList.GetNum("old_NAPAMT_2") : 0,
                                    bFirst ? FList.GetNum("old_NAPAMT_3") : 0, bFirst ? FList.GetNum("old_NAPAMT_4") : 0,
-                                   sCC03W == "020" ? FList.GetString("CC10_InputData4") : "", ref dRealGamRate);
+                                   bFirst && sCC03W == "020" ? FList.GetString("CC10_InputData4") : "", ref dRealGamRate);
                 // The reduction text TaxCalc writes into its control is read back from the line
                 // (Gam600_1).
                 FList.SetString("GAM_DOCUMENTLOG", Util.GetStr(GAM_DOCUMENTLOG.EditValue, ""), false);
