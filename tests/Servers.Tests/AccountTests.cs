@@ -141,13 +141,14 @@ namespace Servers.Tests
             UserLogin form = LoginWindow("member5", "password1");
             Dialogs.Field<CheckEdit>(form, "emRememberCheck").Checked = true;
             var seen = new Dictionary<string, string>();
+            string choice = "btnViewer";
             Action<Form> answer = window =>
             {
                 if (window is BuyAlert)
                 {
                     // The key server holds no licence, so the launcher offers demo or viewer.
                     seen["buy"] = "shown";
-                    Press(window, "btnDemo");
+                    Press(window, choice);
                 }
                 else if (window is TaxLauncher && Dialogs.Field<LabelControl>(window, "lbTitle").Text.EndsWith("2025") && !seen.ContainsKey("title"))
                 {
@@ -170,7 +171,7 @@ namespace Servers.Tests
             Assert.True(seen.ContainsKey("shell"), string.Join(" / ", said));
             Assert.Equal("shown", seen["buy"]);
             Assert.Equal("취득박사2025", seen["title"]);
-            Assert.Equal("『데모버전』", seen["licence"]);
+            Assert.Equal("『뷰어(보기)버전』", seen["licence"]);
             Assert.Equal("최신버전  v.20250101.1", seen["version"]);
             Assert.Equal("True", seen["shell"]);
             Assert.Equal("member5", Util.FileRead("Login", "ID", DM6.svCurPath + "config.ini"));
@@ -184,11 +185,14 @@ namespace Servers.Tests
             // Logged out to the login window, which takes the next member's login.
             Assert.True(form.Visible && form.Enabled, "the login window is back and takes input");
             seen.Clear();
+            choice = "btnDemo";
             Dialogs.Field<BaseEdit>(form, "emUserID").EditValue = "member6";
             Dialogs.Field<BaseEdit>(form, "emUserPass").EditValue = "password1";
             Dialogs.Run(() => Press(form, "btnLogin"), answer, loggedOut);
             Assert.Equal("취득박사2025", seen["title"]);
             Assert.Equal("member6", CommonVar.gId);
+            Assert.Equal("『데모버전』", seen["licence"]);     // the viewer choice of the first login does not carry over
+            Assert.False(DM6.FViewer);
             Assert.Equal(1, Rows(Services.Data, "SELECT * FROM ENV WHERE TID = @id", "@id", "member6").Rows.Count);
             form.Dispose();
         }

@@ -131,8 +131,6 @@ namespace Servers.Tests
             Assert.True(shell.copyPopup);
             Assert.Equal("0", shell.tCopyNPaste.Tag.ToString());
             Util.LogOut();
-            // The viewer choice outlives the login in this process; the other tests log in to the demo.
-            RegistDays.FViewer = false;
         }
 
         [Fact]

@@ -322,6 +322,8 @@ namespace MelraNia.Common
                         Progress.Hide();
 
                     }
+                    // the viewer choice of an earlier login in this run does not carry over
+                    FViewer = false;
                     BuyAlert frmReg = new BuyAlert(MDIPopup, DemoShow, Progress);
                     frmReg.ShowDialog();
 
