@@ -453,14 +453,15 @@ namespace MelraNia.Tax600
             stringList.Text = neoFunction.neoHexToStr(Util.GetStr(emFilterData.EditValue, ""));
             if (stringList.Text != "" &&
                     (stringList.GetString("chkName") == "1" ||
-                        stringList.GetString("chkAddr") == "1" ||
-                        stringList.GetString("chkJasanGu") == "1" ||
-                        stringList.GetString("chkCC24") == "1" ||
-                        stringList.GetString("chkTaxRate") == "1" ||
-                        stringList.GetString("chkYDate") == "1" ||
+                        stringList.GetString("chkPName") == "1" ||
+                        stringList.GetString("chkCC01") == "1" ||
+                        stringList.GetString("chkJGU") == "1" ||
+                        stringList.GetString("chkCC02") == "1" ||
+                        stringList.GetString("chkGAM01") == "1" ||
                         stringList.GetString("chkCDate") == "1" ||
                         stringList.GetString("chkRDate") == "1" ||
                         stringList.GetString("chkSingoGu") == "1" ||
+                        stringList.GetString("chkSingoGu2") == "1" ||
                     stringList.GetInt("cbYear") > 0))
             {
                 len = true;

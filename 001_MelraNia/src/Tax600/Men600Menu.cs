@@ -22,6 +22,10 @@ namespace MelraNia.Tax600
             // A locked ("마감") row offers unlocking, any other row offers locking.
             if (sMagam == "마감") btnLock.Visible = false;
             else btnUnLock.Visible = false;
+            // Gated as Men600's own buttons (ActionOffSet; the menu is not opened while editing):
+            // nothing that writes in viewer mode, and no edit or delete on a locked row.
+            btnEdit.Enabled = btnDel.Enabled = !MelraNia.Common.DM6.FViewer && sMagam != "마감";
+            btnLock.Enabled = btnUnLock.Enabled = btnProc.Enabled = btnCopyNPaste.Enabled = !MelraNia.Common.DM6.FViewer;
             this.ClientSize = new System.Drawing.Size(this.ClientSize.Width, this.ClientSize.Height - 37);
 
             ResizeSetting(this);

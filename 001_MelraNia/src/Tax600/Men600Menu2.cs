@@ -20,8 +20,10 @@ namespace MelraNia.Tax600
             InitializeComponent();
 
             // Locking is offered only when an open row is ticked, unlocking only when a locked one is.
-            btnALLLock.Enabled = iOpenCnt > 0;
-            btnALLUNLock.Enabled = iLockCnt > 0;
+            // Nothing that writes is offered in viewer mode, as Men600's own buttons (ActionOffSet).
+            btnALLLock.Enabled = iOpenCnt > 0 && !MelraNia.Common.DM6.FViewer;
+            btnALLUNLock.Enabled = iLockCnt > 0 && !MelraNia.Common.DM6.FViewer;
+            btnALLDEL.Enabled = btnCopyNPaste.Enabled = !MelraNia.Common.DM6.FViewer;
 
             ResizeSetting(this);
 

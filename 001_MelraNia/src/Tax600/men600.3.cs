@@ -169,6 +169,9 @@ namespace MelraNia.Tax600
                         return;
                     }
 
+                    // Detached while the row is written: a new CODE_SORT moves the row in the sorted
+                    // grid, and the focus change would reload the editors from the half-written row.
+                    ((ColumnView)tvGrid1).FocusedRowChanged -= new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.tvGrid1_FocusedRowChanged);
                     qryList.SetString("CODE", Util.Trim(Util.GetStr(emCODE.EditValue, "")));
                     // CODE_SORT keeps the numeric value of the code so sorting is numeric; a code
                     // that is not a number becomes 0.
@@ -214,6 +217,7 @@ namespace MelraNia.Tax600
                     inputdata.SetString("ALTERCODE", Util.GetStr(emALTERCODE.EditValue, ""), false);
                     inputdata.SetString("ALTERID", Util.GetStr(emALTERID.EditValue, ""), false);
                     qryList.SetString("INPUTDATA", inputdata.Text);
+                    ((ColumnView)tvGrid1).FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.tvGrid1_FocusedRowChanged);
                     qryList.ApplyUpdates(-1, true, false);
                     DM6.BranchEnable(qryList.GetInt("UID"), qryList.GetString("TID"));
                     fn_Sort(0);
