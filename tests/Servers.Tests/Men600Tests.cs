@@ -151,7 +151,8 @@ namespace Servers.Tests
                     else if (window is PostView2 && ((PostView2)window).oneSearchingComplete)
                         Dialogs.Click(window, "btnOk_Click");
                 };
-                List<string> said = Dialogs.Run(() => Handler(men, "TaxProc", Dialogs.Field<BaseEdit>(men, "emJUSO")), answer);
+                List<string> said = Dialogs.Run(() => Handler(men, "TaxProc", Dialogs.Field<BaseEdit>(men, "emJUSO")), answer,
+                    () => searched && !Application.OpenForms.OfType<PostReg>().Any());
 
                 Assert.Empty(said);
                 Assert.Equal("서울특별시 강남구 테헤란로 152 (역삼동, 역삼타워, 737)", Dialogs.Field<BaseEdit>(men, "emJUSO").EditValue);

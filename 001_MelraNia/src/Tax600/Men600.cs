@@ -325,6 +325,10 @@ namespace MelraNia.Tax600
         /// </summary>
         private void TaxProc(object sender, EventArgs e)
         {
+            // The dialog opens from the message loop, once the focus has settled on the field:
+            // under Mono a modal dialog opened while the focus is still moving hands it back to
+            // the field when it closes, which enters the field (and opens the dialog) again.
+            if (e != null) { BeginInvoke(new EventHandler(TaxProc), sender, null); return; }
             Util.EnterSelect(sender);
             if ((sender == emJUSO || sender == emPJUSO) && qryList.GetString("MAGAM") != "마감")
             {

@@ -219,7 +219,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 OnRowChanged(e.NewIndex);
                 return;
             }
-            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted) HideEditor(false);
+            // A reset (e.g. AcceptChanges while a cell is edited) keeps the cell's new value: it is posted first.
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted) HideEditor(e.ListChangedType == ListChangedType.Reset);
             OnRowsChanged(false);
             // The focus stays on its data row when the rows move; otherwise on the same handle, within the rows.
             int prev = focusedRowHandle, n = RowCount, moved = -1;
