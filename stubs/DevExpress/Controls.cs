@@ -164,7 +164,29 @@ namespace DevExpress.XtraEditors
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         public void BeginInit() { }
-        public void EndInit() { }
+
+        // Mono moves only visible anchored children when a container is resized; a child that is hidden at the time
+        // (a button shown later) keeps its old place. Its distances to the right and bottom edges as designed keep it
+        // anchored like the others.
+        readonly System.Collections.Generic.Dictionary<Control, Size> fAnchored = new System.Collections.Generic.Dictionary<Control, Size>();
+        public void EndInit()
+        {
+            foreach (Control c in Controls)
+                fAnchored[c] = new Size(ClientSize.Width - c.Right, ClientSize.Height - c.Bottom);
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            foreach (var pair in fAnchored)
+            {
+                Control c = pair.Key;
+                if (c.Visible || c.Parent != this || c.Dock != DockStyle.None) continue;
+                int x = (c.Anchor & (AnchorStyles.Left | AnchorStyles.Right)) == AnchorStyles.Right ? ClientSize.Width - pair.Value.Width - c.Width : c.Left;
+                int y = (c.Anchor & (AnchorStyles.Top | AnchorStyles.Bottom)) == AnchorStyles.Bottom ? ClientSize.Height - pair.Value.Height - c.Height : c.Top;
+                if (x != c.Left || y != c.Top) c.Location = new Point(x, y);
+            }
+        }
     }
 
     // A panel with a caption strip (Text) at its top.
