@@ -167,7 +167,7 @@ namespace DevExpress.XtraEditors
             HostInner(MaskBox);
             MaskBox.TextChanged += (s, e) => OnMaskBoxTextChanged();
             MaskBox.GotFocus += (s, e) => UpdateDisplay();
-            MaskBox.LostFocus += (s, e) => UpdateDisplay();
+            MaskBox.LostFocus += (s, e) => { PostText(); UpdateDisplay(); };
             MaskBox.MouseWheel += (s, e) => { };
             Size = new Size(100, 20);
         }
@@ -194,9 +194,26 @@ namespace DevExpress.XtraEditors
             finally { showingText = false; }
         }
 
+        // Whether typed text becomes the value at each key; otherwise when the editor is left or Enter is pressed.
+        internal virtual bool PostsWhileTyping { get { return true; } }
+
+        void PostText()
+        {
+            if (!PostsWhileTyping && !MaskBox.ReadOnly && MaskBox.Text != Properties.FormatEditText(EditValue))
+                SetEditValue(Properties.ParseEditText(MaskBox.Text), true);
+        }
+
+        internal override void OnInnerKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) PostText();
+            base.OnInnerKeyDown(e);
+        }
+
+        protected override void OnLeave(EventArgs e) { PostText(); base.OnLeave(e); }
+
         void OnMaskBoxTextChanged()
         {
-            if (showingText || !MaskBox.Focused) return;
+            if (showingText || !MaskBox.Focused || !PostsWhileTyping) return;
             int caret = MaskBox.SelectionStart;
             if (!SetEditValue(Properties.ParseEditText(MaskBox.Text), true))
                 MaskBox.SelectionStart = Math.Max(0, Math.Min(MaskBox.Text.Length, caret - 1));
@@ -411,6 +428,8 @@ namespace DevExpress.XtraEditors
         public DateEdit() : this(new RepositoryItemDateEdit()) { }
         internal DateEdit(RepositoryItemDateEdit properties) : base(properties) { }
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
+        // A date being typed is not a date yet: the text is taken when it is complete.
+        internal override bool PostsWhileTyping { get { return false; } }
 
         internal override Control CreatePopupControl()
         {
