@@ -286,6 +286,18 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
         public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+
+        // WinForms keeps a form it centres on its parent inside the screen's working area; Mono does not, so a dialog
+        // over a small window near the corner of the screen would open partly off it.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && TopLevel && StartPosition == FormStartPosition.CenterParent)
+            {
+                Rectangle area = Screen.FromControl(this).WorkingArea;
+                Location = new Point(Math.Max(area.Left, Math.Min(Left, area.Right - Width)), Math.Max(area.Top, Math.Min(Top, area.Bottom - Height)));
+            }
+            base.OnVisibleChanged(e);
+        }
     }
 
     public static class XtraMessageBox

@@ -149,7 +149,7 @@ namespace MelraNia.Tax600
             this.pnlCap.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlCap.Location = new System.Drawing.Point(0, 0);
             this.pnlCap.Name = "pnlCap";
-            this.pnlCap.Size = new System.Drawing.Size(990, 730);
+            this.pnlCap.Size = new System.Drawing.Size(990, 672);
             this.pnlCap.TabIndex = 0;
             this.pnlCap.Text = "세액 계산";
             // 
@@ -184,7 +184,7 @@ namespace MelraNia.Tax600
             this.cxGrid1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.cxGrid1.MainView = this.tvGrid1;
             this.cxGrid1.Name = "cxGrid1";
-            this.cxGrid1.Size = new System.Drawing.Size(970, 140);
+            this.cxGrid1.Size = new System.Drawing.Size(970, 112);
             this.cxGrid1.TabIndex = 2;
             this.cxGrid1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.tvGrid1});
@@ -398,7 +398,7 @@ namespace MelraNia.Tax600
             this.pnlCCList.Controls.Add(this._CC22_SUM);
             this.pnlCCList.Controls.Add(this._CCAdd_SUM);
             this.pnlCCList.Controls.Add(this.lblAmt);
-            this.pnlCCList.Location = new System.Drawing.Point(10, 318);
+            this.pnlCCList.Location = new System.Drawing.Point(10, 290);
             this.pnlCCList.Name = "pnlCCList";
             this.pnlCCList.Size = new System.Drawing.Size(972, 235);
             this.pnlCCList.TabIndex = 3;
@@ -1845,7 +1845,7 @@ namespace MelraNia.Tax600
             this.labelControl1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl1.Location = new System.Drawing.Point(10, 565);
+            this.labelControl1.Location = new System.Drawing.Point(10, 537);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(100, 26);
             this.labelControl1.TabIndex = 78;
@@ -1853,7 +1853,7 @@ namespace MelraNia.Tax600
             // 
             // _LawSINDATE
             // 
-            this._LawSINDATE.Location = new System.Drawing.Point(110, 565);
+            this._LawSINDATE.Location = new System.Drawing.Point(110, 537);
             this._LawSINDATE.Name = "_LawSINDATE";
             this._LawSINDATE.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(250)))), ((int)(((byte)(252)))));
             this._LawSINDATE.Properties.Appearance.Options.UseBackColor = true;
@@ -1879,7 +1879,7 @@ namespace MelraNia.Tax600
             this.labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.labelControl2.Location = new System.Drawing.Point(10, 594);
+            this.labelControl2.Location = new System.Drawing.Point(10, 566);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(100, 26);
             this.labelControl2.TabIndex = 80;
@@ -1887,7 +1887,7 @@ namespace MelraNia.Tax600
             // 
             // _SINDATE
             // 
-            this._SINDATE.Location = new System.Drawing.Point(110, 594);
+            this._SINDATE.Location = new System.Drawing.Point(110, 566);
             this._SINDATE.Name = "_SINDATE";
             this._SINDATE.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(250)))), ((int)(((byte)(252)))));
             this._SINDATE.Properties.Appearance.Options.UseBackColor = true;
@@ -1907,18 +1907,18 @@ namespace MelraNia.Tax600
             this.labelControl28.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(60)))), ((int)(((byte)(60)))));
             this.labelControl28.Appearance.Options.UseFont = true;
             this.labelControl28.Appearance.Options.UseForeColor = true;
-            this.labelControl28.Location = new System.Drawing.Point(250, 545);
+            this.labelControl28.Location = new System.Drawing.Point(250, 517);
             this.labelControl28.Name = "labelControl28";
             this.labelControl28.TabIndex = 82;
             this.labelControl28.Text = "세액 계산 내역";
             // 
             // emCALLOG
             // 
-            this.emCALLOG.Location = new System.Drawing.Point(250, 565);
+            this.emCALLOG.Location = new System.Drawing.Point(250, 537);
             this.emCALLOG.Name = "emCALLOG";
             this.emCALLOG.Properties.ReadOnly = true;
             this.emCALLOG.Properties.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.emCALLOG.Size = new System.Drawing.Size(730, 110);
+            this.emCALLOG.Size = new System.Drawing.Size(730, 88);
             this.emCALLOG.TabIndex = 83;
             // 
             // btnPre
@@ -1926,7 +1926,7 @@ namespace MelraNia.Tax600
             this.btnPre.Appearance.Font = new System.Drawing.Font("Pretendard SemiBold", 9.75F);
             this.btnPre.Appearance.Options.UseFont = true;
             this.btnPre.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnPre.Location = new System.Drawing.Point(10, 690);
+            this.btnPre.Location = new System.Drawing.Point(10, 632);
             this.btnPre.LookAndFeel.SkinName = "Neoic Style";
             this.btnPre.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnPre.Name = "btnPre";
@@ -1942,7 +1942,7 @@ namespace MelraNia.Tax600
             this.btnNext.Appearance.Font = new System.Drawing.Font("Pretendard SemiBold", 9.75F);
             this.btnNext.Appearance.Options.UseFont = true;
             this.btnNext.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnNext.Location = new System.Drawing.Point(128, 690);
+            this.btnNext.Location = new System.Drawing.Point(128, 632);
             this.btnNext.LookAndFeel.SkinName = "Neoic Style";
             this.btnNext.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnNext.Name = "btnNext";
@@ -1958,7 +1958,7 @@ namespace MelraNia.Tax600
             this.btnSave.Appearance.Font = new System.Drawing.Font("Pretendard SemiBold", 9.75F);
             this.btnSave.Appearance.Options.UseFont = true;
             this.btnSave.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnSave.Location = new System.Drawing.Point(660, 690);
+            this.btnSave.Location = new System.Drawing.Point(660, 632);
             this.btnSave.LookAndFeel.SkinName = "Neoic Style";
             this.btnSave.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnSave.Name = "btnSave";
@@ -1973,7 +1973,7 @@ namespace MelraNia.Tax600
             this.btnPrint.Appearance.Font = new System.Drawing.Font("Pretendard SemiBold", 9.75F);
             this.btnPrint.Appearance.Options.UseFont = true;
             this.btnPrint.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnPrint.Location = new System.Drawing.Point(770, 690);
+            this.btnPrint.Location = new System.Drawing.Point(770, 632);
             this.btnPrint.LookAndFeel.SkinName = "Neoic Style";
             this.btnPrint.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnPrint.Name = "btnPrint";
@@ -1988,7 +1988,7 @@ namespace MelraNia.Tax600
             this.btnClose.Appearance.Font = new System.Drawing.Font("Pretendard SemiBold", 9.75F);
             this.btnClose.Appearance.Options.UseFont = true;
             this.btnClose.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnClose.Location = new System.Drawing.Point(880, 690);
+            this.btnClose.Location = new System.Drawing.Point(880, 632);
             this.btnClose.LookAndFeel.SkinName = "Neoic Style";
             this.btnClose.LookAndFeel.UseDefaultLookAndFeel = false;
             this.btnClose.Name = "btnClose";
@@ -2002,7 +2002,7 @@ namespace MelraNia.Tax600
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.ClientSize = new System.Drawing.Size(990, 730);
+            this.ClientSize = new System.Drawing.Size(990, 672);
             this.Controls.Add(this.pnlCap);
             this.Name = "Cal600";
             this.Text = "세액 계산";
