@@ -48,18 +48,7 @@ namespace MelraNia.Tax600
             qryMen600 = AMen600;
             DM6.bvNext = false;
 
-            // The causes of acquisition, grouped by their DATA1 group, so that the four "기타"
-            // can be told apart.
-            System.Collections.Generic.HashSet<string> codes = new System.Collections.Generic.HashSet<string>();
-            foreach (DataRow row in TaxRateTable.AsEnumerable().OrderBy(r => Util.GetStr(r["DATA1_CODE"], "")))
-            {
-                string sCode = Util.GetStr(row["DATA2_CODE"], "");
-                if (sCode != "" && codes.Add(sCode))
-                    CC03W.Properties.Items.Add(Util.GetStr(row["DATA1_NAME"], "") + " - " + Util.GetStr(row["DATA2_NAME"], ""), sCode, -1);
-            }
-            CC09.Properties.Items.Add("사실상취득가격", "1", -1);
-            CC09.Properties.Items.Add("시가표준액", "2", -1);
-            CC09.Properties.Items.Add("시가인정액", "3", -1);
+            FillCauses(TaxRateTable, CC03W, CC09);
 
             if (iMode == 0)
             {
@@ -463,21 +452,52 @@ namespace MelraNia.Tax600
             if (dGamArea <= 0)
                 dGamArea = dAllArea = Util.GetNum(CC04.EditValue, 0);
 
-            GamView Dlg = new GamView(Util.GetStr(GAM02.EditValue, ""), Util.GetStr(GAM07.EditValue, ""), Util.GetStr(GAM08.EditValue, ""),
+            Reduction(dGamArea, dAllArea, GAM01, GAM02, GAM03, GAM04, GAM05, GAM06, GAM07, GAM08);
+        }
+
+        private void CC10_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            PriceHelper(e, Util.GetStr(CC03W.EditValue, ""), qryMen600, Util.GetStr(CC01.EditValue, ""), CC10, CC10_InputData1, CC10_InputData2, CC10_InputData3, CC10_InputData4);
+        }
+
+        private void emHeavy_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            if (PickHeavy(qryMen600, ref HeavyList)) ShowHeavy();
+        }
+
+        /// <summary>
+        /// The causes of acquisition, grouped by their DATA1 group so that the four "기타" can be
+        /// told apart, and the prices CC09 chooses from (both property screens).
+        /// </summary>
+        internal static void FillCauses(neoDataTable TaxRateTable, ImageComboBoxEdit CC03W, ImageComboBoxEdit CC09)
+        {
+            System.Collections.Generic.HashSet<string> codes = new System.Collections.Generic.HashSet<string>();
+            foreach (DataRow row in TaxRateTable.AsEnumerable().OrderBy(r => Util.GetStr(r["DATA1_CODE"], "")))
+            {
+                string sCode = Util.GetStr(row["DATA2_CODE"], "");
+                if (sCode != "" && codes.Add(sCode))
+                    CC03W.Properties.Items.Add(Util.GetStr(row["DATA1_NAME"], "") + " - " + Util.GetStr(row["DATA2_NAME"], ""), sCode, -1);
+            }
+            CC09.Properties.Items.Add("사실상취득가격", "1", -1);
+            CC09.Properties.Items.Add("시가표준액", "2", -1);
+            CC09.Properties.Items.Add("시가인정액", "3", -1);
+        }
+
+        /// <summary>
+        /// GamView for the reduction of the area given; its row goes into GAM01..GAM08 (in that
+        /// order), which 감면없음 clears.
+        /// </summary>
+        internal static void Reduction(double dGamArea, double dAllArea, params BaseEdit[] GAM)
+        {
+            GamView Dlg = new GamView(Util.GetStr(GAM[1].EditValue, ""), Util.GetStr(GAM[6].EditValue, ""), Util.GetStr(GAM[7].EditValue, ""),
                                       dGamArea, dAllArea, DM6.ProgramYear);
             Dlg.ShowDialog();
             if (Dlg.fResult)
             {
                 // 감면없음 also closes with OK, its fields filled from the focused row.
                 bool bNone = Dlg.bDeleteButton;
-                GAM01.EditValue = bNone ? "" : Dlg.GAM01;
-                GAM02.EditValue = bNone ? "" : Dlg.GAM02;
-                GAM03.EditValue = bNone ? "" : Dlg.GAM03;
-                GAM04.EditValue = bNone ? "" : Dlg.GAM04;
-                GAM05.EditValue = bNone ? "" : Dlg.GAM05;
-                GAM06.EditValue = bNone ? "" : Dlg.GAM06;
-                GAM07.EditValue = bNone ? "" : Dlg.GAM07;
-                GAM08.EditValue = bNone ? "" : Dlg.GAM08;
+                string[] values = { Dlg.GAM01, Dlg.GAM02, Dlg.GAM03, Dlg.GAM04, Dlg.GAM05, Dlg.GAM06, Dlg.GAM07, Dlg.GAM08 };
+                for (int i = 0; i < 8; i++) GAM[i].EditValue = bNone ? "" : values[i];
             }
             Dlg = null;
         }
@@ -487,9 +507,9 @@ namespace MelraNia.Tax600
         /// 017, CInfo4 for 과점주주 020, else CInfo), the second CList (costs outside a lump-sum
         /// contract). The amount goes into CC10, the helper's entries under CC10_InputData1..4.
         /// </summary>
-        private void CC10_ButtonClick(object sender, ButtonPressedEventArgs e)
+        internal static void PriceHelper(ButtonPressedEventArgs e, string sCause, ClientDataSet qryMen600, string sCC01, BaseEdit CC10,
+                                         BaseEdit CC10_InputData1, BaseEdit CC10_InputData2, BaseEdit CC10_InputData3, BaseEdit CC10_InputData4)
         {
-            string sCause = Util.GetStr(CC03W.EditValue, "");
             if (e.Button.Index == 1)
             {
                 CList Dlg = new CList(Util.GetStr(CC10_InputData2.EditValue, ""));
@@ -504,7 +524,7 @@ namespace MelraNia.Tax600
             }
             else if (sCause == "020")
             {
-                CInfo4 Dlg = new CInfo4(Util.GetStr(CC10_InputData4.EditValue, ""), qryMen600, Util.GetStr(CC01.EditValue, ""));
+                CInfo4 Dlg = new CInfo4(Util.GetStr(CC10_InputData4.EditValue, ""), qryMen600, sCC01);
                 Dlg.ShowDialog();
                 if (Dlg.fResult) { CC10.EditValue = Dlg.fAmt; CC10_InputData4.EditValue = Dlg.InputList; }
             }
@@ -516,17 +536,17 @@ namespace MelraNia.Tax600
             }
         }
 
-        private void emHeavy_ButtonClick(object sender, ButtonPressedEventArgs e)
+        /// <summary>
+        /// JasanView600_HeavyTax for the earlier property of a heavy-tax or additional-collection
+        /// filing; its old_* keys replace HeavyList when one is picked.
+        /// </summary>
+        internal static bool PickHeavy(ClientDataSet qryMen600, ref StringList HeavyList)
         {
             JasanView600_HeavyTax Dlg = new JasanView600_HeavyTax(qryMen600.GetString("JUMIN"),
                                                                   HeavyList.GetString("old_UID") == "" ? -1 : HeavyList.GetInt("old_UID"));
             Dlg.ShowDialog();
-            if (Dlg.fResult)
-            {
-                HeavyList = Dlg.dataList;
-                ShowHeavy();
-            }
-            Dlg = null;
+            if (Dlg.fResult) HeavyList = Dlg.dataList;
+            return Dlg.fResult;
         }
     }
 }

@@ -47,17 +47,7 @@ namespace MelraNia.Tax600
             qryMen600 = AMen600;
             DM6.bvNext = false;
 
-            // The causes of acquisition, grouped by their DATA1 group (as in Jasan601).
-            System.Collections.Generic.HashSet<string> codes = new System.Collections.Generic.HashSet<string>();
-            foreach (DataRow row in TaxRateTable.AsEnumerable().OrderBy(r => Util.GetStr(r["DATA1_CODE"], "")))
-            {
-                string sCode = Util.GetStr(row["DATA2_CODE"], "");
-                if (sCode != "" && codes.Add(sCode))
-                    CC03W.Properties.Items.Add(Util.GetStr(row["DATA1_NAME"], "") + " - " + Util.GetStr(row["DATA2_NAME"], ""), sCode, -1);
-            }
-            CC09.Properties.Items.Add("사실상취득가격", "1", -1);
-            CC09.Properties.Items.Add("시가표준액", "2", -1);
-            CC09.Properties.Items.Add("시가인정액", "3", -1);
+            Jasan601.FillCauses(TaxRateTable, CC03W, CC09);
             JC002.Properties.Items.Add("일반주택", "0", -1);
             JC002.Properties.Items.Add("고급주택", "1", -1);
             JC002.Properties.Items.Add("서민주택", "2", -1);
@@ -506,69 +496,17 @@ namespace MelraNia.Tax600
         {
             // The reduction is of the housing part: its area reduced and whole.
             double dArea = sJgu == "6" ? Util.GetNum(fJU_AREA.EditValue, 0) : Util.GetNum(CC04.EditValue, 0);
-            GamView Dlg = new GamView(Util.GetStr(GAM02.EditValue, ""), Util.GetStr(GAM07.EditValue, ""), Util.GetStr(GAM08.EditValue, ""),
-                                      dArea, dArea, DM6.ProgramYear);
-            Dlg.ShowDialog();
-            if (Dlg.fResult)
-            {
-                // 감면없음 also closes with OK, its fields filled from the focused row.
-                bool bNone = Dlg.bDeleteButton;
-                GAM01.EditValue = bNone ? "" : Dlg.GAM01;
-                GAM02.EditValue = bNone ? "" : Dlg.GAM02;
-                GAM03.EditValue = bNone ? "" : Dlg.GAM03;
-                GAM04.EditValue = bNone ? "" : Dlg.GAM04;
-                GAM05.EditValue = bNone ? "" : Dlg.GAM05;
-                GAM06.EditValue = bNone ? "" : Dlg.GAM06;
-                GAM07.EditValue = bNone ? "" : Dlg.GAM07;
-                GAM08.EditValue = bNone ? "" : Dlg.GAM08;
-            }
-            Dlg = null;
+            Jasan601.Reduction(dArea, dArea, GAM01, GAM02, GAM03, GAM04, GAM05, GAM06, GAM07, GAM08);
         }
 
-        /// <summary>
-        /// The price helpers, as in Jasan601: the first button opens the one of the cause (CInfo3
-        /// for 지목변경 017, CInfo4 for 과점주주 020, else CInfo), the second CList.
-        /// </summary>
         private void CC10_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            string sCause = Util.GetStr(CC03W.EditValue, "");
-            if (e.Button.Index == 1)
-            {
-                CList Dlg = new CList(Util.GetStr(CC10_InputData2.EditValue, ""));
-                Dlg.ShowDialog();
-                if (Dlg.fResult) { CC10.EditValue = Dlg.fAmt; CC10_InputData2.EditValue = Dlg.InputList; }
-            }
-            else if (sCause == "017")
-            {
-                CInfo3 Dlg = new CInfo3(Util.GetStr(CC10_InputData3.EditValue, ""));
-                Dlg.ShowDialog();
-                if (Dlg.fResult) { CC10.EditValue = Dlg.fAmt; CC10_InputData3.EditValue = Dlg.InputList; }
-            }
-            else if (sCause == "020")
-            {
-                CInfo4 Dlg = new CInfo4(Util.GetStr(CC10_InputData4.EditValue, ""), qryMen600, Util.GetStr(CC01.EditValue, ""));
-                Dlg.ShowDialog();
-                if (Dlg.fResult) { CC10.EditValue = Dlg.fAmt; CC10_InputData4.EditValue = Dlg.InputList; }
-            }
-            else
-            {
-                CInfo Dlg = new CInfo(Util.GetStr(CC10_InputData1.EditValue, ""));
-                Dlg.ShowDialog();
-                if (Dlg.fResult) { CC10.EditValue = Dlg.fAmt; CC10_InputData1.EditValue = Dlg.InputList; }
-            }
+            Jasan601.PriceHelper(e, Util.GetStr(CC03W.EditValue, ""), qryMen600, Util.GetStr(CC01.EditValue, ""), CC10, CC10_InputData1, CC10_InputData2, CC10_InputData3, CC10_InputData4);
         }
 
         private void emHeavy_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            JasanView600_HeavyTax Dlg = new JasanView600_HeavyTax(qryMen600.GetString("JUMIN"),
-                                                                  HeavyList.GetString("old_UID") == "" ? -1 : HeavyList.GetInt("old_UID"));
-            Dlg.ShowDialog();
-            if (Dlg.fResult)
-            {
-                HeavyList = Dlg.dataList;
-                ShowHeavy();
-            }
-            Dlg = null;
+            if (Jasan601.PickHeavy(qryMen600, ref HeavyList)) ShowHeavy();
         }
     }
 }
