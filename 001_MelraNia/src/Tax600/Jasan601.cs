@@ -273,28 +273,9 @@ namespace MelraNia.Tax600
                 return false;
             }
 
-            StringList FList = new StringList();
-            FList.Text = neoFunction.GetComponentValues(Util.GetControls(this.Controls), 1);
-            for (int i = 0; i < HeavyList.Count(); i++)
-                FList.SetString(HeavyList.sListData[i].Name, HeavyList.sListData[i].Data, false);
-
             qryList.Edit();
             qryList.SetString("JGU", sJgu);
-            neoFunction.FieldValueCopy(qryList, FList.Text);
-            qryList.SetString("CC03", sDate);
-            // 취득유형 is the DATA1 group of the cause.
-            qryList.SetString("CC02", Util.GetStr(rate["DATA1_CODE"], ""));
-            // FieldValueCopy leaves a column alone when its key is empty: a removed reduction is
-            // cleared here.
-            if (!bGam)
-                foreach (string s in new string[] { "GAM01", "GAM02", "GAM03", "GAM04", "GAM05", "GAM06", "GAM07", "GAM08" })
-                    qryList.SetString(s, "");
-            qryList.SetString("INPUTDATA", FList.Text);
-            qryList.SetString("INPUTDATA3", AddrList.Text);
-
-            neoDataTable dtSub = TaxCalUnit.Jasan600SubTable();
-            TaxCalUnit.JasanTaxCalc(qryList, qryMen600, dtSub);
-            DM6.DataPost(qryList, dtSub);
+            PostProperty(this, qryList, qryMen600, HeavyList, AddrList, sDate, Util.GetStr(rate["DATA1_CODE"], ""), bGam);
             return true;
         }
 
@@ -547,6 +528,38 @@ namespace MelraNia.Tax600
             Dlg.ShowDialog();
             if (Dlg.fResult) HeavyList = Dlg.dataList;
             return Dlg.fResult;
+        }
+    
+
+        /// <summary>
+        /// The end of Save of both property screens: the controls of Tag 1 and the earlier
+        /// property's old_* keys as INPUTDATA (copied onto the same-named columns), the date as
+        /// yyyy-MM-dd, CC02 the cause's DATA1 group, the address as INPUTDATA3, then the tax lines,
+        /// all saved with DM6.DataPost.
+        /// </summary>
+        internal static void PostProperty(Control form, ClientDataSet qryList, ClientDataSet qryMen600, StringList HeavyList, StringList AddrList,
+                                          string sDate, string sGroup, bool bGam)
+        {
+            StringList FList = new StringList();
+            FList.Text = neoFunction.GetComponentValues(Util.GetControls(form.Controls), 1);
+            for (int i = 0; i < HeavyList.Count(); i++)
+                FList.SetString(HeavyList.sListData[i].Name, HeavyList.sListData[i].Data, false);
+
+            qryList.Edit();
+            neoFunction.FieldValueCopy(qryList, FList.Text);
+            qryList.SetString("CC03", sDate);
+            qryList.SetString("CC02", sGroup);
+            // FieldValueCopy leaves a column alone when its key is empty: a removed reduction is
+            // cleared here.
+            if (!bGam)
+                foreach (string s in new string[] { "GAM01", "GAM02", "GAM03", "GAM04", "GAM05", "GAM06", "GAM07", "GAM08" })
+                    qryList.SetString(s, "");
+            qryList.SetString("INPUTDATA", FList.Text);
+            qryList.SetString("INPUTDATA3", AddrList.Text);
+
+            neoDataTable dtSub = TaxCalUnit.Jasan600SubTable();
+            TaxCalUnit.JasanTaxCalc(qryList, qryMen600, dtSub);
+            DM6.DataPost(qryList, dtSub);
         }
     }
 }

@@ -258,27 +258,7 @@ namespace MelraNia.Tax600
             }
 
             Rate_Changed(null, null);
-            StringList FList = new StringList();
-            FList.Text = neoFunction.GetComponentValues(Util.GetControls(this.Controls), 1);
-            for (int i = 0; i < HeavyList.Count(); i++)
-                FList.SetString(HeavyList.sListData[i].Name, HeavyList.sListData[i].Data, false);
-
-            qryList.Edit();
-            neoFunction.FieldValueCopy(qryList, FList.Text);
-            qryList.SetString("CC03", sDate);
-            // 취득유형 is the DATA1 group of the cause.
-            qryList.SetString("CC02", Util.GetStr(rate["DATA1_CODE"], ""));
-            // FieldValueCopy leaves a column alone when its key is empty: a removed reduction is
-            // cleared here.
-            if (!bGam)
-                foreach (string s in new string[] { "GAM01", "GAM02", "GAM03", "GAM04", "GAM05", "GAM06", "GAM07", "GAM08" })
-                    qryList.SetString(s, "");
-            qryList.SetString("INPUTDATA", FList.Text);
-            qryList.SetString("INPUTDATA3", AddrList.Text);
-
-            neoDataTable dtSub = TaxCalUnit.Jasan600SubTable();
-            TaxCalUnit.JasanTaxCalc(qryList, qryMen600, dtSub);
-            DM6.DataPost(qryList, dtSub);
+            Jasan601.PostProperty(this, qryList, qryMen600, HeavyList, AddrList, sDate, Util.GetStr(rate["DATA1_CODE"], ""), bGam);
             return true;
         }
 
