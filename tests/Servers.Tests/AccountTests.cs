@@ -79,6 +79,21 @@ namespace Servers.Tests
         }
 
         [Fact]
+        public void FindId_ByTheMobileNumberTypedWithoutDashes_FindsTheMember()
+        {
+            RegisterUser signUp = Filled("member8");
+            Dialogs.Field<BaseEdit>(signUp, "emHp").EditValue = "010-8888-7777";
+            Dialogs.Run(() => { Dialogs.Click(signUp, "btnDuplicationCheck_Click"); Dialogs.Click(signUp, "btnOK_Click"); });
+            var form = Dialogs.Shown(new UserFind());
+            Dialogs.Field<BaseEdit>(form, "emUserName").EditValue = "홍길동";
+            Dialogs.Field<BaseEdit>(form, "emHp").EditValue = "01088887777";
+            List<string> said = Dialogs.Run(() => Dialogs.Field<Button>(form, "btnFindID").PerformClick());
+
+            Assert.Equal("아이디는 [ member8 ] 입니다.", said.Single());
+            form.Close();
+        }
+
+        [Fact]
         public void EditMember_StoresTheChangedName()
         {
             SignUp("member3");

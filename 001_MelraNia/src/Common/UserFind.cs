@@ -22,6 +22,8 @@ namespace MelraNia.Common
 
         private DataTable FindMember(string sWhere)
         {
+            // The number is formatted as sign-up stores it (RegisterUser's emHp, Tag 4), so 01012345678 finds 010-1234-5678.
+            DM6.NumValueChange(emHp, 4);
             return RegistDays.EXEC(string.Format("Select * From Member4 Where UserName = '{0}' And Hp = '{1}'{2}",
                 SqlText(Util.GetStr(emUserName.EditValue, "")), SqlText(Util.GetStr(emHp.EditValue, "")), sWhere));
         }
