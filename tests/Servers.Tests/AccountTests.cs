@@ -242,6 +242,39 @@ namespace Servers.Tests
         }
 
         [Fact]
+        public void Demo_SixteenDaysAfterSignUp_IsOver_AndLeavesOnlyRegisteringAndTheViewer()
+        {
+            SignUp("member9");
+            // Sixteen days on: the day the key server recorded at sign-up is moved back.
+            string day = Rows(Services.Key, "SELECT demo_start FROM MEMBER4 WHERE UserID = @id", "@id", "member9").Rows[0][0].ToString();
+            var back = new Statement { Sql = "UPDATE MEMBER4 SET demo_start = @day WHERE UserID = 'member9'" };
+            back.Parameters.Add(new KeyValuePair<string, object>("@day", DateTime.ParseExact(day, "yyyyMMdd", null).AddDays(-16).ToString("yyyyMMdd")));
+            Assert.True(Services.Key.Execute(back));
+            UserLogin form = LoginWindow("member9", "password1");
+            var seen = new Dictionary<string, string>();
+            Action<Form> answer = window =>
+            {
+                if (window is BuyAlert && !seen.ContainsKey("days"))
+                {
+                    seen["days"] = Dialogs.Field<LabelControl>(window, "lbDays").Text;
+                    // 데모버전 사용 takes no click; the dialog is then closed without a choice
+                    window.BeginInvoke((Action)(() => { Dialogs.Field<Button>(window, "btnDemo").PerformClick(); if (window.Visible) window.Close(); }));
+                }
+                else if (window is TaxLauncher && Dialogs.Field<LabelControl>(window, "lbTitle").Text.EndsWith("2025") && !seen.ContainsKey("licence"))
+                {
+                    seen["licence"] = Dialogs.Field<LabelControl>(window, "lbMsg").Text;
+                    Press(window, "btnLogOut");
+                }
+            };
+            Dialogs.Run(() => Press(form, "btnLogin"), answer, () => seen.ContainsKey("licence") && !Application.OpenForms.OfType<TaxLauncher>().Any());
+
+            Assert.Equal("데모버전 사용기간이 0일 남았습니다.", seen["days"]);
+            Assert.Equal("『뷰어(보기)버전』", seen["licence"]);
+            Assert.True(RegistDays.FViewer);
+            form.Dispose();
+        }
+
+        [Fact]
         public void SecondCopy_StartedWhileOneRuns_EndsAndTheFirstRunsOn()
         {
             // The program from a folder of its own: this test runner has the MelraNia.exe beside it loaded.

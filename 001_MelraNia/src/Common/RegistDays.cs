@@ -342,6 +342,8 @@ namespace MelraNia.Common
 
                     if (FRegistered == false)
                     {
+                        // a demo whose days are over leaves only the viewer, also when the dialog is closed without a choice
+                        if (FDaysLeft <= 0) FViewer = true;
                         try
                         {
                             FDemoPrint = Certify(CommonVar.gId);
