@@ -1353,7 +1353,9 @@ namespace MelraNia.Tax600
 
             try
             {
-                if (Util.GetStr(tPaste.Tag, "") != "")
+                // An example opens the acquirer list; one already open is searched again below, as the
+                // example dialog that is still open keeps it from being closed and opened anew.
+                if (Util.GetStr(tPaste.Tag, "") != "" && !frm.MdiChildren.Any(f => f.Name == "Men600"))
                 {
                     tCopyNPaste.Tag = "0";
                     tPaste.Tag = "";
