@@ -167,6 +167,8 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     // The elements stacked top to bottom: each caption row (header panel and text), then its content when expanded.
+    // The caption rows are kept unscrolled and drawn and hit at the current scroll position: Mono scrolls the
+    // children and the drawn rows without a new layout.
     public class AccordionControl : Panel, ISupportInitialize
     {
         const int CaptionHeight = 30;
@@ -195,9 +197,8 @@ namespace DevExpress.XtraBars.Navigation
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnLayout(levent);
             captions.Clear();
-            int y = AutoScrollPosition.Y, w = ClientSize.Width;
+            int y = 0, w = ClientSize.Width, top = AutoScrollPosition.Y;
             foreach (var element in Elements)
             {
                 // The caption row: the header panel at the left, then the text.
@@ -205,7 +206,7 @@ namespace DevExpress.XtraBars.Navigation
                 if (element.HeaderControl != null)
                 {
                     h = Math.Max(h, element.HeaderControl.Height);
-                    element.HeaderControl.Location = new Point(x, y + (h - element.HeaderControl.Height) / 2);
+                    element.HeaderControl.Location = new Point(x, top + y + (h - element.HeaderControl.Height) / 2);
                     x += element.HeaderControl.Width + 4;
                 }
                 captions[element] = new Rectangle(x, y, Math.Max(0, w - x), h);
@@ -215,12 +216,14 @@ namespace DevExpress.XtraBars.Navigation
                     element.ContentContainer.Visible = element.Expanded;
                     if (element.Expanded)
                     {
-                        element.ContentContainer.Bounds = new Rectangle(0, y, w, element.ContentContainer.Height);
+                        element.ContentContainer.Bounds = new Rectangle(0, top + y, w, element.ContentContainer.Height);
                         y += element.ContentContainer.Height;
                     }
                 }
             }
-            AutoScrollMinSize = new Size(0, y - AutoScrollPosition.Y);
+            AutoScrollMinSize = new Size(0, y);
+            // Mono sets the scroll range from the children where they stand, so they are placed first.
+            base.OnLayout(levent);
             Invalidate();
         }
 
@@ -230,7 +233,9 @@ namespace DevExpress.XtraBars.Navigation
             foreach (var pair in captions)
             {
                 AppearanceObject a = pair.Key.Appearance.Normal;
-                TextRenderer.DrawText(e.Graphics, pair.Key.Text ?? "", a.Font, pair.Value, a.ForeColor.IsEmpty ? ForeColor : a.ForeColor,
+                Rectangle r = pair.Value;
+                r.Offset(0, AutoScrollPosition.Y);
+                TextRenderer.DrawText(e.Graphics, pair.Key.Text ?? "", a.Font, r, a.ForeColor.IsEmpty ? ForeColor : a.ForeColor,
                     TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             }
         }
@@ -238,7 +243,8 @@ namespace DevExpress.XtraBars.Navigation
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
-            foreach (var pair in captions) if (pair.Value.Contains(e.Location)) { pair.Key.Expanded = !pair.Key.Expanded; break; }
+            Point p = new Point(e.X, e.Y - AutoScrollPosition.Y);
+            foreach (var pair in captions) if (pair.Value.Contains(p)) { pair.Key.Expanded = !pair.Key.Expanded; break; }
         }
     }
 }
