@@ -49,6 +49,7 @@ namespace DevExpress.XtraEditors
         public object EditValue { get { return editValue; } set { SetEditValue(value, false); } }
 
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
+        public new string AccessibleName { get { return properties.AccessibleName; } set { properties.AccessibleName = value; } }
         public bool EnterMoveNextControl { get; set; }
         public bool IsEditorActive { get { return ContainsFocus; } }
 
