@@ -164,29 +164,43 @@ namespace Servers.Tests
         }
 
         [Fact]
-        public void TwoAcquirersInOneSitting_AndAnAmendedCopyOfTheSecond_KeepTheirDataAndTheLink()
+        public void TwoAcquirersInOneSitting_AndAmendedHeavyTaxAndClawBackCopiesOfTheSecond_KeepTheirDataTheLinkAndEveryPropertysLines()
         {
             OnMen600("menamend", false, men =>
             {
                 Enter(men, "김일", "800101-1234567", "박갑순");
                 Enter(men, "(주)이취득", "110111-1234567", "최을돌");
+                for (int i = 0; i < 3; i++)
+                    Assert.Empty(Jasan601Tests.Add(Dialogs.Field<ClientDataSet>(men, "qryList"), "1", Jasan601Tests.Land()));
 
-                // 수정신고등 on the second row, as 수정신고 (2): the copy is opened for editing and saved.
-                Action<Form> answer = window =>
+                // 수정신고등 on the second row, as 수정신고 (2), then on that copy as 중과 (4) and on that one as 추징 (5):
+                // each copy is opened for editing and saved.
+                foreach (var pick in new[] { "btnEdit:chkEdit", "btnHeavy:chkHeavy", "btnAddTax:chkAddTax" })
                 {
-                    if (window is Men600Select) Dialogs.Field<SimpleButton>(window, "btnEdit").PerformClick();
-                };
-                var chkEdit = Dialogs.Field<CheckEdit>(men, "chkEdit");
-                Dialogs.Run(() => { men.tMemu.Tag = "btnProc"; men.tMemu.Enabled = true; }, answer, () => chkEdit.Checked);
-                Dialogs.Field<SimpleButton>(men, "btnSave").PerformClick();
+                    Action<Form> answer = window =>
+                    {
+                        if (window is Men600Select) Dialogs.Field<SimpleButton>(window, pick.Split(':')[0]).PerformClick();
+                    };
+                    var check = Dialogs.Field<CheckEdit>(men, pick.Split(':')[1]);
+                    Dialogs.Run(() => { men.tMemu.Tag = "btnProc"; men.tMemu.Enabled = true; }, answer, () => check.Checked);
+                    Dialogs.Field<SimpleButton>(men, "btnSave").PerformClick();
+                }
             });
             DataTable rows = Acquirers("menamend");
-            Assert.Equal(new[] { "김일", "(주)이취득", "(주)이취득" }, rows.Rows.Cast<DataRow>().Select(r => r["NAME"].ToString()));
+            Assert.Equal(new[] { "김일", "(주)이취득", "(주)이취득", "(주)이취득", "(주)이취득" }, rows.Rows.Cast<DataRow>().Select(r => r["NAME"].ToString()));
             DataRow copy = rows.Rows[2];
             Assert.Equal("2", copy["SINGOGU"]);
             var inputdata = new StringList();
             inputdata.Text = Util.Exec("SELECT CAST(INPUTDATA AS NVARCHAR(MAX)) AS INPUTDATA FROM MEN600 WHERE TID = 'menamend' AND UID = " + copy["UID"]).Rows[0][0].ToString();
             Assert.Equal("0002", inputdata.GetString("ALTERCODE"));
+
+            // Every copy keeps each of the three properties with its tax line.
+            foreach (DataRow each in rows.Rows.Cast<DataRow>().Skip(1))
+            {
+                DataTable lines = AccountTests.Rows(Services.Data, "SELECT J.UID, COUNT(S.UID) AS N FROM JASAN600 J LEFT JOIN JASAN600SUB S ON S.TID = J.TID AND S.PUID = J.UID " +
+                    "AND S.MENID = J.PUID WHERE J.TID = 'menamend' AND J.PUID = @uid GROUP BY J.UID", "@uid", each["UID"]);
+                Assert.Equal(new long[] { 1, 1, 1 }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["N"])));
+            }
         }
     }
 }

@@ -236,14 +236,16 @@ namespace MelraNia.Tax600
                             clientDataSet2.SetInt("MENID", tid3);
                             clientDataSet2.Next();
                         }
+                        // Each property's lines are saved before the next property reopens clientDataSet2.
+                        clientDataSet2.dt_org.Clear();
+                        clientDataSet2.ApplyUpdates(-1, true, false);
+                        subOffset = 1;
                         clientDataSet.Next();
                     }
                     // Each chosen return is saved inside the loop. That way the next return's
                     // MAX(UID) lookup sees the UIDs just written.
                     clientDataSet.dt_org.Clear();
                     clientDataSet.ApplyUpdates(-1, true, false);
-                    clientDataSet2.dt_org.Clear();
-                    clientDataSet2.ApplyUpdates(-1, true, false);
                 }
             }
 
@@ -375,15 +377,17 @@ namespace MelraNia.Tax600
                     clientDataSet2.SetInt("MENID", tid3); // 신고서 ID
                     clientDataSet2.Next();
                 }
+                // Clearing dt_org before ApplyUpdates appears to make every row count as new, so the
+                // rows are inserted under their new UIDs. The earlier rows were deleted at the start
+                // of this method. Each property's lines are saved before the next property reopens
+                // clientDataSet2.
+                clientDataSet2.dt_org.Clear();
+                clientDataSet2.ApplyUpdates(-1, true, false);
+                subOffset = 1;
                 clientDataSet.Next();
             }
             clientDataSet.dt_org.Clear();
             clientDataSet.ApplyUpdates(-1, true, false);
-            // Clearing dt_org before ApplyUpdates appears to make every row count as new, so the
-            // rows are inserted under their new UIDs. The earlier rows were deleted at the start
-            // of this method.
-            clientDataSet2.dt_org.Clear();
-            clientDataSet2.ApplyUpdates(-1, true, false);
 
             // Returns the screen to edit mode once the copy has been written.
             btnReg_Click(btnEdit, null);
