@@ -87,22 +87,30 @@ namespace Servers.Tests
             ClientDataSet men = Acquirer("house3");
             var list = new ClientDataSet { CommandText = string.Format("SELECT * FROM Jasan600 WHERE TID = 'house3' and PUID = {0}", DM6.ivUID) };
             list.Open();
-            var form = Dialogs.Shown(new Jasan602(0, list, men, "4", "001"));
-            foreach (var value in new Dictionary<string, object> { { "CC01", "서울특별시 강남구 역삼동 1" }, { "CC03", "2025-07-01" }, { "CC03W", "001" },
-                { "CC04", 84.5 }, { "JC013", 120 }, { "JC005", true }, { "CC10", 500000000 } })
-                Dialogs.Field<BaseEdit>(form, value.Key).EditValue = value.Value;
-            // The household owns another house: two with this one.
-            Dialogs.Run(() => Dialogs.Click(form, "emHouse_ButtonClick"), window =>
+            // A house of 5억 in an adjusted area, for the cause, of a household (the buyer's, the donor's) that owns another house.
+            System.Func<string, Jasan602> entered = cause =>
             {
-                if (!(window is Jasan602d)) return;
-                System.Data.DataRow other = Dialogs.Field<neoDataTable>(window, "dtGrid2").Rows[1];
-                other["NAME"] = "홍길동";
-                other["JUSO"] = "서울특별시 서초구 서초동 5";
-                other["DATE"] = "2015-03-02";
-                Dialogs.Click(window, "btnOK_Click");
-            }, () => !Application.OpenForms.OfType<Jasan602d>().Any());
-            Assert.Equal("1세대 2주택", Dialogs.Field<BaseEdit>(form, "emHouse").EditValue);
-            Assert.Empty(Dialogs.Run(() => Dialogs.Click(form, "btnOK_Click")));
+                var form = Dialogs.Shown(new Jasan602(0, list, men, "4", "001"));
+                foreach (var value in new Dictionary<string, object> { { "CC01", "서울특별시 강남구 역삼동 1" }, { "CC03", "2025-07-01" }, { "CC03W", cause },
+                    { "CC04", 84.5 }, { "JC013", 120 }, { "JC005", true }, { "CC10", 500000000 } })
+                    Dialogs.Field<BaseEdit>(form, value.Key).EditValue = value.Value;
+                Dialogs.Run(() => Dialogs.Click(form, "emHouse_ButtonClick"), window =>
+                {
+                    if (!(window is Jasan602d)) return;
+                    neoDataTable houses = Dialogs.Field<neoDataTable>(window, "dtGrid2");
+                    // The donor's house given was bought in 2010.
+                    if (houses.Rows[0]["DATE"].ToString() == "") houses.Rows[0]["DATE"] = "2010-03-02";
+                    System.Data.DataRow other = houses.Rows[1];
+                    other["NAME"] = houses.Rows[0]["NAME"];
+                    other["JUSO"] = "서울특별시 서초구 서초동 5";
+                    other["DATE"] = "2015-03-02";
+                    Dialogs.Click(window, "btnOK_Click");
+                }, () => !Application.OpenForms.OfType<Jasan602d>().Any());
+                return form;
+            };
+            var house = entered("001");
+            Assert.Equal("1세대 2주택", Dialogs.Field<BaseEdit>(house, "emHouse").EditValue);
+            Assert.Empty(Dialogs.Run(() => Dialogs.Click(house, "btnOK_Click")));
 
             System.Data.DataRow row = AccountTests.Rows(StandInServers.Services.Data, "SELECT * FROM JASAN600 WHERE TID = @id", "@id", "house3").Rows[0];
             Assert.Equal(new object[] { "단독주택", "001", 500000000m }, new[] { row["CC06"], row["CC02"], row["CC10"] });
@@ -112,6 +120,15 @@ namespace Servers.Tests
             // 개인 조정대상지역 2주택: 4% + 4%; education tax 20% of 2%; rural tax 10% of (2% + 4%).
             Assert.Equal(new object[] { "단독주택", 8m, 40000000m, 2000000m, 3000000m },
                          new[] { line["TITLE"], line["CC16_1"], line["CC17_1"], line["CC17_2"], line["CC17_3"] });
+
+            // A gift of it, with no standard value entered: the base stands for it, so the form shows and keeps the
+            // heavy row (3억 or more) that its line is charged at, 12%.
+            var gift = entered("005");
+            Assert.Equal("046", Dialogs.Field<BaseEdit>(gift, "DATA5").EditValue);
+            Assert.Empty(Dialogs.Run(() => Dialogs.Click(gift, "btnOK_Click")));
+            row = AccountTests.Rows(StandInServers.Services.Data, "SELECT * FROM JASAN600 WHERE TID = @id ORDER BY UID", "@id", "house3").Rows[1];
+            Assert.Equal("046", new StringList { Text = row["INPUTDATA"].ToString() }.GetString("DATA5"));
+            Assert.Equal(12m, Lines("house3").Rows[1]["CC16_1"]);
         }
 
         [Fact]

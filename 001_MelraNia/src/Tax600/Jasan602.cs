@@ -172,8 +172,12 @@ namespace MelraNia.Tax600
                 DATA5.Properties.Items.Add(Util.GetStr(row["DATA5_NAME"], "") + " " + Util.GetStr(row["DATA6"], ""), Util.GetStr(row["DATA5_CODE"], ""), -1);
             StringList FList = new StringList();
             FList.Text = neoFunction.GetComponentValues(Util.GetControls(this.Controls), 1);
+            // The standard value, or the base when none is entered, as TaxLines charges it.
+            string sCC09 = Util.GetStr(CC09.EditValue, "");
+            double dStandard = Util.GetNum(CC11.EditValue, 0) > 0 ? Util.GetNum(CC11.EditValue, 0)
+                : Util.GetNum((sCC09 == "2" ? (BaseEdit)CC11 : sCC09 == "3" ? (BaseEdit)CC14 : CC10).EditValue, 0);
             DATA5.EditValue = HouseRate(TaxRateTable, sCause, qryMen600.GetString("BUINESS") == "법인", Util.GetInt(iJuCount.EditValue, 0), FList,
-                                        Util.GetNum(CC11.EditValue, 0));
+                                        dStandard);
             lbJC016.Visible = JC016.Visible = sCause == "006";
             lbJC017.Visible = JC017.Visible = sCause == "006" && JC016.Checked;
         }
