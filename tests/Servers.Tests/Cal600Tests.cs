@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelraNia.ComData;
@@ -138,6 +139,15 @@ namespace Servers.Tests
             form = Open();
             Assert.Equal(Math.Truncate(2000000 * 0.1 * (1 - 0.75)), Cell(form, "_CC20_1"));
             Assert.True(Dialogs.Field<SimpleButton>(form, "btnNext").Visible);
+            // saved, then the price goes up in 재산 수정: the return takes the property's new base and tax
+            Dialogs.Run(() => Dialogs.Click(form, "btnSave_Click"));
+            form.Close();
+            Execute("UPDATE JASAN600SUB SET CC15_1 = 400000000 WHERE TID = 'cal1b'");
+            form = Open();
+            Assert.Equal(400000000, Cell(form, "_CC15_1"));
+            Assert.Equal(16000000, Cell(form, "_CC17_1"));
+            Assert.Equal(400000000, Cell(form, "_CC15_SUM"));
+            Assert.Equal(4, Cell(form, "_CC16_SUM"));
             form.Close();
         }
 
@@ -190,6 +200,44 @@ namespace Servers.Tests
             Assert.Equal(15860520, Cell(form, "_CC22_SUM"));
             Assert.True(Dialogs.Field<TextEdit>(form, "_CC15_1").ReadOnly);
             Assert.False(Dialogs.Field<SimpleButton>(form, "btnSave").Enabled);
+            form.Close();
+
+            // Two lands as Jasan601 saves them: 부정행위, the calculator's 납부지연 to 2024-05-31 and a typed
+            // 기납부세액 stay through 편집제한 and 편집허용, which computes the lines again under new UIDs.
+            Acquirer("cal3b", "3", "2024-05-20");
+            DM6.FJasanLock = false;   // as Jasan600 has it for an acquirer that is not locked
+            var men6 = new ClientDataSet { CommandText = "SELECT * FROM MEN600 WHERE TID = 'cal3b'" };
+            men6.Open();
+            foreach (string date in new[] { "2024-01-10", "2024-02-01" })
+            {
+                Dictionary<string, object> land = Jasan601Tests.Land();
+                land["CC03"] = date;
+                Assert.Empty(Jasan601Tests.Add(men6, "1", land));
+            }
+            form = Open();
+            Assert.Equal(2, Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "tvGrid1").RowCount);
+            Dialogs.Run(() => Dialogs.Click(form, "_CC20_Click"), window =>
+            {
+                if (!(window is neoAddTaxNew_NotOrLittle)) return;
+                Dialogs.Field<CheckEdit>(window, "chkCheat").Checked = true;
+                Dialogs.Click(window, "btnOK_Click");
+            });
+            Dialogs.Run(() => form.GetType().GetMethod("_CC21_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { Dialogs.Field<TextEdit>(form, "_CC21_1"), EventArgs.Empty }), window =>
+            {
+                if (!(window is neoAddTax200101)) return;
+                Dialogs.Field<DateEdit>(window, "e54").EditValue = "2024-05-31";
+                Dialogs.Click(window, "btnCalDay_Click");
+                Dialogs.Click(window, "btnOK_Click");
+            });
+            Dialogs.Field<TextEdit>(form, "_CC19_1").EditValue = 1000000;
+            double[] chosen = { Cell(form, "_CC19_1"), Cell(form, "_CC20_1"), Cell(form, "_CC21_1"), Cell(form, "_CC22_SUM") };
+            Dialogs.Run(() => Dialogs.Click(form, "btnMagam_Click"), reply: m => "편집제한");
+            Assert.True(DM6.FJasanLock);
+            Dialogs.Run(() => Dialogs.Click(form, "btnMagam_Click"), reply: m => "편집허용");
+            Assert.False(DM6.FJasanLock);
+            Assert.Equal(chosen, new[] { Cell(form, "_CC19_1"), Cell(form, "_CC20_1"), Cell(form, "_CC21_1"), Cell(form, "_CC22_SUM") });
+            // 500,000,000 × 4%: 부정 무신고 40% less 30%; 81 days × 0.022% (the screen's own figure runs 70 days)
+            Assert.Equal(new[] { 1000000d, 5600000, 356400, 28282600 }, chosen);
             form.Close();
         }
 

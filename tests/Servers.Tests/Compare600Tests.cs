@@ -55,8 +55,8 @@ namespace Servers.Tests
         {
             int jasan = Insert("JASAN600", "PUID", men, "SEQ", 1, "JGU", 1, "CC01", "서울특별시 중구 세종대로 110", "CC02", "001", "CC03", "2023-01-12", "CC03W", "001", "CALC", 1);
             double tax = price * 0.04, sum = tax * 1.15;
-            object[] line = { "TITLE", "토지", "CC03", "2023-01-12", "CC03W", "001", "CC15_1", price, "CC16_1", 4, "CC17_1", tax, "CC17_2", tax / 10,
-                              "CC17_3", tax / 20, "CC17_SUM", sum, "CC19_SUM", paid };
+            object[] line = { "TITLE", "토지", "CC03", "2023-01-12", "CC03W", "001", "CC15_1", price, "CC16_1", 4, "CC17_1", tax, "CC15_2", tax, "CC17_2", tax / 10,
+                              "CC15_3", tax, "CC17_3", tax / 20, "CC15_SUM", price + 2 * tax, "CC17_SUM", sum, "CC19_SUM", paid };
             int sub = Insert("JASAN600SUB", Concat(line, "PUID", jasan, "MENID", men));
             Insert("MEN600SUB", Concat(line, "PUID", men, "CC22_SUM", sum - paid, "JASANUID", sub, "JASANMAINID", jasan));
         }
@@ -173,6 +173,9 @@ namespace Servers.Tests
             Assert.Contains("s_name: 김세무", text);
             Assert.Contains("s_relation: 세무대리인", text);
             Assert.Contains("em_name: 홍길동", text);
+            // the line's bases summed and its rate (4,000,000 of 100,000,000)
+            Assert.Contains("CC15_SUM: 108000000", text);
+            Assert.Contains("CC16_SUM: 4", text);
 
             text = PrintClaim(false);
             Assert.Contains("=== Cal600g_JI 1/1 ===", text);

@@ -39,7 +39,7 @@ namespace Servers.Tests
         }
 
         /// <summary>Adds a property of the kind with the values typed in, presses Save and returns what was said.</summary>
-        private static List<string> Add(ClientDataSet men, string jgu, Dictionary<string, object> values)
+        internal static List<string> Add(ClientDataSet men, string jgu, Dictionary<string, object> values)
         {
             var form = Dialogs.Shown(new Jasan601(0, List(), men, jgu, "001"));
             foreach (var value in values)
@@ -54,7 +54,7 @@ namespace Servers.Tests
             return AccountTests.Rows(Services.Data, "SELECT * FROM JASAN600SUB WHERE TID = @id ORDER BY UID", "@id", id);
         }
 
-        private static Dictionary<string, object> Land()
+        internal static Dictionary<string, object> Land()
         {
             return new Dictionary<string, object> { { "CC01", "서울특별시 강남구 역삼동 123" }, { "CC03", "2024-05-10" }, { "CC03W", "001" },
                 { "DATA4", "002" }, { "CC06", "대지" }, { "CC05", "주차장" }, { "CC04", 150.5 }, { "CC10", 500000000 } };

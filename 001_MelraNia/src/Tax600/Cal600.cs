@@ -70,7 +70,8 @@ namespace MelraNia.Tax600
         /// <summary>
         /// Reads the acquirer, its lines and the stored return. Locked (마감) with a stored return: the
         /// stored lines as they are. Otherwise the lines of the properties (JASAN600SUB) with their
-        /// penalties computed, keeping what the stored return changed on a line it still holds.
+        /// penalties computed, keeping the choices the stored return made on a line it still holds (the
+        /// penalty options, the calculator's 납부지연, amounts typed in the table).
         /// </summary>
         public void LoadData()
         {
@@ -137,14 +138,21 @@ namespace MelraNia.Tax600
                     CopyLine(r, line);
                     line["JASANUID"] = Util.GetNum(r["UID"], 0);
                     line["JASANMAINID"] = Util.GetNum(r["PUID"], 0);
-                    // a line the stored return still holds keeps its amounts and penalty options
-                    DataRow saved = qrySub.dt.Rows.Cast<DataRow>().FirstOrDefault(x => Util.GetInt(x["JASANUID"], -1) == Util.GetInt(r["UID"], 0));
-                    if (saved != null)
-                    {
-                        foreach (string s in new[] { "CC15_", "CC16_", "CC18_", "CC19_" })
-                            for (int n = 1; n <= 4; n++) line[s + n] = Util.GetNum(saved[s + n], 0);
-                        line["INPUTDATA"] = Util.GetStr(saved["INPUTDATA"], "");
-                    }
+                    // the amounts are the property's; the choices made here (penalty options, the calculator's
+                    // 납부지연, amounts typed in the table, which stand) come from the line the stored return holds
+                    // for it, found by property and title, as a recompute writes the JASAN600SUB rows under new UIDs
+                    DataRow saved = qrySub.dt.Rows.Cast<DataRow>().FirstOrDefault(x => Util.GetInt(x["JASANMAINID"], -1) == Util.GetInt(r["PUID"], 0) && Util.GetStr(x["TITLE"], "") == Util.GetStr(r["TITLE"], ""));
+                    StringList vSaved = new StringList(), vList = new StringList();
+                    vSaved.Text = saved == null ? "" : Util.GetStr(saved["INPUTDATA"], "");
+                    vList.Text = Util.GetStr(line["INPUTDATA"], "");
+                    foreach (string s in new[] { "CC20_", "CC21_", "_CC15_", "_CC16_", "_CC18_", "_CC19_" })
+                        for (int n = 1; n <= 4; n++)
+                            if (vSaved.GetString(s + n) != "")
+                            {
+                                vList.SetString(s + n, vSaved.GetString(s + n), false);
+                                if (s[0] == '_') line[s.Substring(1) + n] = vSaved.GetNum(s + n);
+                            }
+                    line["INPUTDATA"] = vList.Text;
                     Compute(line);
                 }
             }
@@ -218,7 +226,7 @@ namespace MelraNia.Tax600
 
         /// <summary>
         /// A line's taxes: CC17 = Trunc(CC15×CC16/100); penalties (unless locked); CCADD_1,2 = CC20 + CC21,
-        /// CCADD_3,4 = CC21; CC22 = CC17 − CC18 − CC19 + CCADD; the sums.
+        /// CCADD_3,4 = CC21; CC22 = CC17 − CC18 − CC19 + CCADD; the sums, and CC16_SUM = CC17_SUM / CC15_1 in %.
         /// </summary>
         private void Compute(DataRow line)
         {
@@ -232,7 +240,7 @@ namespace MelraNia.Tax600
                     line["CC21_" + n] = AddTaxDelay(line, n);
                 }
             }
-            foreach (string s in new[] { "CC17_", "CC18_", "CC19_", "CC20_", "CC21_", "CCADD_", "CC22_" })
+            foreach (string s in new[] { "CC15_", "CC17_", "CC18_", "CC19_", "CC20_", "CC21_", "CCADD_", "CC22_" })
             {
                 double sum = 0;
                 for (int n = 1; n <= 4; n++)
@@ -245,6 +253,8 @@ namespace MelraNia.Tax600
                 }
                 line[s + "SUM"] = sum;
             }
+            // the rate of the whole line, as TaxCalUnit.TaxCalc gives it
+            line["CC16_SUM"] = Util.GetNum(line["CC15_1"], 0) == 0 ? 0 : Util.Round(Util.GetNum(line["CC17_SUM"], 0) / Util.GetNum(line["CC15_1"], 0) * 100.0, 2);
         }
 
         /// <summary>
@@ -373,6 +383,11 @@ namespace MelraNia.Tax600
             if (!FOnChanged || line == null) return;
             string name = ((Control)sender).Name;
             line[name.Substring(1)] = Util.GetNum(((BaseEdit)sender).EditValue, 0);
+            // kept in INPUTDATA, so that it stays when the lines are computed again (LoadData)
+            StringList vList = new StringList();
+            vList.Text = Util.GetStr(line["INPUTDATA"], "");
+            vList.SetNum(name, Util.GetNum(((BaseEdit)sender).EditValue, 0), false);
+            line["INPUTDATA"] = vList.Text;
             Recalc();
         }
 

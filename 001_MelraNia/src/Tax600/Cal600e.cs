@@ -574,6 +574,9 @@ namespace MelraNia.Tax600
 				this._CC17_3.EditValue = Common.Util.Trunc(Common.Util.GetNum(this._CC15_3.EditValue, 0.0) * Common.Util.GetNum(this._CC16_3.EditValue, 0.0) / 100.0);
 				this._CC17_4.EditValue = Common.Util.Trunc(Common.Util.GetNum(this._CC15_4.EditValue, 0.0) * Common.Util.GetNum(this._CC16_4.EditValue, 0.0) / 100.0);
 				this._CC17_SUM.EditValue = Common.Util.GetNum(this._CC17_1.EditValue, 0.0) + Common.Util.GetNum(this._CC17_2.EditValue, 0.0) + Common.Util.GetNum(this._CC17_3.EditValue, 0.0) + Common.Util.GetNum(this._CC17_4.EditValue, 0.0);
+				// The bases summed, and the rate of the whole line as TaxCalUnit.TaxCalc gives it.
+				this._CC15_SUM.EditValue = Common.Util.GetNum(this._CC15_1.EditValue, 0.0) + Common.Util.GetNum(this._CC15_2.EditValue, 0.0) + Common.Util.GetNum(this._CC15_3.EditValue, 0.0) + Common.Util.GetNum(this._CC15_4.EditValue, 0.0);
+				this._CC16_SUM.EditValue = Common.Util.GetNum(this._CC15_1.EditValue, 0.0) == 0.0 ? 0.0 : Common.Util.Round(Common.Util.GetNum(this._CC17_SUM.EditValue, 0.0) / Common.Util.GetNum(this._CC15_1.EditValue, 0.0) * 100.0, 2);
 				this._CC18_SUM.EditValue = Common.Util.GetNum(this._CC18_1.EditValue, 0.0) + Common.Util.GetNum(this._CC18_2.EditValue, 0.0) + Common.Util.GetNum(this._CC18_3.EditValue, 0.0) + Common.Util.GetNum(this._CC18_4.EditValue, 0.0);
 				this._CC19_SUM.EditValue = Common.Util.GetNum(this._CC19_1.EditValue, 0.0) + Common.Util.GetNum(this._CC19_2.EditValue, 0.0) + Common.Util.GetNum(this._CC19_3.EditValue, 0.0) + Common.Util.GetNum(this._CC19_4.EditValue, 0.0);
 				// Lines 1 and 2 add CC20 and CC21, while lines 3 and 4 add only CC21. CC20_SUM
