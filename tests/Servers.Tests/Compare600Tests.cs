@@ -68,13 +68,14 @@ namespace Servers.Tests
             var form = new Compare600();
             DataTable rows = Dialogs.Field<neoDataTable>(form, "kbmCompare");
 
-            // 토지 (before, after, difference), then the totals
+            // 토지 (before, after, difference), then the totals: the bases of all taxes, and 신고세액합계 before
+            // the 4,600,000 paid on the earlier return, so the difference is the tax that is added
             Assert.Equal(6, rows.Rows.Count);
-            Assert.Equal(new object[] { "토지", "수정 전", 100000000d, 4600000d, 0d, 0d, 4600000d }, rows.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "", "수정 후", 120000000d, 5520000d, 0d, 4600000d, 920000d }, rows.Rows[1].ItemArray);
-            Assert.Equal(new object[] { "", "증감", 20000000d, 920000d, 0d, 4600000d, -3680000d }, rows.Rows[2].ItemArray);
+            Assert.Equal(new object[] { "토지", "수정 전", 108000000d, 4600000d, 0d, 0d, 4600000d }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "", "수정 후", 129600000d, 5520000d, 0d, 4600000d, 5520000d }, rows.Rows[1].ItemArray);
+            Assert.Equal(new object[] { "", "증감", 21600000d, 920000d, 0d, 4600000d, 920000d }, rows.Rows[2].ItemArray);
             Assert.Equal("합계", rows.Rows[3]["TITLE"]);
-            Assert.Equal(-3680000d, rows.Rows[5]["CC22_SUM"]);
+            Assert.Equal(920000d, rows.Rows[5]["CC22_SUM"]);
             Assert.Contains("수정 전 0001 (2023-03-02)  →  수정 후 0002 (2023-06-01)", Dialogs.Field<Control>(form, "lbTitle").Text);
             form.Dispose();
         }

@@ -151,7 +151,7 @@ namespace MelraNia.Tax600
             this.tvGrid1CC15.Caption = "과세표준액";
             this.tvGrid1CC15.DisplayFormat.FormatString = "n0";
             this.tvGrid1CC15.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.tvGrid1CC15.FieldName = "CC15_1";
+            this.tvGrid1CC15.FieldName = "CC15_SUM";
             this.tvGrid1CC15.Name = "tvGrid1CC15";
             this.tvGrid1CC15.Visible = true;
             this.tvGrid1CC15.VisibleIndex = 2;
@@ -200,7 +200,7 @@ namespace MelraNia.Tax600
             // 
             this.tvGrid1CC22.AppearanceHeader.Options.UseTextOptions = true;
             this.tvGrid1CC22.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.tvGrid1CC22.Caption = "신고세액합계";
+            this.tvGrid1CC22.Caption = "신고세액합계(1-2+가산세)";
             this.tvGrid1CC22.DisplayFormat.FormatString = "n0";
             this.tvGrid1CC22.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.tvGrid1CC22.FieldName = "CC22_SUM";

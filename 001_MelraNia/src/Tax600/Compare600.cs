@@ -45,8 +45,8 @@ namespace MelraNia.Tax600
             dtMen600Sub.SetDataTableRecord(SubLines(CommonVar.gId, qryMen600.GetInt("UID")));
             DataTable dtOld = SubLines(qryOld.GetString("TID"), qryOld.GetInt("UID"));
 
-            // 줄마다 수정 전, 수정 후, 증감; 마지막은 합계
-            string[] aCol = { "CC15_1", "CC17_SUM", "CC18_SUM", "CC19_SUM", "CC22_SUM" };
+            // 줄마다 수정 전, 수정 후, 증감; 마지막은 합계. 양쪽 모두 세목 합계(_SUM)
+            string[] aCol = { "CC15_SUM", "CC17_SUM", "CC18_SUM", "CC19_SUM", "CC22_SUM" };
             kbmCompare.Columns.Add("TITLE");
             kbmCompare.Columns.Add("GUBUN");
             foreach (string sCol in aCol) kbmCompare.Columns.Add(sCol, typeof(double));
@@ -75,12 +75,13 @@ namespace MelraNia.Tax600
             return qrySub.dt;
         }
 
-        // line i of a return; i == nLines gives the return's total, a line it does not have 0
+        // line i of a return; i == nLines gives the return's total, a line it does not have 0. 신고세액합계 is taken
+        // before 기납부세액 on both sides (1-2+가산세): what was paid stands in its own column
         private static double LineValue(DataTable dt, int i, int nLines, string sCol)
         {
             double dValue = 0;
             for (int j = 0; j < dt.Rows.Count; j++)
-                if (i == nLines || i == j) dValue += Util.GetNum(dt.Rows[j][sCol], 0);
+                if (i == nLines || i == j) dValue += Util.GetNum(dt.Rows[j][sCol], 0) + (sCol == "CC22_SUM" ? Util.GetNum(dt.Rows[j]["CC19_SUM"], 0) : 0);
             return dValue;
         }
 
