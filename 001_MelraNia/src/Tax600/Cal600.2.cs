@@ -18,7 +18,7 @@ namespace MelraNia.Tax600
             DataRow line = FocusedLine();
             if (line != null) LocateLine(line);
             rptDlg dlg = new rptDlg(1, qryJasan600, qryMen600, dtSub, kbmList);
-            dlg.ShowDialog();
+            dlg.ShowDialog(this);
             if (dlg.fResult == 94 || dlg.fResult == 95)
                 PrintList(DM6.ReportList, dlg.fResult == 95);
             else if (dlg.fResult > 0)
@@ -55,7 +55,8 @@ namespace MelraNia.Tax600
 
         /// <summary>
         /// One form of rptDlg's list: 1 the return, 11 the housing annex, 4/5/8 the cost statements
-        /// of the property's price helpers; the others through their dialogs, shown to be filled in
+        /// of the property's price helpers; the others through their dialogs, shown over this screen
+        /// (their owner: Gam600_1 centres on it) to be filled in
         /// (their texts go to MEN600.INPUTDATA2), or in a batch printed as they stand.
         /// </summary>
         public void PrintForm(int code, bool bBatch)
@@ -77,7 +78,7 @@ namespace MelraNia.Tax600
                         // Cal600e (10) prints from its own buttons only
                         if (!(f is Cal600e)) ((dynamic)f).btnPrint_Click(null, EventArgs.Empty);
                     }
-                    else if (f.ShowDialog() == DialogResult.OK)
+                    else if (f.ShowDialog(this) == DialogResult.OK)
                     {
                         qryMen600.SetString("INPUTDATA2", INPUTDATA2.Text);
                         qryMen600.ApplyUpdates(4, true);

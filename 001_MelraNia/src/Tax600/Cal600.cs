@@ -301,7 +301,7 @@ namespace MelraNia.Tax600
             options.Text = neoFunction.neoHexToStr(vList.GetString("CC20_" + n));
             neoAddTaxNew_NotOrLittle f = new neoAddTaxNew_NotOrLittle(options, mode, LawDate(line), Util.GetDateTimeString(qryMen600.GetString("SINDATE"), "-"),
                 Util.GetNum(line["CC17_" + n], 0) - Util.GetNum(line["CC18_" + n], 0), Util.GetNum(line["CC19_" + n], 0));
-            f.ShowDialog();
+            f.ShowDialog(this);
             if (!f.fResult) return;
             vList.SetString("CC20_" + n, neoFunction.neoStrToHex(f.InputList.Text, false), false);
             line["INPUTDATA"] = vList.Text;
