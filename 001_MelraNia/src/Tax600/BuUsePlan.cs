@@ -61,7 +61,8 @@ namespace MelraNia.Tax600
 
             emCC01.EditValue = qryJasan.GetString("CC01");
             emCC03.EditValue = qryJasan.GetString("CC03");
-            emCC03W.EditValue = qryJasan.GetString("CC03W");
+            // the line holds the cause's code: the form shows its name
+            emCC03W.EditValue = Men600.CC03WtoString(qryJasan.GetString("JGU"), qryJasan.GetString("CC03W"));
             c.Text = qryJasan.GetString("INPUTDATA");
             // Asset kinds not matched below show zero in both amount fields.
             emCC04.EditValue = 0d;

@@ -29,7 +29,6 @@ namespace MelraNia.Tax600
         // 중과(1)·추징(2) filings: CC03 holds the date the reason arose
         int FSingogu2 = 0;
         bool FOnChanged = false;
-        neoDataTable TaxRateTable, TaxRateTable2;
 
         public Cal600()
         {
@@ -62,8 +61,6 @@ namespace MelraNia.Tax600
 
         private void Cal600_Shown(object sender, EventArgs e)
         {
-            TaxRateTable = new TaxRateList().List();
-            TaxRateTable2 = new JuTaxRateList().List();
             LoadData();
         }
 
@@ -163,7 +160,7 @@ namespace MelraNia.Tax600
                 kbmList.SetStr("CC01", qryJasan600.GetString("CC01"));
                 kbmList.SetStr("CC02", qryJasan600.GetString("CC02"));
                 kbmList.SetStr("CC03", Util.GetDateTimeString(line["CC03"], "-"));
-                kbmList.SetStr("CC03W", Util.GetStr(line["CC03W"], ""));
+                kbmList.SetStr("CC03W", Men600.CC03WtoString(qryJasan600.GetString("JGU"), Util.GetStr(line["CC03W"], "")));
                 kbmList.SetStr("CC04", Util.GetStr(line["CC04"], ""));
                 kbmList.SetStr("CC05", Util.GetStr(line["CC05"], ""));
                 kbmList.SetStr("CC06", Util.GetStr(line["CC06"], ""));
@@ -378,15 +375,7 @@ namespace MelraNia.Tax600
 
         private void tvGrid1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
-            if (e.Column == tvGrid1CC03W)
-            {
-                // houses (4-6) take the cause name from the house rate table
-                string sJgu = cxGrid1.GetValue(e.RowHandle, tvGrid1JGU);
-                neoDataTable table = sJgu == "4" || sJgu == "5" || sJgu == "6" ? TaxRateTable2 : TaxRateTable;
-                DataRow r = table == null ? null : table.Select(string.Format("DATA2_CODE = '{0}'", Util.GetStr(e.CellValue, "").Replace("'", "''"))).FirstOrDefault();
-                if (r != null) e.DisplayText = Util.GetStr(r["DATA2_NAME"], "");
-            }
-            else if (e.Column == tvGrid1CC15 || e.Column == tvGrid1CC22_SUM)
+            if (e.Column == tvGrid1CC15 || e.Column == tvGrid1CC22_SUM)
                 e.DisplayText = string.Format("{0:N0}", Util.GetNum(e.CellValue, 0.0));
         }
 

@@ -99,13 +99,13 @@ namespace MelraNia.Tax600
         /// Turns a tax-rate code into its name. JGU 4, 5 and 6 look it up in JuTaxRateTable, and
         /// every other value uses TaxRateTable. If no row matches, the code itself is returned.
         /// </summary>
-        private string CC03WtoString(string Jgu, string Code)
+        internal static string CC03WtoString(string Jgu, string Code)
         {
             string str = Code;
             if (Jgu == "4" || Jgu == "5" || Jgu == "6")
             {
                 IEnumerable<h<string>> source =
-                    from row in this.JuTaxRateTable.AsEnumerable()
+                    from row in JuTaxRateTable.AsEnumerable()
                     where row.Field<string>("DATA2_CODE") == Code
                     select new h<string>(row.Field<string>("DATA2_NAME"));
                 // Distinct only removes duplicates if h<string> compares by value. Either way,
@@ -119,7 +119,7 @@ namespace MelraNia.Tax600
             else
             {
                 IEnumerable<h<string>> source =
-                    from row in this.TaxRateTable.AsEnumerable()
+                    from row in TaxRateTable.AsEnumerable()
                     where row.Field<string>("DATA2_CODE") == Code
                     select new h<string>(row.Field<string>("DATA2_NAME"));
                 IEnumerable<h<string>> source2 = source.Distinct<h<string>>();

@@ -28,8 +28,10 @@ namespace MelraNia.Tax600
     {
         public ClientDataSet qryList = new ClientDataSet();
         private ClientDataSet qryJasan600 = new ClientDataSet();
-        private ComData.neoDataTable TaxRateTable;
-        private ComData.neoDataTable JuTaxRateTable;
+        // Both rate tables are loaded once and kept: CC03WtoString names the causes with them,
+        // also for the return's forms (Cal600, BuUsePlan).
+        private static ComData.neoDataTable TaxRateTable = new TaxRateList().List();
+        private static ComData.neoDataTable JuTaxRateTable = new JuTaxRateList().List();
         private Men600Filter FilterForm;
         private int grid_x;
         private int grid_y;
@@ -167,14 +169,6 @@ namespace MelraNia.Tax600
         public Men600()
         {
             InitializeComponent();
-
-            // Both rate tables are loaded once when the form is built and kept for the life of the
-            // form.
-            TaxRateList TRL = new TaxRateList();
-            TaxRateTable = TRL.List();
-
-            JuTaxRateList JRL = new JuTaxRateList();
-            JuTaxRateTable = JRL.List();
 
             // Must run after InitializeComponent, because it changes the caption and alignment of
             // a grid column created there.
