@@ -105,6 +105,7 @@ namespace Servers.Tests
             // deadline of a purchase (60 days) rather than of the inheritance on JASAN600 UID 1
             Assert.Equal("2", loaded["MAINUID"]);
             Assert.Equal("서울특별시 중구 세종대로 110", loaded["CC01"]);
+            Assert.Equal("매매", loaded["CC03W"]);   // 취득 원인 by name, as the table shows it
             StringList line = new StringList();
             line.Text = loaded["INPUTDATA"].ToString();
             Assert.Equal("2023-03-13", line.GetString("_LawSINDATE"));
@@ -177,6 +178,8 @@ namespace Servers.Tests
             // the line's bases summed and its rate (4,000,000 of 100,000,000)
             Assert.Contains("CC15_SUM: 108000000", text);
             Assert.Contains("CC16_SUM: 4", text);
+            // the amended line: its cause by name, then 과세표준, 산출세액, 기납부 and 납부할 세액 (CC15_SUM … CC22_SUM)
+            Assert.Contains("매매\n129600000\n5520000\n4600000\n920000", text);
 
             text = PrintClaim(false);
             Assert.Contains("=== Cal600g_JI 1/1 ===", text);

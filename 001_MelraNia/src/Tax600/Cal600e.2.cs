@@ -86,7 +86,6 @@ namespace MelraNia.Tax600
                 kbmList_old.SetStr("TITLE", vQuery.GetString("TITLE"));
                 kbmList_old.SetStr("CODE", Util.fn_GetSplit(vQuery.GetString("TITLE"), '-')[0]);
                 kbmList_old.SetStr("CC03", Util.GetDateTimeString(vQuery.GetString("CC03"), "-"));
-                kbmList_old.SetStr("CC03W", vQuery.GetString("CC03W"));
                 kbmList_old.SetStr("CC04", vQuery.GetString("CC04"));
                 kbmList_old.SetStr("CC05", vQuery.GetString("CC05"));
                 kbmList_old.SetStr("CC06", vQuery.GetString("CC06"));
@@ -104,6 +103,8 @@ namespace MelraNia.Tax600
 
                 kbmList_old.SetStr("CC01", DM6.qryTmp.GetString("CC01"));
                 kbmList_old.SetStr("JGU", DM6.qryTmp.GetString("JGU"));
+                // the line holds the cause's code: the table shows its name
+                kbmList_old.SetStr("CC03W", Men600.CC03WtoString(DM6.qryTmp.GetString("JGU"), vQuery.GetString("CC03W")));
 
                 vList.SetString("_LawSINDATE", Util.GetDateTimeString(vSin.SinResult(Util.GetDateTime(vQuery.GetString("CC03")), DM6.qryTmp.GetString("CC03W"), true), "-"), false);
                 vList.SetString("_SINDATE", Util.GetDateTimeString(_SINDATE.EditValue, "-"), false);
@@ -210,10 +211,12 @@ namespace MelraNia.Tax600
             }
 
             DM6.fR.RegisterData(qryMen600.Select(""), "qryMen600");
-            DM6.fR.RegisterData(qryJasan600.Select(""), "qryJasan600");
+            DataTable vJasan = qryJasan600.Select("");
+            foreach (DataRow r in vJasan.Rows) r["CC03W"] = Men600.CC03WtoString(Util.GetStr(r["JGU"], ""), Util.GetStr(r["CC03W"], ""));
+            DM6.fR.RegisterData(vJasan, "qryJasan600");
             DM6.fR.RegisterData(kbmList, "kbmList");
             DM6.fR.RegisterData(vKbmList, "kbmList_old");
-            DM6.fR.RegisterData(dtMen600Sub, "dtSub");
+            DM6.fR.RegisterData(SubLines(), "dtSub");
 
             DM6.neoReport("Cal600e", 1);
 
@@ -294,7 +297,7 @@ namespace MelraNia.Tax600
             DM6.fR = new Report();
 
             DM6.fR.RegisterData(qryMen600.Select(""), "qryMen600");
-            DM6.fR.RegisterData(dtMen600Sub, "dtSub");
+            DM6.fR.RegisterData(SubLines(), "dtSub");
             DM6.neoReport("Cal600g_JI", 1);
 
             DM6.fR = null;
@@ -358,10 +361,24 @@ namespace MelraNia.Tax600
             DM6.fR = new Report();
 
             DM6.fR.RegisterData(qryMen600.Select(""), "qryMen600");
-            DM6.fR.RegisterData(dtMen600Sub, "dtSub");
+            DM6.fR.RegisterData(SubLines(), "dtSub");
             DM6.neoReport("Cal600_JIe", 1);
 
             DM6.fR = null;
+        }
+        /// <summary>
+        /// The return's lines as the forms print them: 취득원인 by its name (the property's JGU picks the rate
+        /// table). A copy, as the lines keep the code for SinResult.
+        /// </summary>
+        private neoDataTable SubLines()
+        {
+            neoDataTable dt = (neoDataTable)dtMen600Sub.Copy();
+            foreach (DataRow r in dt.Rows)
+            {
+                DataRow j = qryJasan600.dt.Rows.Cast<DataRow>().FirstOrDefault(x => Util.GetInt(x["PUID"], 0) == Util.GetInt(r["JASANMAINID"], -1));
+                r["CC03W"] = Men600.CC03WtoString(j == null ? "" : Util.GetStr(j["JGU"], ""), Util.GetStr(r["CC03W"], ""));
+            }
+            return dt;
         }
         /// <summary>
         /// 가산세 계산 from a penalty cell (CC20 of line 1, CC21 of lines 1-4): charged on the line's

@@ -40,6 +40,8 @@ namespace MelraNia.Tax600
             {
                 row["CODE"] = Util.fn_GetSplit(Util.GetStr(row["TITLE"], ""), '-')[0];
                 row["CC15"] = Util.GetNum(row["CC15_1"], 0);
+                // the forms print the cause's name (Cal600's list does the same)
+                row["CC03W"] = Men600.CC03WtoString(Util.GetStr(row["JGU"], ""), Util.GetStr(row["CC03W"], ""));
             }
 
             dtMen600Sub.SetDataTableRecord(SubLines(CommonVar.gId, qryMen600.GetInt("UID")));
