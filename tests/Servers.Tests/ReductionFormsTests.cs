@@ -25,6 +25,9 @@ namespace Servers.Tests
             return data;
         }
 
+        /// <summary>The line's 과세표준, 산출세액 and 감면받으려는 세액 (CC15_1, CC17_1, CC18_1) as the applications print them.</summary>
+        static readonly string Amounts = string.Join(Environment.NewLine, "300000000", "12000000", "6000000");
+
         /// <summary>
         /// A new acquirer with one reduced property (GAM2 row gamUid) and its tax line; returns the acquirer's row and
         /// the property's lines joined with the property, as the calculation screen reads them.
@@ -42,13 +45,13 @@ namespace Servers.Tests
             ClientDataSet jasan = Open("SELECT * FROM JASAN600 WHERE TID = '" + id + "'");
             jasan.Append();
             foreach (var v in new[] { "PUID", men.GetString("UID"), "JGU", jgu.ToString(), "CC01", "경기도 양평군 양평읍 양근리 12-3", "CC02", cc02,
-                "CC03", "2025-03-02", "CC03W", "유상취득", "CC04", "1200.5", "CALC", "1", "GAM02", gam.GetString("VNO"), "GAM04", gam.GetString("UID") }.Pairs())
+                "CC03", "2025-03-02", "CC03W", "001", "CC04", "1200.5", "CALC", "1", "GAM02", gam.GetString("VNO"), "GAM04", gam.GetString("UID") }.Pairs())
                 jasan.SetString(v.Key, v.Value);
             jasan.ApplyUpdates(-1);
             ClientDataSet line = Open("SELECT * FROM JASAN600SUB WHERE TID = '" + id + "'");
             line.Append();
             foreach (var v in new[] { "PUID", jasan.GetString("UID"), "MENID", men.GetString("UID"), "TITLE", title, "CC03", "2025-03-02",
-                "CC03W", "유상취득", "CC04", "1200.5", "CC15_1", "300000000", "CC17_1", "12000000", "CC18_1", "6000000", "GAM01", gam.GetString("NM"),
+                "CC03W", "001", "CC04", "1200.5", "CC15_1", "300000000", "CC17_1", "12000000", "CC18_1", "6000000", "GAM01", gam.GetString("NM"),
                 "GAM02", gam.GetString("VNO"), "GAM03", gam.GetString("JISU"), "GAM04", gam.GetString("UID"), "GAM07", "1200.50", "GAM08", "1200.50",
                 "INPUTDATA", "CC04=1200.5\r\nCC04_2=330.25\r\nJC013=85.5" }.Pairs())
                 line.SetString(v.Key, v.Value);
@@ -152,6 +155,7 @@ namespace Servers.Tests
             Assert.Contains("rgDirectWork: 2", printed);
             Assert.Contains("rgInLiving: 1", printed);
             Assert.Contains("LAW: 「지방세특례제한법」제9조제1항", printed);
+            Assert.Contains(Amounts, printed);
         }
 
         [Fact]
@@ -177,6 +181,7 @@ namespace Servers.Tests
             Assert.Contains("rgDocMarriage: 2", printed);
             Assert.Contains("emDocEtc: 건축물대장", printed);
             Assert.Contains("emGAM03: 100% 과세면제", printed);
+            Assert.Contains(Amounts, printed);
         }
 
         [Fact]
@@ -204,6 +209,9 @@ namespace Servers.Tests
             Assert.Contains("NAME: 김대표", printed);
             Assert.Contains("REASON: 귀농 후 직접 경작", printed);
             Assert.Contains("emGAM03: 50% 세액감면", printed);
+            Assert.Contains(Amounts, printed);
+            // the line holds the cause's code (001): the form prints its name
+            Assert.Contains(string.Join(Environment.NewLine, "2025-03-02", "매매"), printed);
 
             // The amended return prints the same application and reduction data from what was saved (the launcher
             // loads the holidays its filing deadline skips).
@@ -251,8 +259,22 @@ namespace Servers.Tests
             Assert.Contains("JGU2: 02", printed);
             Assert.Contains("emMyName: 이농부", printed);
             Assert.Contains("rgSumArea: 2", printed);
+            Assert.Contains(Amounts, printed);
             Assert.Contains("지방세 감면자료", printed);
             Assert.Contains("KIND: 취득세", printed);
+            // 지방세 감면자료: the reduced area (GAM07) and 감면세액 (CC18_1), as the dialog shows them
+            Assert.Contains(string.Join(Environment.NewLine, "1200.50", "6000000"), printed);
+        }
+
+        [Fact]
+        public void Startup_IsRelievedAtItsOwnRate_NotAtTheMinimumTaxs85Percent()
+        {
+            // 창업중소기업 (48_1, 75%) as GamView hands its GAM2 row to the tax line: a building of 300,000,000 at 4%.
+            ClientDataSet gam = Open("SELECT * FROM GAM2 WHERE UID = 105");
+            double relief = 0, rest = 0, ruralBase = 0, ruralTax = 0;
+            DM6.GamCalc(12000000, 300000000, 4, gam.GetString("VNO"), gam.GetNum("JISU"), gam.GetString("NONG"), gam.GetString("MINYN"), 1200.5, 1200.5,
+                ref relief, ref rest, ref ruralBase, ref ruralTax, new StringList());
+            Assert.Equal(new[] { 9000000d, 1800000d }, new[] { relief, ruralTax });
         }
 
         [Fact]
@@ -281,6 +303,7 @@ namespace Servers.Tests
             Assert.Contains("emNowDOC: 공장 이전 계획서", printed);
             Assert.Contains("emLAW2: 1", printed);
             Assert.Contains("LAW: 「지방세특례제한법」제79조제1항 및 같은 법 시행령 제41조", printed);
+            Assert.Contains(string.Join(Environment.NewLine, "2025-03-02", "매매"), printed);
         }
 
         [Fact]
@@ -309,6 +332,7 @@ namespace Servers.Tests
             Assert.Contains("SEND_DATE: 2025-03-20", printed);
             Assert.Contains("PLAN: 벼 재배", printed);
             Assert.Contains("LAW_SUB: 제3조", printed);
+            Assert.Contains(string.Join(Environment.NewLine, "2025-03-02", "매매"), printed);
         }
 
         [Fact]
@@ -393,6 +417,7 @@ namespace Servers.Tests
             Assert.Contains("한빛엘리베이터", printed);
             Assert.Contains("ElevCNT: 1", printed);
             Assert.Contains("BuildingCNT: 1", printed);
+            Assert.Contains(string.Join(Environment.NewLine, "2025-03-02", "매매"), printed);
         }
     }
 
