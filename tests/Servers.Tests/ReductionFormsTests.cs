@@ -221,9 +221,11 @@ namespace Servers.Tests
             Assert.Contains("=== Gam600_1e 1/1 ===", printed);
             Assert.Contains("COMPANYNO: 123-45-67890", printed);
             Assert.Contains("emGAM03: 50% 세액감면", printed);
+            Assert.Contains("매매", printed);
             printed = Print(amended, "btnGam600_2_Click");
             Assert.Contains("YEAR: 2025", printed);
             Assert.Contains("SEND_DATE: 2025-03-20", printed);
+            Assert.Contains("매매", printed);
         }
 
         [Fact]
