@@ -123,8 +123,10 @@ namespace DevExpress.XtraEditors
         void ApplyImage()
         {
             base.Image = ImageOptions.Image;
-            ImageAlign = string.IsNullOrEmpty(Text) || ImageOptions.Image == null ? ContentAlignment.MiddleCenter : ImageOptions.Alignment == ContentAlignment.MiddleCenter ? ContentAlignment.MiddleLeft : ImageOptions.Alignment;
-            TextImageRelation = string.IsNullOrEmpty(Text) || ImageOptions.Image == null ? TextImageRelation.Overlay : ImageOptions.Location == ImageLocation.MiddleRight ? TextImageRelation.TextBeforeImage
+            // An image as large as the button fills it; the text does not push it aside.
+            bool overlay = string.IsNullOrEmpty(Text) || ImageOptions.Image == null || ImageOptions.Image.Width >= Width && ImageOptions.Image.Height >= Height;
+            ImageAlign = overlay ? ContentAlignment.MiddleCenter : ImageOptions.Alignment == ContentAlignment.MiddleCenter ? ContentAlignment.MiddleLeft : ImageOptions.Alignment;
+            TextImageRelation = overlay ? TextImageRelation.Overlay : ImageOptions.Location == ImageLocation.MiddleRight ? TextImageRelation.TextBeforeImage
                 : ImageOptions.Location == ImageLocation.TopCenter ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
         }
 
@@ -144,6 +146,20 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); hovered = true; ApplyAppearance(); }
         protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); hovered = false; ApplyAppearance(); }
         protected override bool ShowFocusCues { get { return ShowFocusRectangle != DefaultBoolean.False && base.ShowFocusCues; } }
+
+        // Mono's Button draws no caption line taller than its area inside a 4-pixel margin (a 24-pixel button in a 10pt
+        // font stays blank, a 17pt "×" is cut off); a DevExpress button draws it within the whole button. Such a caption is
+        // hidden from Mono's drawing and drawn here.
+        bool ownCaption;
+        public override string Text { get { return ownCaption ? "" : base.Text; } set { base.Text = value; } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ownCaption = !string.IsNullOrEmpty(Text) && e.Graphics.MeasureString(Text, Font).Height > ClientSize.Height - 8 - Padding.Vertical;
+            base.OnPaint(e);
+            int at = (int)Math.Round(Math.Log((int)TextAlign, 2));
+            if (ownCaption) TextRenderer.DrawText(e.Graphics, base.Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, (TextFormatFlags)(at % 4 | at / 4 << 2));
+            ownCaption = false;
+        }
     }
 
     public class PanelControl : Panel, ISupportInitialize
