@@ -202,8 +202,8 @@ namespace Servers.Tests
             Assert.False(Dialogs.Field<SimpleButton>(form, "btnSave").Enabled);
             form.Close();
 
-            // Two lands as Jasan601 saves them: 부정행위, the calculator's 납부지연 to 2024-05-31 and a typed
-            // 기납부세액 stay through 편집제한 and 편집허용, which computes the lines again under new UIDs.
+            // Two lands as Jasan601 saves them: 부정행위, a typed 기납부세액 and the calculator's 납부지연 to 2024-05-31
+            // stay through 편집제한 and 편집허용, which computes the lines again under new UIDs.
             Acquirer("cal3b", "3", "2024-05-20");
             DM6.FJasanLock = false;   // as Jasan600 has it for an acquirer that is not locked
             var men6 = new ClientDataSet { CommandText = "SELECT * FROM MEN600 WHERE TID = 'cal3b'" };
@@ -222,6 +222,7 @@ namespace Servers.Tests
                 Dialogs.Field<CheckEdit>(window, "chkCheat").Checked = true;
                 Dialogs.Click(window, "btnOK_Click");
             });
+            Dialogs.Field<TextEdit>(form, "_CC19_1").EditValue = 1000000;
             Dialogs.Run(() => form.GetType().GetMethod("_CC21_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { Dialogs.Field<TextEdit>(form, "_CC21_1"), EventArgs.Empty }), window =>
             {
                 if (!(window is neoAddTax200101)) return;
@@ -229,15 +230,17 @@ namespace Servers.Tests
                 Dialogs.Click(window, "btnCalDay_Click");
                 Dialogs.Click(window, "btnOK_Click");
             });
-            Dialogs.Field<TextEdit>(form, "_CC19_1").EditValue = 1000000;
             double[] chosen = { Cell(form, "_CC19_1"), Cell(form, "_CC20_1"), Cell(form, "_CC21_1"), Cell(form, "_CC22_SUM") };
             Dialogs.Run(() => Dialogs.Click(form, "btnMagam_Click"), reply: m => "편집제한");
             Assert.True(DM6.FJasanLock);
             Dialogs.Run(() => Dialogs.Click(form, "btnMagam_Click"), reply: m => "편집허용");
             Assert.False(DM6.FJasanLock);
             Assert.Equal(chosen, new[] { Cell(form, "_CC19_1"), Cell(form, "_CC20_1"), Cell(form, "_CC21_1"), Cell(form, "_CC22_SUM") });
-            // 500,000,000 × 4%: 부정 무신고 40% less 30%; 81 days × 0.022% (the screen's own figure runs 70 days)
-            Assert.Equal(new[] { 1000000d, 5600000, 356400, 28282600 }, chosen);
+            // 500,000,000 × 4%: 부정 무신고 40% less 30%; 19,000,000 × 81 days × 0.022% (the screen's own figure runs 70 days)
+            Assert.Equal(new[] { 1000000d, 5600000, 338580, 28264780 }, chosen);
+            // the tax due changes: the calculator's figure no longer stands, the screen's own is computed (70 days)
+            Dialogs.Field<TextEdit>(form, "_CC19_1").EditValue = 2000000;
+            Assert.Equal(Math.Truncate(18000000 * 70 * 0.00022), Cell(form, "_CC21_1"));
             form.Close();
         }
 

@@ -172,6 +172,10 @@ namespace Servers.Tests
                 Enter(men, "(주)이취득", "110111-1234567", "최을돌");
                 for (int i = 0; i < 3; i++)
                     Assert.Empty(Jasan601Tests.Add(Dialogs.Field<ClientDataSet>(men, "qryList"), "1", Jasan601Tests.Land()));
+                // its return saved (MEN600SUB), as each copy's below: what was paid, which the next heavy-tax or
+                // claw-back copy takes as 기납부세액
+                Action saveReturn = () => { Cal600 cal = Dialogs.Shown(new Cal600()); Dialogs.Click(cal, "btnSave_Click"); cal.Close(); };
+                saveReturn();
 
                 // 수정신고등 on the second row, as 수정신고 (2), then on that copy as 중과 (4) and on that one as 추징 (5):
                 // each copy is opened for editing and saved.
@@ -184,6 +188,7 @@ namespace Servers.Tests
                     var check = Dialogs.Field<CheckEdit>(men, pick.Split(':')[1]);
                     Dialogs.Run(() => { men.tMemu.Tag = "btnProc"; men.tMemu.Enabled = true; }, answer, () => check.Checked);
                     Dialogs.Field<SimpleButton>(men, "btnSave").PerformClick();
+                    saveReturn();
                 }
             });
             DataTable rows = Acquirers("menamend");
@@ -194,12 +199,14 @@ namespace Servers.Tests
             inputdata.Text = Util.Exec("SELECT CAST(INPUTDATA AS NVARCHAR(MAX)) AS INPUTDATA FROM MEN600 WHERE TID = 'menamend' AND UID = " + copy["UID"]).Rows[0][0].ToString();
             Assert.Equal("0002", inputdata.GetString("ALTERCODE"));
 
-            // Every copy keeps each of the three properties with its tax line.
+            // Every copy keeps each of the three properties with its tax line; the heavy-tax and claw-back copies'
+            // lines are computed for them: the 20,000,000 paid on each land (500,000,000 × 4%) is their 기납부세액.
             foreach (DataRow each in rows.Rows.Cast<DataRow>().Skip(1))
             {
-                DataTable lines = AccountTests.Rows(Services.Data, "SELECT J.UID, COUNT(S.UID) AS N FROM JASAN600 J LEFT JOIN JASAN600SUB S ON S.TID = J.TID AND S.PUID = J.UID " +
+                DataTable lines = AccountTests.Rows(Services.Data, "SELECT J.UID, COUNT(S.UID) AS N, SUM(S.CC19_1) AS PAID FROM JASAN600 J LEFT JOIN JASAN600SUB S ON S.TID = J.TID AND S.PUID = J.UID " +
                     "AND S.MENID = J.PUID WHERE J.TID = 'menamend' AND J.PUID = @uid GROUP BY J.UID", "@uid", each["UID"]);
                 Assert.Equal(new long[] { 1, 1, 1 }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["N"])));
+                Assert.Equal(Enumerable.Repeat(each["SINGOGU2"].ToString() == "0" ? 0d : 20000000, 3), lines.Rows.Cast<DataRow>().Select(r => Util.GetNum(r["PAID"], 0)));
             }
         }
     }

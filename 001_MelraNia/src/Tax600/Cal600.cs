@@ -142,7 +142,7 @@ namespace MelraNia.Tax600
                     StringList vSaved = new StringList(), vList = new StringList();
                     vSaved.Text = saved == null ? "" : Util.GetStr(saved["INPUTDATA"], "");
                     vList.Text = Util.GetStr(line["INPUTDATA"], "");
-                    foreach (string s in new[] { "CC20_", "CC21_", "_CC15_", "_CC16_", "_CC18_", "_CC19_" })
+                    foreach (string s in new[] { "CC20_", "CC21_", "CC21TAX_", "_CC15_", "_CC16_", "_CC18_", "_CC19_" })
                         for (int n = 1; n <= 4; n++)
                             if (vSaved.GetString(s + n) != "")
                             {
@@ -279,19 +279,19 @@ namespace MelraNia.Tax600
         /// 납부지연 penalty of line n through DM6.AddTaxClac_Delay: the tax due (CC17 − CC18 − CC19) from the
         /// deadline to the filing date. A claw-back (SINGOGU2 "2") adds the interest on the relief
         /// granted before (old_CC18, line 1) from its deadline to the date the reason arose. A result of
-        /// 가산세 계산 (_CC21_Click) stands instead.
+        /// 가산세 계산 (_CC21_Click) stands instead while the tax due is the one it was made on (CC21TAX_n).
         /// </summary>
         private double AddTaxDelay(DataRow line, int n)
         {
             StringList vList = new StringList();
             vList.Text = Util.GetStr(line["INPUTDATA"], "");
-            if (vList.GetString("CC21_" + n) != "") return vList.GetNum("CC21_" + n);
+            double tax = Util.GetNum(line["CC17_" + n], 0) - Util.GetNum(line["CC18_" + n], 0) - Util.GetNum(line["CC19_" + n], 0);
+            if (vList.GetString("CC21TAX_" + n) != "" && vList.GetNum("CC21TAX_" + n) == tax) return vList.GetNum("CC21_" + n);
             bool agree = FSingogu2 == 2 && vList.GetString("old_CC03") != "";
             // the earlier return's deadline: its cause is kept only by name, so 60 days (SinResult here)
             string oldLimit = agree ? Util.GetDateTimeString(SinResult(Util.GetDateTime(vList.GetString("old_CC03")), "", true), "-") : "";
             return DM6.AddTaxClac_Delay(agree ? (int)AddTaxMode.Agree : (int)AddTaxMode.Fix, LawDate(line),
-                Util.GetDateTimeString(qryMen600.GetString("SINDATE"), "-"),
-                Util.GetNum(line["CC17_" + n], 0) - Util.GetNum(line["CC18_" + n], 0) - Util.GetNum(line["CC19_" + n], 0),
+                Util.GetDateTimeString(qryMen600.GetString("SINDATE"), "-"), tax,
                 agree && n == 1 ? vList.GetNum("old_CC18") : 0, oldLimit, Util.GetDateTimeString(line["CC03"], "-"));
         }
 
@@ -317,7 +317,8 @@ namespace MelraNia.Tax600
 
         /// <summary>
         /// 납부지연 가산세 cell (CC21): 가산세 계산 (neoAddTax200101) of the line's tax due from the deadline
-        /// to the filing date; its result stays the line's CC21 (INPUTDATA "CC21_n").
+        /// to the filing date; its result stays the line's CC21 (INPUTDATA "CC21_n") while the tax due it was
+        /// made on (INPUTDATA "CC21TAX_n") does not change.
         /// </summary>
         private void _CC21_Click(object sender, EventArgs e)
         {
@@ -330,6 +331,7 @@ namespace MelraNia.Tax600
             StringList vList = new StringList();
             vList.Text = Util.GetStr(line["INPUTDATA"], "");
             vList.SetNum("CC21_" + n, dResult, false);
+            vList.SetNum("CC21TAX_" + n, Util.GetNum(line["CC17_" + n], 0) - Util.GetNum(line["CC18_" + n], 0) - Util.GetNum(line["CC19_" + n], 0), false);
             line["INPUTDATA"] = vList.Text;
             Recalc();
         }
