@@ -423,6 +423,25 @@ namespace MelraNia.Tax600
         }
 
         /// <summary>
+        /// Every property of return men computed again for it (qryMen, its row): TaxCalUnit.JasanTaxCalc →
+        /// DM6.DataPost (lines under DM6.ivUID).
+        /// </summary>
+        internal static void CalcProperties(ClientDataSet qryMen, int men)
+        {
+            ClientDataSet qryList = new ClientDataSet();
+            qryList.CommandText = string.Format("SELECT * FROM JASAN600 WHERE TID = '{0}' and PUID = {1} ORDER BY SEQ", Util.GetStr(CommonVar.gId, "").Replace("'", "''"), Util.FormatFloat("#0", men));
+            qryList.Open();
+            qryList.First();
+            while (!qryList.EOF())
+            {
+                neoDataTable dtJasanSub = TaxCalUnit.Jasan600SubTable();
+                TaxCalUnit.JasanTaxCalc(qryList, qryMen, dtJasanSub);
+                DM6.DataPost(qryList, dtJasanSub);
+                qryList.Next();
+            }
+        }
+
+        /// <summary>
         /// The lock toggle. Locking stores the return as shown and keeps it read-only; unlocking
         /// computes every property's lines again (TaxCalUnit.JasanTaxCalc → DM6.DataPost) and reloads.
         /// </summary>
@@ -435,18 +454,7 @@ namespace MelraNia.Tax600
                 qryMen600.SetString("MAGAM", "");
                 qryMen600.ApplyUpdates(4, true);
                 DM6.FJasanLock = false;
-
-                ClientDataSet qryList = new ClientDataSet();
-                qryList.CommandText = string.Format("SELECT * FROM JASAN600 WHERE TID = '{0}' and PUID = {1} ORDER BY SEQ", Util.GetStr(CommonVar.gId, "").Replace("'", "''"), Util.FormatFloat("#0", DM6.ivUID));
-                qryList.Open();
-                qryList.First();
-                while (!qryList.EOF())
-                {
-                    neoDataTable dtJasanSub = TaxCalUnit.Jasan600SubTable();
-                    TaxCalUnit.JasanTaxCalc(qryList, qryMen600, dtJasanSub);
-                    DM6.DataPost(qryList, dtJasanSub);
-                    qryList.Next();
-                }
+                CalcProperties(qryMen600, DM6.ivUID);
             }
             else
             {

@@ -247,7 +247,8 @@ namespace MelraNia.Tax600
                     clientDataSet.dt_org.Clear();
                     clientDataSet.ApplyUpdates(-1, true, false);
                 }
-                CalcCopyLines(tid3);
+                // the copy's properties computed for the copy (its SINGOGU2, the amounts paid before in old_NAPAMT_1..4)
+                Cal600.CalcProperties(this.qryList, tid3);
             }
 
             btnReg_Click(btnEdit, null);
@@ -389,29 +390,11 @@ namespace MelraNia.Tax600
             }
             clientDataSet.dt_org.Clear();
             clientDataSet.ApplyUpdates(-1, true, false);
-            CalcCopyLines(tid3);
+            // the copy's properties computed for the copy (its SINGOGU2, the amounts paid before in old_NAPAMT_1..4)
+            Cal600.CalcProperties(this.qryList, tid3);
 
             // Returns the screen to edit mode once the copy has been written.
             btnReg_Click(btnEdit, null);
-        }
-
-        /// <summary>
-        /// The copy's properties computed for the copy (its SINGOGU2, the amounts paid before in old_NAPAMT_1..4),
-        /// as Cal600's 편집허용 does: TaxCalUnit.JasanTaxCalc and DM6.DataPost (lines under DM6.ivUID, the copy).
-        /// </summary>
-        private void CalcCopyLines(int men)
-        {
-            ClientDataSet qryJasan = new ClientDataSet();
-            qryJasan.CommandText = string.Format("SELECT * FROM JASAN600 WHERE TID = '{0}' and PUID = {1} ORDER BY SEQ", GetStr(CommonVar.gId, "").Replace("'", "''"), men);
-            qryJasan.Open();
-            qryJasan.First();
-            while (!qryJasan.EOF())
-            {
-                neoDataTable dtJasanSub = TaxCalUnit.Jasan600SubTable();
-                TaxCalUnit.JasanTaxCalc(qryJasan, this.qryList, dtJasanSub);
-                DM6.DataPost(qryJasan, dtJasanSub);
-                qryJasan.Next();
-            }
         }
 
         private void btnJasanPreview_Click(object sender, EventArgs e)
