@@ -325,13 +325,13 @@ namespace MelraNia.Tax600
             DataRow line = FocusedLine();
             if (line == null || DM6.FJasanLock) return;
             int n = Util.GetInt(((Control)sender).Name.Substring(6), 0);
-            double dResult = DM6.AddTax200101(qryMen600.GetString("SINGOGU"), n, true, Util.GetNum(line["CC17_" + n], 0) - Util.GetNum(line["CC18_" + n], 0) - Util.GetNum(line["CC19_" + n], 0),
-                LawDate(line), qryMen600.GetString("SINDATE"));
+            double tax = Util.GetNum(line["CC17_" + n], 0) - Util.GetNum(line["CC18_" + n], 0) - Util.GetNum(line["CC19_" + n], 0);
+            double dResult = DM6.AddTax200101(qryMen600.GetString("SINGOGU"), n, true, tax, LawDate(line), qryMen600.GetString("SINDATE"));
             if (dResult < 0) return;
             StringList vList = new StringList();
             vList.Text = Util.GetStr(line["INPUTDATA"], "");
             vList.SetNum("CC21_" + n, dResult, false);
-            vList.SetNum("CC21TAX_" + n, Util.GetNum(line["CC17_" + n], 0) - Util.GetNum(line["CC18_" + n], 0) - Util.GetNum(line["CC19_" + n], 0), false);
+            vList.SetNum("CC21TAX_" + n, tax, false);
             line["INPUTDATA"] = vList.Text;
             Recalc();
         }

@@ -211,7 +211,7 @@ namespace MelraNia.Tax600
             }
 
             DM6.fR.RegisterData(qryMen600.Select(""), "qryMen600");
-            DM6.fR.RegisterData(CauseNames(qryJasan600.Select("")), "qryJasan600");
+            DM6.fR.RegisterData(Men600.CauseNames(qryJasan600.Select("")), "qryJasan600");
             DM6.fR.RegisterData(kbmList, "kbmList");
             DM6.fR.RegisterData(vKbmList, "kbmList_old");
             DM6.fR.RegisterData(SubLines(), "dtSub");
@@ -376,12 +376,6 @@ namespace MelraNia.Tax600
                 DataRow j = qryJasan600.dt.Rows.Cast<DataRow>().FirstOrDefault(x => Util.GetInt(x["PUID"], 0) == Util.GetInt(r["JASANMAINID"], -1));
                 r["CC03W"] = Men600.CC03WtoString(j == null ? "" : Util.GetStr(j["JGU"], ""), Util.GetStr(r["CC03W"], ""));
             }
-            return dt;
-        }
-        /// <summary>A property table as the forms print it: 취득원인 by its name (the row's JGU picks the rate table).</summary>
-        private static DataTable CauseNames(DataTable dt)
-        {
-            foreach (DataRow r in dt.Rows) r["CC03W"] = Men600.CC03WtoString(Util.GetStr(r["JGU"], ""), Util.GetStr(r["CC03W"], ""));
             return dt;
         }
         /// <summary>

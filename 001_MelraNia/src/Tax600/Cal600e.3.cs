@@ -401,9 +401,9 @@ namespace MelraNia.Tax600
             }
 
             DM6.fR.RegisterData(qryMen600.Select(""), "qryMen600");
-            DM6.fR.RegisterData(CauseNames(qryJasan600.Select("")), "qryJasan600");
+            DM6.fR.RegisterData(Men600.CauseNames(qryJasan600.Select("")), "qryJasan600");
             // The report template expects this name for the earlier asset's data.
-            DM6.fR.RegisterData(CauseNames(qryTemp), "qryJasan600_Old");
+            DM6.fR.RegisterData(Men600.CauseNames(qryTemp), "qryJasan600_Old");
 
             DM6.neoReport("Gam600_1e", 1, true);
 
@@ -494,8 +494,8 @@ namespace MelraNia.Tax600
             }
 
             DM6.fR.RegisterData(qryMen600.Select(""), "qryMen600");
-            DM6.fR.RegisterData(CauseNames(qryJasan600.Select("")), "qryJasan600");
-            DM6.fR.RegisterData(CauseNames(qryTemp), "qryJasan600_Old");
+            DM6.fR.RegisterData(Men600.CauseNames(qryJasan600.Select("")), "qryJasan600");
+            DM6.fR.RegisterData(Men600.CauseNames(qryTemp), "qryJasan600_Old");
 
             DM6.neoReport("Gam600_2e", 1, true);
 

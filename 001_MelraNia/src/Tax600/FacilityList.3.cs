@@ -629,10 +629,7 @@ namespace MelraNia.Tax600
             // The two query sets are registered under their own names next to the facility tables
             // for the same report.
             DM6.fR.RegisterData(qryMen600.Select(""), "qryMen600");
-            DataTable jasan = qryJasan600.Select("");
-            // the line holds the cause's code: the form prints its name
-            foreach (DataRow row in jasan.Rows) row["CC03W"] = Men600.CC03WtoString(Util.GetStr(row["JGU"], ""), Util.GetStr(row["CC03W"], ""));
-            DM6.fR.RegisterData(jasan, "qryJasan600");
+            DM6.fR.RegisterData(Men600.CauseNames(qryJasan600.Select("")), "qryJasan600");
 
             DM6.neoReport("Cal600_FacilityList", 1, true);
         }

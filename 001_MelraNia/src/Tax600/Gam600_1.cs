@@ -360,10 +360,7 @@ namespace MelraNia.Tax600
             filter = this.qryJasan.Filter;
             this.qryJasan.Filter = string.Format("UID = {0}", this.qryJasan.GetString("UID"));
             DM6.fR.RegisterData(this.qryMen.Select(""), "qryMen600");
-            DataTable jasan = this.qryJasan.filter_toDataTable();
-            // the line holds the cause's code: the form prints its name
-            foreach (DataRow row in jasan.Rows) row["CC03W"] = Men600.CC03WtoString(Util.GetStr(row["JGU"], ""), Util.GetStr(row["CC03W"], ""));
-            DM6.fR.RegisterData(jasan, "qryJasan600");
+            DM6.fR.RegisterData(Men600.CauseNames(this.qryJasan.filter_toDataTable()), "qryJasan600");
             this.qryJasan.Filter = filter;
             switch (this.itype)
             {

@@ -264,10 +264,7 @@ namespace MelraNia.Tax600
             // The names "qryMen600" and "qryJasan600" are the data source names the report uses,
             // so they must not change without the template.
             DM6.fR.RegisterData(qryMen.Select(""), "qryMen600");
-            System.Data.DataTable jasan = qryJasan.Select("");
-            // the line holds the cause's code: the form prints its name
-            foreach (System.Data.DataRow row in jasan.Rows) row["CC03W"] = Men600.CC03WtoString(Util.GetStr(row["JGU"], ""), Util.GetStr(row["CC03W"], ""));
-            DM6.fR.RegisterData(jasan, "qryJasan600");
+            DM6.fR.RegisterData(Men600.CauseNames(qryJasan.Select("")), "qryJasan600");
             DM6.neoReport("Gam600_1_FactoryMove", 1, true);
         }
 

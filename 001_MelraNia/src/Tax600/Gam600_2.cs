@@ -236,10 +236,7 @@ namespace MelraNia.Tax600
             // user's filter is restored right after.
             qryJasan.Filter = string.Format("UID = {0}", qryJasan.GetString("UID"));
             DM6.fR.RegisterData(qryMen.Select(""), "qryMen600");
-            DataTable jasan = qryJasan.filter_toDataTable();
-            // the line holds the cause's code: the form prints its name
-            foreach (DataRow row in jasan.Rows) row["CC03W"] = Men600.CC03WtoString(Util.GetStr(row["JGU"], ""), Util.GetStr(row["CC03W"], ""));
-            DM6.fR.RegisterData(jasan, "qryJasan600");
+            DM6.fR.RegisterData(Men600.CauseNames(qryJasan.filter_toDataTable()), "qryJasan600");
             qryJasan.Filter = curFilter;
 
             // When a previous basis exists, the alternate layout is printed. It also gets the

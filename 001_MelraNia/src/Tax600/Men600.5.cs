@@ -131,6 +131,13 @@ namespace MelraNia.Tax600
             return str;
         }
 
+        /// <summary>A property table as a form prints it: 취득원인 (CC03W) by its name, the row's JGU picking the rate table.</summary>
+        internal static DataTable CauseNames(DataTable dt)
+        {
+            foreach (DataRow row in dt.Rows) row["CC03W"] = CC03WtoString(Util.GetStr(row["JGU"], ""), Util.GetStr(row["CC03W"], ""));
+            return dt;
+        }
+
         private void fn_GetHeavyTaxMen()
         {
             // Saving before the dialog means the selection works against the stored return.
