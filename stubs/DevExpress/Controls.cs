@@ -80,6 +80,19 @@ namespace DevExpress.XtraEditors
         protected override void OnResize(EventArgs e) { base.OnResize(e); FitHeight(); }
         protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); hovered = true; ApplyAppearance(); }
         protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); hovered = false; ApplyAppearance(); }
+
+        // Mono's Label draws no text line taller than the label (UC's 파일명, 12 pixels high in Pretendard 9pt, stayed blank);
+        // a DevExpress label draws it within its bounds. Such a caption is hidden from Mono's drawing and drawn here.
+        bool ownCaption;
+        public override string Text { get { return ownCaption ? "" : base.Text; } set { base.Text = value; } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ownCaption = !string.IsNullOrEmpty(Text) && e.Graphics.MeasureString(Text, Font).Height > ClientSize.Height - Padding.Vertical;
+            base.OnPaint(e);
+            int at = (int)Math.Round(Math.Log((int)TextAlign, 2));
+            if (ownCaption) TextRenderer.DrawText(e.Graphics, base.Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, (TextFormatFlags)(at % 4 | at / 4 << 2));
+            ownCaption = false;
+        }
     }
 
     // A button. ButtonStyle NoBorder draws it flat (background image and image only); AppearanceHovered shows while the mouse is over it.

@@ -17,6 +17,7 @@ CREATE TABLE NEOKEY4 (
 CREATE TABLE FILEMT (service VARCHAR(50), Version INT, VersionDate VARCHAR(8), VersionRev VARCHAR(20));
 CREATE TABLE FILEDT (service VARCHAR(50), version INT, directory VARCHAR(100), filename VARCHAR(100));
 CREATE TABLE CONNECT_LOG (stype VARCHAR(50), sdate VARCHAR(8), id VARCHAR(50), ddate VARCHAR(19));
--- The version the program ships as (FileUpdate.ini beside MelraNia.exe); a newer one is published by adding rows.
+-- The version the program ships as (FileUpdate.ini beside MelraNia.exe). The clients read one FILEMT row per service: a newer
+-- one is published by raising this row's Version (VersionDate, VersionRev) and adding FILEDT rows of that version.
 INSERT INTO FILEMT (service, Version, VersionDate, VersionRev)
   SELECT 'TelvaBex', 1, '20250101', '1' WHERE NOT EXISTS (SELECT 1 FROM FILEMT WHERE service = 'TelvaBex');
