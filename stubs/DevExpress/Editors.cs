@@ -545,7 +545,16 @@ namespace DevExpress.XtraEditors
         {
             box.Text = Properties.Caption;
             box.AutoCheck = !Properties.ReadOnly;
+            box.AutoSize = Properties.AutoWidth;
+            if (box.AutoSize) Width = box.PreferredSize.Width;
             UpdateDisplay();
+        }
+
+        // Properties.AutoWidth: the box sizes itself to its caption (Mono measures only an AutoSize box), and the editor
+        // is as wide, whatever width is set.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, box.AutoSize ? box.PreferredSize.Width : width, height, specified);
         }
     }
 

@@ -344,11 +344,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         string caption = "";
+        bool autoWidth;
         public string Caption { get { return caption; } set { caption = value ?? ""; OnPropertiesChanged(); } }
         public StyleIndeterminate NullStyle { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public bool AutoWidth { get; set; }
+        public bool AutoWidth { get { return autoWidth; } set { autoWidth = value; OnPropertiesChanged(); } }
         public event EventHandler CheckedChanged;
 
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); }
