@@ -123,12 +123,14 @@ namespace DevExpress.XtraEditors
         void ApplyImage()
         {
             base.Image = ImageOptions.Image;
-            // An image as large as the button fills it; the text does not push it aside.
-            bool overlay = string.IsNullOrEmpty(Text) || ImageOptions.Image == null || ImageOptions.Image.Width >= Width && ImageOptions.Image.Height >= Height;
+            bool overlay = string.IsNullOrEmpty(Text) || ImageOptions.Image == null || ImageFills;
             ImageAlign = overlay ? ContentAlignment.MiddleCenter : ImageOptions.Alignment == ContentAlignment.MiddleCenter ? ContentAlignment.MiddleLeft : ImageOptions.Alignment;
             TextImageRelation = overlay ? TextImageRelation.Overlay : ImageOptions.Location == ImageLocation.MiddleRight ? TextImageRelation.TextBeforeImage
                 : ImageOptions.Location == ImageLocation.TopCenter ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
         }
+
+        // An image as large as the button fills it: the text does not push it aside, and with no room beside it is not drawn.
+        bool ImageFills { get { return ImageOptions.Image != null && ImageOptions.Image.Width >= Width && ImageOptions.Image.Height >= Height; } }
 
         void ApplyAppearance()
         {
@@ -154,10 +156,10 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return ownCaption ? "" : base.Text; } set { base.Text = value; } }
         protected override void OnPaint(PaintEventArgs e)
         {
-            ownCaption = !string.IsNullOrEmpty(Text) && e.Graphics.MeasureString(Text, Font).Height > ClientSize.Height - 8 - Padding.Vertical;
+            ownCaption = !string.IsNullOrEmpty(Text) && (ImageFills || e.Graphics.MeasureString(Text, Font).Height > ClientSize.Height - 8 - Padding.Vertical);
             base.OnPaint(e);
             int at = (int)Math.Round(Math.Log((int)TextAlign, 2));
-            if (ownCaption) TextRenderer.DrawText(e.Graphics, base.Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, (TextFormatFlags)(at % 4 | at / 4 << 2));
+            if (ownCaption && !ImageFills) TextRenderer.DrawText(e.Graphics, base.Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, (TextFormatFlags)(at % 4 | at / 4 << 2));
             ownCaption = false;
         }
     }
