@@ -1,4 +1,4 @@
-// Stands in for DevExpress: the wait form (XtraSplashScreen, XtraWaitForm), skins (no-ops: skins are not drawn), XtraLayout.Utils,
+// Stands in for DevExpress: the wait form (XtraSplashScreen, XtraWaitForm), skins (listed, not drawn), XtraLayout.Utils,
 // and one internal placeholder type for each DevExpress namespace the code only imports.
 using System;
 using System.Collections.Generic;
@@ -81,12 +81,20 @@ namespace DevExpress.XtraSplashScreen
 
 namespace DevExpress.Skins
 {
-    // Skins are not drawn: registration is accepted and no skin is listed.
+    // Skins are not drawn: those of a registered assembly (its public types' SkinInfo* string[] properties, element 0 the
+    // name) and each skin set through UserLookAndFeel.SetSkinStyle are listed, once each.
     public class SkinManager
     {
         public static SkinManager Default { get; } = new SkinManager();
         public static void EnableFormSkins() { }
-        public void RegisterAssembly(Assembly assembly) { }
+        public void RegisterAssembly(Assembly assembly)
+        {
+            foreach (Type type in assembly.GetExportedTypes())
+                foreach (PropertyInfo info in type.GetProperties())
+                    if (info.Name.StartsWith("SkinInfo") && info.PropertyType == typeof(string[]))
+                        Add(((string[])info.GetValue(Activator.CreateInstance(type)))[0]);
+        }
+        internal void Add(string skinName) { if (!Skins.Exists(s => s.SkinName == skinName)) Skins.Add(new SkinContainer { SkinName = skinName }); }
         public SkinContainerCollection Skins { get; } = new SkinContainerCollection();
     }
 
