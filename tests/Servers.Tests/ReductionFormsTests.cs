@@ -213,19 +213,32 @@ namespace Servers.Tests
             // the line holds the cause's code (001): the form prints its name
             Assert.Contains(string.Join(Environment.NewLine, "2025-03-02", "매매"), printed);
 
-            // The amended return prints the same application and reduction data from what was saved (the launcher
-            // loads the holidays its filing deadline skips).
+            // The amended return prints the same application and reduction data from what was saved, with the amounts
+            // of the amended line and of the earlier return's (code 0001, loaded through ALTERCODE as Cal600e opens);
+            // the launcher loads the holidays its filing deadline skips.
             Util.kbmHoliday_Setting();
+            int men = Compare600Tests.Insert("MEN600", "CODE", "0001", "NAME", "(주)한빛", "BUINESS", "법인", "MDEL", "1");
+            int jasan = Compare600Tests.Insert("JASAN600", "PUID", men, "JGU", 1, "CC01", "경기도 양평군 양평읍 양근리 12-3", "CC03W", "001", "CALC", 1);
+            int sub = Compare600Tests.Insert("JASAN600SUB", "PUID", jasan, "MENID", men, "TITLE", "농지-유상취득", "CC03", "2025-03-02", "CC03W", "001",
+                "CC04", 1100.5, "CC15_1", 250000000, "CC17_1", 10000000, "CC18_1", 5000000, "GAM04", 3, "GAM07", "1000.25");
+            Compare600Tests.Insert("MEN600SUB", "PUID", men, "TITLE", "농지-유상취득", "CC03", "2025-03-02", "CC03W", "001", "CC15_1", 250000000,
+                "JASANUID", sub, "JASANMAINID", jasan);
+            data[0].SetString("INPUTDATA", "DNAME=김대표\r\nALTERCODE=0001\r\nALTERID=gam1");
             var amended = new Cal600e(new StringList { Text = data[0].GetString("INPUTDATA2") }, data[0], data[1], new neoDataTable(), new neoDataTable(), false);
             printed = Print(amended, "btnGam600_1_Click");
             Assert.Contains("=== Gam600_1e 1/1 ===", printed);
             Assert.Contains("COMPANYNO: 123-45-67890", printed);
             Assert.Contains("emGAM03: 50% 세액감면", printed);
             Assert.Contains("매매", printed);
+            Assert.Contains(Amounts, printed);
+            Assert.Contains(string.Join(Environment.NewLine, "250000000", "10000000", "5000000"), printed);
             printed = Print(amended, "btnGam600_2_Click");
             Assert.Contains("YEAR: 2025", printed);
             Assert.Contains("SEND_DATE: 2025-03-20", printed);
             Assert.Contains("매매", printed);
+            // 감면면적 (GAM07) and 감면세액 (CC18_1) of the amended line, then of the earlier one
+            Assert.Contains(string.Join(Environment.NewLine, "1200.50", "6000000"), printed);
+            Assert.Contains(string.Join(Environment.NewLine, "1000.25", "5000000"), printed);
         }
 
         [Fact]
