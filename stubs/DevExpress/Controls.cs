@@ -25,6 +25,13 @@ namespace DevExpress.XtraEditors
             int v = options.VAlignment == VertAlignment.Bottom ? 2 : options.VAlignment == VertAlignment.Center || (centred && options.VAlignment == VertAlignment.Default) ? 1 : 0;
             return (ContentAlignment)(1 << (v * 4 + h));
         }
+
+        // Draws a caption over the control's whole client area at its alignment (grey when the control is disabled).
+        internal static void Draw(Control control, Graphics g, string text, ContentAlignment align)
+        {
+            int at = (int)Math.Round(Math.Log((int)align, 2));
+            TextRenderer.DrawText(g, text, control.Font, control.ClientRectangle, control.Enabled ? control.ForeColor : SystemColors.GrayText, (TextFormatFlags)(at % 4 | at / 4 << 2));
+        }
     }
 
     // A label. AutoSizeMode Default/Horizontal sizes it to its text (a label with an image keeps its size), Vertical wraps the text at the width and grows in height.
@@ -89,8 +96,7 @@ namespace DevExpress.XtraEditors
         {
             ownCaption = !string.IsNullOrEmpty(Text) && e.Graphics.MeasureString(Text, Font).Height > ClientSize.Height - Padding.Vertical;
             base.OnPaint(e);
-            int at = (int)Math.Round(Math.Log((int)TextAlign, 2));
-            if (ownCaption) TextRenderer.DrawText(e.Graphics, base.Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, (TextFormatFlags)(at % 4 | at / 4 << 2));
+            if (ownCaption) Align.Draw(this, e.Graphics, base.Text, TextAlign);
             ownCaption = false;
         }
     }
@@ -171,8 +177,7 @@ namespace DevExpress.XtraEditors
         {
             ownCaption = !string.IsNullOrEmpty(Text) && (ImageFills || e.Graphics.MeasureString(Text, Font).Height > ClientSize.Height - 8 - Padding.Vertical);
             base.OnPaint(e);
-            int at = (int)Math.Round(Math.Log((int)TextAlign, 2));
-            if (ownCaption && !ImageFills) TextRenderer.DrawText(e.Graphics, base.Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, (TextFormatFlags)(at % 4 | at / 4 << 2));
+            if (ownCaption && !ImageFills) Align.Draw(this, e.Graphics, base.Text, TextAlign);
             ownCaption = false;
         }
     }
