@@ -14,6 +14,8 @@ namespace MelraNia.Tax600
         neoDataTable kbmList = new neoDataTable();
         neoDataTable dtMen600Sub = new neoDataTable();
         neoDataTable kbmCompare = new neoDataTable();
+        // the amended return's line (MEN600SUB) of each compared line (kbmCompare's rows 3i..3i+2), null where it has none
+        System.Collections.Generic.List<DataRow> aLineNew = new System.Collections.Generic.List<DataRow>();
 
         public Compare600()
         {
@@ -59,6 +61,7 @@ namespace MelraNia.Tax600
                 DataRow rOld = kbmCompare.Rows.Add(sTitle, "수정 전");
                 DataRow rNew = kbmCompare.Rows.Add("", "수정 후");
                 DataRow rDiff = kbmCompare.Rows.Add("", "증감");
+                if (i < nLines) aLineNew.Add(i < dtMen600Sub.Rows.Count ? dtMen600Sub.Rows[i] : null);
                 foreach (string sCol in aCol)
                 {
                     rOld[sCol] = LineValue(dtOld, i, nLines, sCol);
