@@ -13,7 +13,8 @@ namespace Servers.Tests
 {
     /// <summary>
     /// The amended return: an acquirer's return (code 0001) and its amended copy (0002, SINGOGU 2, linked by
-    /// INPUTDATA's ALTERCODE/ALTERID) whose land price went up, as the property and return screens store them.
+    /// INPUTDATA's ALTERCODE/ALTERID) whose land price went up, as the property and return screens store them; with
+    /// added, the copy has another land in front.
     /// </summary>
     [Collection("servers")]
     public class Compare600Tests
@@ -28,7 +29,7 @@ namespace Servers.Tests
             return qry.GetInt("UID");
         }
 
-        private static void Returns(string id)
+        private static void Returns(string id, double added = 0)
         {
             CommonVar.gId = id;
             Util.kbmHoliday_Setting();   // as the launcher does at the start
@@ -38,6 +39,7 @@ namespace Servers.Tests
             int men1 = Insert("MEN600", Concat(man, "CODE", "0001", "SINGOGU", "1", "SINDATE", "2023-03-02"));
             int men2 = Insert("MEN600", Concat(man, "CODE", "0002", "SINGOGU", "2", "SINDATE", "2023-06-01", "INPUTDATA", "ALTERCODE=0001\r\nALTERID=" + id));
             Property(men1, 100000000, 0);
+            if (added > 0) Property(men2, added, 0, "서울특별시 종로구 사직로 161");
             Property(men2, 120000000, 4600000);
             DM6.ivUID = men2;
         }
@@ -51,9 +53,9 @@ namespace Servers.Tests
         }
 
         // the land, its tax line (4%, education tax 10% and rural tax 5% of it) and the return's line
-        private static void Property(int men, double price, double paid)
+        private static void Property(int men, double price, double paid, string address = "서울특별시 중구 세종대로 110")
         {
-            int jasan = Insert("JASAN600", "PUID", men, "SEQ", 1, "JGU", 1, "CC01", "서울특별시 중구 세종대로 110", "CC02", "001", "CC03", "2023-01-12", "CC03W", "001", "CALC", 1);
+            int jasan = Insert("JASAN600", "PUID", men, "SEQ", 1, "JGU", 1, "CC01", address, "CC02", "001", "CC03", "2023-01-12", "CC03W", "001", "CALC", 1);
             double tax = price * 0.04, sum = tax * 1.15;
             object[] line = { "TITLE", "토지", "CC03", "2023-01-12", "CC03W", "001", "CC15_1", price, "CC16_1", 4, "CC17_1", tax, "CC15_2", tax, "CC17_2", tax / 10,
                               "CC15_3", tax, "CC17_3", tax / 20, "CC15_SUM", price + 2 * tax, "CC17_SUM", sum, "CC19_SUM", paid };
@@ -64,18 +66,21 @@ namespace Servers.Tests
         [Fact]
         public void Compare600_ShowsBothReturnsAndTheDifferenceLineByLine()
         {
-            Returns("amend1");
+            Returns("amend1", 50000000);
             var form = new Compare600();
             DataTable rows = Dialogs.Field<neoDataTable>(form, "kbmCompare");
 
-            // 토지 (before, after, difference), then the totals: the bases of all taxes, and 신고세액합계 before
-            // the 4,600,000 paid on the earlier return, so the difference is the tax that is added
-            Assert.Equal(6, rows.Rows.Count);
-            Assert.Equal(new object[] { "토지", "수정 전", 108000000d, 4600000d, 0d, 0d, 4600000d }, rows.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "", "수정 후", 129600000d, 5520000d, 0d, 4600000d, 5520000d }, rows.Rows[1].ItemArray);
-            Assert.Equal(new object[] { "", "증감", 21600000d, 920000d, 0d, 4600000d, 920000d }, rows.Rows[2].ItemArray);
-            Assert.Equal("합계", rows.Rows[3]["TITLE"]);
-            Assert.Equal(920000d, rows.Rows[5]["CC22_SUM"]);
+            // the land added in front against 0, then the land against its earlier figures, then the totals: the bases
+            // of all taxes, and 신고세액합계 before the 4,600,000 paid on the earlier return, so the difference is the tax added
+            Assert.Equal(9, rows.Rows.Count);
+            Assert.Equal(new object[] { "토지", "수정 전", 0d, 0d, 0d, 0d, 0d }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "", "증감", 54000000d, 2300000d, 0d, 0d, 2300000d }, rows.Rows[2].ItemArray);
+            Assert.Equal(new object[] { "토지", "수정 전", 108000000d, 4600000d, 0d, 0d, 4600000d }, rows.Rows[3].ItemArray);
+            Assert.Equal(new object[] { "", "수정 후", 129600000d, 5520000d, 0d, 4600000d, 5520000d }, rows.Rows[4].ItemArray);
+            Assert.Equal(new object[] { "", "증감", 21600000d, 920000d, 0d, 4600000d, 920000d }, rows.Rows[5].ItemArray);
+            Assert.Equal("합계", rows.Rows[6]["TITLE"]);
+            Assert.Equal(3220000d, rows.Rows[8]["CC22_SUM"]);
+            Assert.Equal(129600000d, Util.GetNum(Dialogs.Field<System.Collections.Generic.List<DataRow>>(form, "aLineNew")[1]["CC15_SUM"], 0));
             Assert.Contains("수정 전 0001 (2023-03-02)  →  수정 후 0002 (2023-06-01)", Dialogs.Field<Control>(form, "lbTitle").Text);
             form.Dispose();
         }

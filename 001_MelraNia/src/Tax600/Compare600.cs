@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using MelraNia.ComData;
 using MelraNia.Common;
@@ -54,18 +55,29 @@ namespace MelraNia.Tax600
             kbmCompare.Columns.Add("TITLE");
             kbmCompare.Columns.Add("GUBUN");
             foreach (string sCol in aCol) kbmCompare.Columns.Add(sCol, typeof(double));
-            int nLines = Math.Max(dtOld.Rows.Count, dtMen600Sub.Rows.Count);
+            // 줄마다 같은 재산끼리: 수정 후 줄마다 종류와 소재지(JGU, CC01)가 같은 수정 전 줄을 차례로 짝짓고,
+            // 한쪽에만 있는 재산은 0과 비교 (수정 전에만 있는 줄은 끝에)
+            Func<DataRow, string> Key = r => Util.GetStr(r["JGU"], "") + "|" + Util.GetStr(r["CC01"], "");
+            System.Collections.Generic.List<DataRow> aLineOld = new System.Collections.Generic.List<DataRow>(), aLeft = dtOld.Rows.Cast<DataRow>().ToList();
+            foreach (DataRow r in dtMen600Sub.Rows)
+            {
+                DataRow rPair = aLeft.FirstOrDefault(x => Key(x) == Key(r));
+                aLeft.Remove(rPair);
+                aLineNew.Add(r);
+                aLineOld.Add(rPair);
+            }
+            foreach (DataRow r in aLeft) { aLineNew.Add(null); aLineOld.Add(r); }
+            int nLines = aLineNew.Count;
             for (int i = 0; i <= nLines; i++)
             {
-                string sTitle = i == nLines ? "합계" : i < dtMen600Sub.Rows.Count ? Util.GetStr(dtMen600Sub.Rows[i]["TITLE"], "") : Util.GetStr(dtOld.Rows[i]["TITLE"], "");
+                string sTitle = i == nLines ? "합계" : Util.GetStr((aLineNew[i] ?? aLineOld[i])["TITLE"], "");
                 DataRow rOld = kbmCompare.Rows.Add(sTitle, "수정 전");
                 DataRow rNew = kbmCompare.Rows.Add("", "수정 후");
                 DataRow rDiff = kbmCompare.Rows.Add("", "증감");
-                if (i < nLines) aLineNew.Add(i < dtMen600Sub.Rows.Count ? dtMen600Sub.Rows[i] : null);
                 foreach (string sCol in aCol)
                 {
-                    rOld[sCol] = LineValue(dtOld, i, nLines, sCol);
-                    rNew[sCol] = LineValue(dtMen600Sub, i, nLines, sCol);
+                    rOld[sCol] = LineValue(i == nLines ? aLineOld : aLineOld.GetRange(i, 1), sCol);
+                    rNew[sCol] = LineValue(i == nLines ? aLineNew : aLineNew.GetRange(i, 1), sCol);
                     rDiff[sCol] = (double)rNew[sCol] - (double)rOld[sCol];
                 }
             }
@@ -75,18 +87,19 @@ namespace MelraNia.Tax600
         private DataTable SubLines(string sTid, int nUID)
         {
             ClientDataSet qrySub = new ClientDataSet();
-            qrySub.CommandText = string.Format("SELECT * FROM MEN600SUB WHERE TID = '{0}' and PUID = {1} ORDER BY UID", sTid.Replace("'", "''"), nUID);
+            // with the property's kind and address (JASAN600 by JASANMAINID), by which the lines pair
+            qrySub.CommandText = string.Format("SELECT S.*, J.JGU, J.CC01 FROM MEN600SUB S LEFT JOIN JASAN600 J ON J.TID = S.TID and J.UID = S.JASANMAINID WHERE S.TID = '{0}' and S.PUID = {1} ORDER BY S.UID", sTid.Replace("'", "''"), nUID);
             qrySub.Open();
             return qrySub.dt;
         }
 
-        // line i of a return; i == nLines gives the return's total, a line it does not have 0. 신고세액합계 is taken
-        // before 기납부세액 on both sides (1-2+가산세): what was paid stands in its own column
-        private static double LineValue(DataTable dt, int i, int nLines, string sCol)
+        // the sum of a return's lines: one compared line (null, a property it does not have, gives 0) or all for its total.
+        // 신고세액합계 is taken before 기납부세액 on both sides (1-2+가산세): what was paid stands in its own column
+        private static double LineValue(System.Collections.Generic.List<DataRow> rows, string sCol)
         {
             double dValue = 0;
-            for (int j = 0; j < dt.Rows.Count; j++)
-                if (i == nLines || i == j) dValue += Util.GetNum(dt.Rows[j][sCol], 0) + (sCol == "CC22_SUM" ? Util.GetNum(dt.Rows[j]["CC19_SUM"], 0) : 0);
+            foreach (DataRow r in rows)
+                if (r != null) dValue += Util.GetNum(r[sCol], 0) + (sCol == "CC22_SUM" ? Util.GetNum(r["CC19_SUM"], 0) : 0);
             return dValue;
         }
 
