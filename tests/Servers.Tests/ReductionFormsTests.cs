@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelraNia.ComData;
@@ -239,6 +240,61 @@ namespace Servers.Tests
             // 감면면적 (GAM07) and 감면세액 (CC18_1) of the amended line, then of the earlier one
             Assert.Contains(string.Join(Environment.NewLine, "1200.50", "6000000"), printed);
             Assert.Contains(string.Join(Environment.NewLine, "1000.25", "5000000"), printed);
+        }
+
+        [Fact]
+        public void AmendedForms_AreThoseOfThePropertyFocusedInCompare600_NoneForALandWithoutRelief()
+        {
+            // (주)한빛창업's return 0001: a building of 300,000,000 with 창업 relief (GAM2 105); its amended copy 0005 adds a
+            // land of 100,000,000 without relief in front of the building
+            CommonVar.gId = "amend39";
+            Util.kbmHoliday_Setting();
+            CommonVar.gNotPrint = false;
+            int Property(int men, int seq, string address, double price, string gam04)
+            {
+                int jasan = Compare600Tests.Insert("JASAN600", "PUID", men, "SEQ", seq, "JGU", 1, "CC01", address, "CC03", "2025-03-02", "CC03W", "001", "CALC", 1, "GAM04", gam04);
+                object[] line = { "TITLE", address, "CC03", "2025-03-02", "CC03W", "001", "CC15_1", price, "CC17_1", price * 0.04, "GAM04", gam04 };
+                int sub = Compare600Tests.Insert("JASAN600SUB", line.Concat(new object[] { "PUID", jasan, "MENID", men }).ToArray());
+                Compare600Tests.Insert("MEN600SUB", line.Concat(new object[] { "PUID", men, "JASANUID", sub, "JASANMAINID", jasan }).ToArray());
+                return sub;
+            }
+            Property(Compare600Tests.Insert("MEN600", "CODE", "0001", "NAME", "(주)한빛창업", "BUINESS", "법인", "SINGOGU", "1", "MDEL", "1"), 1, "서울특별시 중구 세종대로 110", 300000000, "105");
+            DM6.ivUID = Compare600Tests.Insert("MEN600", "CODE", "0005", "NAME", "(주)한빛창업", "BUINESS", "법인", "SINGOGU", "2", "MDEL", "1", "INPUTDATA", "ALTERCODE=0001\r\nALTERID=amend39");
+            int land = Property(DM6.ivUID, 1, "경기도 양평군 양평읍 양근리 12-3", 100000000, null);
+            int building = Property(DM6.ivUID, 2, "서울특별시 중구 세종대로 110", 300000000, "105");
+
+            // the building's line, the land's and 합계 focused in turn: Cal600e's 감면 buttons and the print, and rptDlg's 감면 buttons
+            foreach (int uid in new[] { building, land, 0 })
+            {
+                var form = new Compare600();
+                var lines = Dialogs.Field<List<System.Data.DataRow>>(form, "aLineNew");
+                int i = uid == 0 ? lines.Count : lines.FindIndex(r => r != null && Util.GetInt(r["JASANUID"], 0) == uid);
+                Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "tvGrid1").FocusedRowHandle = 3 * i;
+                bool offered = false, enabled = false;
+                string printed = "";
+                Dialogs.Run(() => Dialogs.Click(form, "btnCal600e_Click"), window =>
+                {
+                    if (window is Cal600e)
+                    {
+                        offered = Dialogs.Field<Control>(window, "btnGam600_1").Visible;
+                        if (offered) printed = Print(window, "btnGam600_1_Click");
+                        Dialogs.Click(window, "btnOK_Click");
+                    }
+                    else if (window is rptDlg)
+                    {
+                        enabled = Dialogs.Field<Control>(window, "btnPrint2").Enabled;
+                        window.Close();
+                    }
+                });
+                form.Dispose();
+                Assert.Equal(uid == building, offered);
+                Assert.Equal(uid == building, enabled);
+                if (uid != building) continue;
+                // 감면신청서(수정) lists the building alone
+                Assert.Contains("=== Gam600_1e 1/1 ===", printed);
+                Assert.Contains(string.Join(Environment.NewLine, "서울특별시 중구 세종대로 110", "2025-03-02", "매매"), printed);
+                Assert.DoesNotContain("양근리", printed);
+            }
         }
 
         [Fact]

@@ -94,6 +94,12 @@ namespace MelraNia.Tax600
         {
             StringList INPUTDATA2 = new StringList();
             INPUTDATA2.Text = qryMen600.GetString("INPUTDATA2");
+            // Cal600e and rptDlg read the amended property of the line focused in the grid, narrowed to it as Gam600_1
+            // narrows qryJasan for its print; a line the amended return lacks, and 합계, have none (no current row)
+            DataRow rLine = tvGrid1.FocusedRowHandle / 3 < aLineNew.Count ? aLineNew[tvGrid1.FocusedRowHandle / 3] : null;
+            string sUID = rLine == null ? "-1" : Util.GetStr(rLine["JASANUID"], "-1");
+            qryJasan600.Filter = "UID = " + sUID;
+            qryJasan600.Locate("UID", sUID);
             // Cal600e's default deadline (Cal600.SinResult) runs from the property's acquisition date
             DM6.svDate = Util.GetDateTime(qryJasan600.GetString("CC03"));
             Cal600e frm = new Cal600e(INPUTDATA2, qryMen600, qryJasan600, kbmList, dtMen600Sub, chkAttorney.Checked);
