@@ -28,7 +28,7 @@ namespace Servers.Tests
             return qry.GetInt("UID");
         }
 
-        private static void Returns(string id)
+        private static void Returns(string id, double relief = 0)
         {
             CommonVar.gId = id;
             Util.kbmHoliday_Setting();   // as the launcher does at the start
@@ -38,7 +38,7 @@ namespace Servers.Tests
             int men1 = Insert("MEN600", Concat(man, "CODE", "0001", "SINGOGU", "1", "SINDATE", "2023-03-02"));
             int men2 = Insert("MEN600", Concat(man, "CODE", "0002", "SINGOGU", "2", "SINDATE", "2023-06-01", "INPUTDATA", "ALTERCODE=0001\r\nALTERID=" + id));
             Property(men1, 100000000, 0);
-            Property(men2, 120000000, 4600000);
+            Property(men2, 120000000, 4600000, relief);
             DM6.ivUID = men2;
         }
 
@@ -50,15 +50,15 @@ namespace Servers.Tests
             return all;
         }
 
-        // the land, its tax line (4%, education tax 10% and rural tax 5% of it) and the return's line
-        private static void Property(int men, double price, double paid)
+        // the land, its tax line (4%, education tax 10% and rural tax 5% of it, less the relief) and the return's line
+        private static void Property(int men, double price, double paid, double relief = 0)
         {
             int jasan = Insert("JASAN600", "PUID", men, "SEQ", 1, "JGU", 1, "CC01", "서울특별시 중구 세종대로 110", "CC02", "001", "CC03", "2023-01-12", "CC03W", "001", "CALC", 1);
             double tax = price * 0.04, sum = tax * 1.15;
             object[] line = { "TITLE", "토지", "CC03", "2023-01-12", "CC03W", "001", "CC15_1", price, "CC16_1", 4, "CC17_1", tax, "CC15_2", tax, "CC17_2", tax / 10,
-                              "CC15_3", tax, "CC17_3", tax / 20, "CC15_SUM", price + 2 * tax, "CC17_SUM", sum, "CC19_SUM", paid };
+                              "CC15_3", tax, "CC17_3", tax / 20, "CC15_SUM", price + 2 * tax, "CC17_SUM", sum, "CC18_SUM", relief, "CC19_SUM", paid };
             int sub = Insert("JASAN600SUB", Concat(line, "PUID", jasan, "MENID", men));
-            Insert("MEN600SUB", Concat(line, "PUID", men, "CC22_SUM", sum - paid, "JASANUID", sub, "JASANMAINID", jasan));
+            Insert("MEN600SUB", Concat(line, "PUID", men, "CC22_SUM", sum - relief - paid, "JASANUID", sub, "JASANMAINID", jasan));
         }
 
         [Fact]
@@ -132,8 +132,8 @@ namespace Servers.Tests
             form.Dispose();
         }
 
-        /// <summary>The correction claim of rptDlg's code 10, printed with the agent from Attorney, then without.</summary>
-        private static string PrintClaim(bool attorney)
+        /// <summary>rptDlg's code 10 in Cal600e's mode gu (1 경정청구서, 0 수정신고서), printed with the agent from Attorney, or without.</summary>
+        private static string PrintClaim(bool attorney, int gu = 1)
         {
             File.Delete(StandIns.Folder + "PrintOut.txt");
             var form = new Compare600();
@@ -142,7 +142,7 @@ namespace Servers.Tests
             {
                 if (window is Cal600e)
                 {
-                    Dialogs.Field<RadioGroup>(window, "rgGu").SelectedIndex = 1;   // 경정청구
+                    Dialogs.Field<RadioGroup>(window, "rgGu").SelectedIndex = gu;
                     Dialogs.Click(window, "btnOK_Click");
                 }
                 else if (window is rptDlg) Dialogs.Field<SimpleButton>(window, "btnPrint10").PerformClick();
@@ -165,7 +165,7 @@ namespace Servers.Tests
         [Fact]
         public void CorrectionClaim_PrintsTheAgentFromAttorney_OrNone()
         {
-            Returns("amend3");
+            Returns("amend3", 276000);
             // behind the licence check: this process prints
             CommonVar.gNotPrint = false;
             FastReport.Utils.Config.PreviewSettings.Buttons |= FastReport.PreviewButtons.Print;
@@ -178,13 +178,18 @@ namespace Servers.Tests
             // the line's bases summed and its rate (4,000,000 of 100,000,000)
             Assert.Contains("CC15_SUM: 108000000", text);
             Assert.Contains("CC16_SUM: 4", text);
-            // the amended line: its cause by name, then 과세표준, 산출세액, 기납부 and 납부할 세액 (CC15_SUM … CC22_SUM)
-            Assert.Contains("매매\n129600000\n5520000\n4600000\n920000", text);
+            // the amended line: its cause by name, then 과세표준, 산출세액, 감면세액, 기납부 and 납부할 세액 (CC15_SUM … CC22_SUM)
+            string line = "매매\n129600000\n5520000\n276000\n4600000\n644000";
+            Assert.Contains(line, text);
 
             text = PrintClaim(false);
             Assert.Contains("=== Cal600g_JI 1/1 ===", text);
             Assert.DoesNotContain("김세무", text);
             Assert.Contains("CB: 1", text);
+
+            text = PrintClaim(false, 0);
+            Assert.Contains("=== Cal600_JIe 1/1 ===", text);
+            Assert.Contains(line, text);
         }
     }
 }
