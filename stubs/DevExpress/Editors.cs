@@ -609,7 +609,7 @@ namespace DevExpress.XtraEditors
         {
             int n = buttons.Count;
             if (n == 0) return;
-            int columns = Properties.Columns > 0 ? Math.Min(Properties.Columns, n) : n;
+            int columns = Properties.Columns > 0 ? Properties.Columns : n;
             int rows = (n + columns - 1) / columns;
             int w = Math.Max(1, panel.ClientSize.Width / columns), h = Math.Max(1, panel.ClientSize.Height / rows);
             for (int i = 0; i < n; i++)
