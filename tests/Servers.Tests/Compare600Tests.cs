@@ -52,15 +52,16 @@ namespace Servers.Tests
             return all;
         }
 
-        // the land, its tax line (4%, education tax 10% and rural tax 5% of it, less the relief) and the return's line
-        private static void Property(int men, double price, double paid, string address = "서울특별시 중구 세종대로 110", double relief = 0)
+        // the land, its tax line (4%, education tax 10% and rural tax 5% of it, less the relief) and the return's line; gives the line's JASAN600SUB UID
+        internal static int Property(int men, double price, double paid, string address = "서울특별시 중구 세종대로 110", double relief = 0, string gam04 = null)
         {
-            int jasan = Insert("JASAN600", "PUID", men, "SEQ", 1, "JGU", 1, "CC01", address, "CC02", "001", "CC03", "2023-01-12", "CC03W", "001", "CALC", 1);
+            int jasan = Insert("JASAN600", "PUID", men, "SEQ", 1, "JGU", 1, "CC01", address, "CC02", "001", "CC03", "2023-01-12", "CC03W", "001", "CALC", 1, "GAM04", gam04);
             double tax = price * 0.04, sum = tax * 1.15;
             object[] line = { "TITLE", "토지", "CC03", "2023-01-12", "CC03W", "001", "CC15_1", price, "CC16_1", 4, "CC17_1", tax, "CC15_2", tax, "CC17_2", tax / 10,
-                              "CC15_3", tax, "CC17_3", tax / 20, "CC15_SUM", price + 2 * tax, "CC17_SUM", sum, "CC18_SUM", relief, "CC19_SUM", paid };
+                              "CC15_3", tax, "CC17_3", tax / 20, "CC15_SUM", price + 2 * tax, "CC17_SUM", sum, "CC18_SUM", relief, "CC19_SUM", paid, "GAM04", gam04 };
             int sub = Insert("JASAN600SUB", Concat(line, "PUID", jasan, "MENID", men));
             Insert("MEN600SUB", Concat(line, "PUID", men, "CC22_SUM", sum - relief - paid, "JASANUID", sub, "JASANMAINID", jasan));
+            return sub;
         }
 
         [Fact]

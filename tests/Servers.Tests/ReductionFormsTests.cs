@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelraNia.ComData;
@@ -250,18 +249,10 @@ namespace Servers.Tests
             CommonVar.gId = "amend39";
             Util.kbmHoliday_Setting();
             CommonVar.gNotPrint = false;
-            int Property(int men, int seq, string address, double price, string gam04)
-            {
-                int jasan = Compare600Tests.Insert("JASAN600", "PUID", men, "SEQ", seq, "JGU", 1, "CC01", address, "CC03", "2025-03-02", "CC03W", "001", "CALC", 1, "GAM04", gam04);
-                object[] line = { "TITLE", address, "CC03", "2025-03-02", "CC03W", "001", "CC15_1", price, "CC17_1", price * 0.04, "GAM04", gam04 };
-                int sub = Compare600Tests.Insert("JASAN600SUB", line.Concat(new object[] { "PUID", jasan, "MENID", men }).ToArray());
-                Compare600Tests.Insert("MEN600SUB", line.Concat(new object[] { "PUID", men, "JASANUID", sub, "JASANMAINID", jasan }).ToArray());
-                return sub;
-            }
-            Property(Compare600Tests.Insert("MEN600", "CODE", "0001", "NAME", "(주)한빛창업", "BUINESS", "법인", "SINGOGU", "1", "MDEL", "1"), 1, "서울특별시 중구 세종대로 110", 300000000, "105");
+            Compare600Tests.Property(Compare600Tests.Insert("MEN600", "CODE", "0001", "NAME", "(주)한빛창업", "BUINESS", "법인", "SINGOGU", "1", "MDEL", "1"), 300000000, 0, gam04: "105");
             DM6.ivUID = Compare600Tests.Insert("MEN600", "CODE", "0005", "NAME", "(주)한빛창업", "BUINESS", "법인", "SINGOGU", "2", "MDEL", "1", "INPUTDATA", "ALTERCODE=0001\r\nALTERID=amend39");
-            int land = Property(DM6.ivUID, 1, "경기도 양평군 양평읍 양근리 12-3", 100000000, null);
-            int building = Property(DM6.ivUID, 2, "서울특별시 중구 세종대로 110", 300000000, "105");
+            int land = Compare600Tests.Property(DM6.ivUID, 100000000, 0, "경기도 양평군 양평읍 양근리 12-3");
+            int building = Compare600Tests.Property(DM6.ivUID, 300000000, 0, gam04: "105");
 
             // the building's line, the land's and 합계 focused in turn: Cal600e's 감면 buttons and the print, and rptDlg's 감면 buttons
             foreach (int uid in new[] { building, land, 0 })
@@ -292,7 +283,7 @@ namespace Servers.Tests
                 if (uid != building) continue;
                 // 감면신청서(수정) lists the building alone
                 Assert.Contains("=== Gam600_1e 1/1 ===", printed);
-                Assert.Contains(string.Join(Environment.NewLine, "서울특별시 중구 세종대로 110", "2025-03-02", "매매"), printed);
+                Assert.Contains(string.Join(Environment.NewLine, "서울특별시 중구 세종대로 110", "2023-01-12", "매매"), printed);
                 Assert.DoesNotContain("양근리", printed);
             }
         }

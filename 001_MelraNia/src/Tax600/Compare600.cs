@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,7 +17,7 @@ namespace MelraNia.Tax600
         neoDataTable dtMen600Sub = new neoDataTable();
         neoDataTable kbmCompare = new neoDataTable();
         // the amended return's line (MEN600SUB) of each compared line (kbmCompare's rows 3i..3i+2), null where it has none
-        System.Collections.Generic.List<DataRow> aLineNew = new System.Collections.Generic.List<DataRow>();
+        List<DataRow> aLineNew = new List<DataRow>();
 
         public Compare600()
         {
@@ -58,7 +59,7 @@ namespace MelraNia.Tax600
             // 줄마다 같은 재산끼리: 수정 후 줄마다 종류와 소재지(JGU, CC01)가 같은 수정 전 줄을 차례로 짝짓고,
             // 한쪽에만 있는 재산은 0과 비교 (수정 전에만 있는 줄은 끝에)
             Func<DataRow, string> Key = r => Util.GetStr(r["JGU"], "") + "|" + Util.GetStr(r["CC01"], "");
-            System.Collections.Generic.List<DataRow> aLineOld = new System.Collections.Generic.List<DataRow>(), aLeft = dtOld.Rows.Cast<DataRow>().ToList();
+            List<DataRow> aLineOld = new List<DataRow>(), aLeft = dtOld.Rows.Cast<DataRow>().ToList();
             foreach (DataRow r in dtMen600Sub.Rows)
             {
                 DataRow rPair = aLeft.FirstOrDefault(x => Key(x) == Key(r));
@@ -95,7 +96,7 @@ namespace MelraNia.Tax600
 
         // the sum of a return's lines: one compared line (null, a property it does not have, gives 0) or all for its total.
         // 신고세액합계 is taken before 기납부세액 on both sides (1-2+가산세): what was paid stands in its own column
-        private static double LineValue(System.Collections.Generic.List<DataRow> rows, string sCol)
+        private static double LineValue(List<DataRow> rows, string sCol)
         {
             double dValue = 0;
             foreach (DataRow r in rows)
