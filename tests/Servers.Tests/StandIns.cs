@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelraNia.ComData;
@@ -39,10 +40,16 @@ namespace Servers.Tests
                 "No " + key + ": run the tests through MelraNia.exeMelraNia.exe beside them (Servers.Tests.csproj).")).Port;
         }
 
+        [DllImport("libfbclient.so.2")]
+        private static extern int fb_shutdown(uint timeout, int reason);
+
         public void Dispose()
         {
             fListener.Close();
             Directory.Delete(fDatabases, true);
+            // Embedded Firebird is shut down (its engine unloaded) here, while the process still runs whole: left to the
+            // client's exit handler, the unloading ran beside Mono's own shutdown, and was seen to hang or abort there.
+            fb_shutdown(10000, -3);
         }
     }
 
