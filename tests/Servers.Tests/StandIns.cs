@@ -48,7 +48,7 @@ namespace Servers.Tests
             fListener.Close();
             Directory.Delete(fDatabases, true);
             // Embedded Firebird is shut down (its engine unloaded) here, while the process still runs whole: left to the
-            // client's exit handler, the unloading ran beside Mono's own shutdown, and was seen to hang or abort there.
+            // client's exit handler, the unloading ran beside Mono's own shutdown, and was seen to hang there.
             fb_shutdown(10000, -3);
         }
     }
