@@ -269,6 +269,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             return dc;
         }
 
+        // Mono's image cell draws its own missing-image icon for null: a missing picture is drawn as this blank one.
+        static readonly Image BlankImage = new Bitmap(1, 1);
+
         static bool IsNumeric(Type t)
         {
             return t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(decimal) || t == typeof(double) || t == typeof(float);
@@ -426,7 +429,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             switch (KindOf(column))
             {
                 case CellKind.Check: e.Value = ((RepositoryItemCheckEdit)column.ColumnEdit).IsChecked(value); break;
-                case CellKind.Image: e.Value = value as Image; break;
+                case CellKind.Image: e.Value = value as Image ?? BlankImage; break;
                 case CellKind.Button: e.Value = ButtonText((RepositoryItemButtonEdit)column.ColumnEdit); break;
                 default: e.Value = GetDisplayText(e.RowIndex, column, value); break;
             }
