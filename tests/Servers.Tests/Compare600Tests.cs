@@ -138,8 +138,8 @@ namespace Servers.Tests
             form.Dispose();
         }
 
-        /// <summary>rptDlg's code 10 in Cal600e's mode gu (1 경정청구서, 0 수정신고서), printed with the agent from Attorney, or without.</summary>
-        private static string PrintClaim(bool attorney, int gu = 1)
+        /// <summary>rptDlg's code 10 in Cal600e's mode gu (1 경정청구서, 0 수정신고서), or its button's code, printed with the agent from Attorney, or without.</summary>
+        private static string PrintClaim(bool attorney, int gu = 1, string button = "btnPrint10")
         {
             File.Delete(StandIns.Folder + "PrintOut.txt");
             var form = new Compare600();
@@ -151,7 +151,7 @@ namespace Servers.Tests
                     Dialogs.Field<RadioGroup>(window, "rgGu").SelectedIndex = gu;
                     Dialogs.Click(window, "btnOK_Click");
                 }
-                else if (window is rptDlg) Dialogs.Field<SimpleButton>(window, "btnPrint10").PerformClick();
+                else if (window is rptDlg) Dialogs.Field<SimpleButton>(window, button).PerformClick();
                 else if (window is Attorney)
                 {
                     Dialogs.Field<TextEdit>(window, "ed18_3").EditValue = "김세무";
@@ -169,7 +169,7 @@ namespace Servers.Tests
         }
 
         [Fact]
-        public void CorrectionClaim_PrintsTheAgentFromAttorney_OrNone()
+        public void AmendedReturnForms_PrintTheAgentFromAttorney_OrNone_AndTheEarlierAndAmendedFigures()
         {
             Returns("amend3", relief: 276000);
             // behind the licence check: this process prints
@@ -184,6 +184,9 @@ namespace Servers.Tests
             // the line's bases summed and its rate (4,000,000 of 100,000,000)
             Assert.Contains("CC15_SUM: 108000000", text);
             Assert.Contains("CC16_SUM: 4", text);
+            // the earlier 취득세 line's rate and 기납부, and the earlier totals 기납부 and 가산
+            string earlier = "CC16_1: 4\nCC16_2: 0\nCC19_1: 0\nCC19_SUM: 0\nCC20_SUM: 0\nCC21_SUM: 0";
+            Assert.Contains(earlier, text);
             // the amended line: its cause by name, then 과세표준, 산출세액, 감면세액, 기납부 and 납부할 세액 (CC15_SUM … CC22_SUM)
             string line = "매매\n129600000\n5520000\n276000\n4600000\n644000";
             Assert.Contains(line, text);
@@ -195,6 +198,15 @@ namespace Servers.Tests
 
             text = PrintClaim(false, 0);
             Assert.Contains("=== Cal600_JIe 1/1 ===", text);
+            Assert.Contains(earlier, text);
+            Assert.Contains(line, text);
+
+            // 취득세 신고서(수정): the earlier line's figures and the amended line's amounts
+            text = PrintClaim(false, 0, "btnPrint1");
+            Assert.Contains("=== Cal600e 1/1 ===", text);
+            Assert.Contains("CC15_1: 100000000\nCC15_2: 4000000", text);
+            Assert.Contains("CC17_1: 4000000\nCC18_1: 0", text);
+            Assert.Contains("CC21_SUM: 0\nCC22_SUM: 4000000", text);
             Assert.Contains(line, text);
         }
     }
