@@ -4,7 +4,7 @@ namespace BranoMex.SDK.Designtime
 {
   /// <summary>
   /// A channel, a message and a service name as one component, from which proxies and dynamic requests call the server.
-  /// Its design-time classes are in the BranoMex assembly (004_BranoMex), named here by type name.
+  /// Its design-time classes are in the BranoMex assembly (BranoMex), named here by type name.
   /// </summary>
   [Designer("BranoMex.SDK.Designtime.RemoteServiceDesigner, BranoMex")]
   public class RemoteService : Component, IRemoteService

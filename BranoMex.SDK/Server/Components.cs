@@ -4,7 +4,7 @@ using System.ComponentModel.Design.Serialization;
 using System.Drawing.Design;
 
 // The server components' collections and items. Their design-time classes are in the BranoMex assembly
-// (004_BranoMex), named here by type name.
+// (BranoMex), named here by type name.
 namespace BranoMex.SDK.Server
 {
   /// <summary>A message format a server channel answers in, under the name the client's URL path uses.</summary>

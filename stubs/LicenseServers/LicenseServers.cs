@@ -1,4 +1,4 @@
-// Stand-ins, on 127.0.0.1, for the servers the licensing library (003_BranoMexEverwoodLive + 005_Licensing) names;
+// Stand-ins, on 127.0.0.1, for the servers the licensing library (BranoMex.Everwood.Live + Licensing) names;
 // the tests start them (BranoMex.Everwood.Live.dll.config points the library at them).
 // - RefusingLicenseServer stands in for every licence and account server: the account licences, token and NLS
 //   certificate (AccountServerUrl), the user+password licence download (LicenseDownloadUrl) and a network licence

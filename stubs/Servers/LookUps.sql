@@ -1,5 +1,5 @@
 -- Rows of the address and price look-up stand-ins (LookUps.cs), kept in memory: road addresses of the reference dongs
--- (001_MelraNia/Data/neoPost.sql) as the Korea Post road-name search answers them, and land and individual house
+-- (MelraNia/Data/neoPost.sql) as the Korea Post road-name search answers them, and land and individual house
 -- prices per parcel number (PNU: the 10-digit legal dong code, 1 general or 2 mountain lot, main and sub number in
 -- 4 digits each) as the vworld look-ups answer them. A small set of rows written for this program, not a published data set.
 CREATE TABLE ROADADDR (postcd TEXT, address TEXT, addrjibun TEXT);

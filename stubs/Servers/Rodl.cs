@@ -1,7 +1,7 @@
 // Stand-in for the RODL the program's SDK servers publish: a GET on <server>/bin?rodl answers the description of the
 // service that server serves (its XML form: BranoMex.SDK/Rodl/Rodl.cs), as a designer asks for it. The operations and
-// parameters are those the program's proxies send (001 Common/CDService_Proxy.cs and Common/BasicService_Intf.cs,
-// 006 PelrilioBasicLib.cs), with the direction and data type each has on the wire.
+// parameters are those the program's proxies send (MelraNia's Common/CDService_Proxy.cs and Common/BasicService_Intf.cs,
+// UC's PelrilioBasicLib.cs), with the direction and data type each has on the wire.
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;

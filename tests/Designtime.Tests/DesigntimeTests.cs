@@ -24,7 +24,7 @@ using Xunit;
 namespace Designtime.Tests
 {
   /// <summary>
-  /// 004's classes reached as the designer reaches them: through the attributes on the SDK's classes. The forms need a
+  /// BranoMex's classes reached as the designer reaches them: through the attributes on the SDK's classes. The forms need a
   /// display (xvfb-run).
   /// </summary>
   public class DesigntimeTests

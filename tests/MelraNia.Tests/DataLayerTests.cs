@@ -76,7 +76,7 @@ namespace MelraNia.Tests
 
             // A reference table never reaches the data server: it is read from the local Firebird
             // file that the main program's build makes.
-            DB.Database2 = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DataLayerTests).Assembly.Location), "../../../../001_MelraNia/bin/Debug/Data/neoPost.FDB"));
+            DB.Database2 = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DataLayerTests).Assembly.Location), "../../../../MelraNia/bin/Debug/Data/neoPost.FDB"));
             var dong = new ClientDataSet { CommandText = "SELECT * FROM DONG WHERE DONG = '역삼동'" };
             dong.Open();
             Assert.Equal("1168010100", dong.GetString("HNG"));

@@ -9,7 +9,7 @@ namespace SessionStore.Tests
 {
   /// <summary>
   /// The local DynamoDB endpoint of the tests: DYNAMODB_URL when set, else dynalite (installed by
-  /// `npm ci --prefix 002_BranoMexSDKServer`) started here on a free port of 127.0.0.1 and stopped afterwards.
+  /// `npm ci --prefix BranoMexSDKServer`) started here on a free port of 127.0.0.1 and stopped afterwards.
   /// </summary>
   public class LocalDynamoDB : IDisposable
   {
@@ -27,7 +27,7 @@ namespace SessionStore.Tests
       listener.Stop();
 
       var root = Path.GetDirectoryName(typeof(LocalDynamoDB).Assembly.Location);
-      var cli = Path.GetFullPath(Path.Combine(root, "../../../../002_BranoMexSDKServer/node_modules/dynalite/cli.js"));
+      var cli = Path.GetFullPath(Path.Combine(root, "../../../../BranoMexSDKServer/node_modules/dynalite/cli.js"));
       fProcess = Process.Start(new ProcessStartInfo("node", string.Format("\"{0}\" --host 127.0.0.1 --port {1}", cli, port)) { UseShellExecute = false });
       ServiceURL = "http://127.0.0.1:" + port;
       for (int i = 0; i < 100; i++, Thread.Sleep(100))

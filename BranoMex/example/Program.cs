@@ -16,7 +16,7 @@ using Microsoft.CSharp;
 namespace BranoMex.SDK.Designtime.Example
 {
   /// <summary>
-  /// Does what Visual Studio's designer does with the SDK's components, and prints what 004's classes answer.
+  /// Does what Visual Studio's designer does with the SDK's components, and prints what BranoMex's classes answer.
   /// Start: xvfb-run -a mono DesignerHostExample.exe [server URL] (the surface's root is a Form, which needs a display); with
   /// a URL (a server that answers "URL?rodl" with the RODL) the RemoteService gets an HTTP channel and the RODL-fed lists are
   /// asked too. It also asks BuildInfo's licence gate, as its host does.

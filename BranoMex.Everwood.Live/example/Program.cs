@@ -22,7 +22,7 @@ namespace BranoMex.Everwood.Live.Example
     static void Main()
     {
       bool lTrial;
-      // 004's gate asks this way for its product; nothing licenses it here.
+      // BuildInfo's gate asks this way for its product; nothing licenses it here.
       Console.WriteLine("Quiet check (LIR) of BranoMex SDK: licensed " + LiveBase.LIR("BranoMex SDK", ".NET", Guid.Empty, 8, BuildDate, false, out lTrial) + ", trial " + lTrial);
 
       // A trial exists where the product's installer recorded its end date; it ends on that date.
