@@ -66,7 +66,7 @@ namespace Servers.Tests
                     + "WHERE S.TID = '" + id + "' AND J.CALC = '1' ORDER BY SEQ, PUID, UID") };
         }
 
-        /// <summary>The reduction's legal basis as the amended return builds it from GAM2 (Cal600e.3.cs).</summary>
+        /// <summary>The reduction's legal basis as the amended return builds it from GAM2 (Cal600e.RecordAndReductionForms.cs).</summary>
         static string Law(ClientDataSet jasan)
         {
             ClientDataSet gam = Open("SELECT * FROM GAM2 WHERE UID = " + jasan.GetString("GAM04"));
