@@ -1,5 +1,6 @@
 -- Tables of the program's own data on the data server (CDLibrary/CDService), with the columns the client reads and
--- writes (ComData/ClientDataSet.2.cs and .4.cs, and the SQL in the forms). Every row belongs to a user: TID is the login ID.
+-- writes (ComData/ClientDataSet.ParameterizedUpdate.cs and ClientDataSet.ParameterizedInsert.cs, and the SQL in the
+-- forms). Every row belongs to a user: TID is the login ID.
 -- ETC, SMSPASS and IDPW (ENV) and JUMIN and PJUMIN (MEN600) hold the text the client encrypted with SEED.
 
 CREATE TABLE ENV (
