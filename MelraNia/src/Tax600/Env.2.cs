@@ -11,7 +11,7 @@ namespace MelraNia.Tax600
             qryList.Cancel();
 
             // Detach the change handler while stored values are reloaded, so the reload itself is
-            // not reported as a user edit. Line 36 reattaches it.
+            // not reported as a user edit. The loop below reattaches it.
             BaseEdit[] watchedEdits = { cbSize, cbSilga, cbNab, cbInternet, cbCalendar, cbSkin, emTaxAddr, emBackupEx, emYNo, emHint, emPrnEdit, eJuno, eUserID, emCB };
             foreach (BaseEdit edit in watchedEdits) edit.EditValueChanged -= dsListStateChange;
 
