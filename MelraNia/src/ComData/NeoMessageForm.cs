@@ -151,14 +151,14 @@ namespace MelraNia.ComData
             else
                 this.btn1.Visible = false;
             this.btn1.Text = menu1;
-            this.btn1.Tag = (object)"1";
+            this.btn1.Tag = "1";
             this.btn1.Image = img1;
             if (menu2 != "")
                 this.btn2.Visible = true;
             else
                 this.btn2.Visible = false;
             this.btn2.Text = menu2;
-            this.btn2.Tag = (object)"2";
+            this.btn2.Tag = "2";
             // A null image for buttons 2–5 falls back to img1.
             if (img2 != null)
                 this.btn2.Image = img2;
@@ -169,7 +169,7 @@ namespace MelraNia.ComData
             else
                 this.btn3.Visible = false;
             this.btn3.Text = menu3;
-            this.btn3.Tag = (object)"3";
+            this.btn3.Tag = "3";
             if (img3 != null)
                 this.btn3.Image = img3;
             else
@@ -179,7 +179,7 @@ namespace MelraNia.ComData
             else
                 this.btn4.Visible = false;
             this.btn4.Text = menu4;
-            this.btn4.Tag = (object)"4";
+            this.btn4.Tag = "4";
             if (img4 != null)
                 this.btn4.Image = img4;
             else
@@ -189,7 +189,7 @@ namespace MelraNia.ComData
             else
                 this.btn5.Visible = false;
             this.btn5.Text = menu5;
-            this.btn5.Tag = (object)"5";
+            this.btn5.Tag = "5";
             if (img5 != null)
                 this.btn5.Image = img5;
             else

@@ -53,7 +53,7 @@ namespace MelraNia.ComData
         {
             DataTable dt = new DataTable();
             this.DefaultView.Sort = SortName;
-            dt = (DataTable)this.DefaultView.ToTable();
+            dt = this.DefaultView.ToTable();
             this.Rows.Clear();
             for (int i = 0; i < dt.Rows.Count; i++)
             {

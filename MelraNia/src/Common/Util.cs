@@ -809,7 +809,7 @@ namespace MelraNia.Common
             string sQuery = string.Format("select * From filemt where service = '{0}'", Replace(sService, "'", "''"));
             // The service name is read from FileUpdate.ini, and its quotes are doubled before it
             // goes into the query.
-            DataTable qryFile = (DataTable)RegistDays.EXEC(sQuery);
+            DataTable qryFile = RegistDays.EXEC(sQuery);
             string sVersion = GetStr(qryFile.Rows[0]["Version"]);
             string sVersionDate2 = GetStr(qryFile.Rows[0]["VersionDate"]);
             string sVersionRev = GetStr(qryFile.Rows[0]["VersionRev"]);

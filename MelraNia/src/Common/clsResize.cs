@@ -372,35 +372,35 @@ namespace MelraNia.Common
                                     {
                                         if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemTextEdit")
                                         {
-                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemCheckEdit")
                                         {
-                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemButtonEdit")
                                         {
-                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemDateEdit")
                                         {
-                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemMemoEdit")
                                         {
-                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemRadioGroup")
                                         {
-                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemLookUpEdit")
                                         {
-                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemComboBox")
                                         {
-                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                     }
                                 }
@@ -466,35 +466,35 @@ namespace MelraNia.Common
                                     {
                                         if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemTextEdit")
                                         {
-                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemCheckEdit")
                                         {
-                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemButtonEdit")
                                         {
-                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemDateEdit")
                                         {
-                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemMemoEdit")
                                         {
-                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemRadioGroup")
                                         {
-                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemLookUpEdit")
                                         {
-                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (gv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemComboBox")
                                         {
-                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)gv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)gv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                     }
                                 }
@@ -559,35 +559,35 @@ namespace MelraNia.Common
                                     {
                                         if (bgv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemTextEdit")
                                         {
-                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)bgv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)bgv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (bgv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemCheckEdit")
                                         {
-                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)bgv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)bgv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (bgv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemButtonEdit")
                                         {
-                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)bgv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)bgv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (bgv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemDateEdit")
                                         {
-                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)bgv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)bgv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (bgv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemMemoEdit")
                                         {
-                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)bgv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)bgv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (bgv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemRadioGroup")
                                         {
-                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)bgv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)bgv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (bgv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemLookUpEdit")
                                         {
-                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)bgv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)bgv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (bgv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemComboBox")
                                         {
-                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)bgv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)bgv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                     }
                                 }
@@ -632,35 +632,35 @@ namespace MelraNia.Common
                                     {
                                         if (cv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemTextEdit")
                                         {
-                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)cv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)cv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (cv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemCheckEdit")
                                         {
-                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)cv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)cv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (cv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemButtonEdit")
                                         {
-                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (cv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemDateEdit")
                                         {
-                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)cv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)cv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (cv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemMemoEdit")
                                         {
-                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)cv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)cv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (cv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemRadioGroup")
                                         {
-                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)cv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)cv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (cv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemLookUpEdit")
                                         {
-                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)cv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)cv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (cv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemComboBox")
                                         {
-                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)cv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)cv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                     }
                                 }
@@ -702,35 +702,35 @@ namespace MelraNia.Common
                                     {
                                         if (lv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemTextEdit")
                                         {
-                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)lv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemTextEdit((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)lv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (lv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemCheckEdit")
                                         {
-                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)lv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemCheckEdit((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)lv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (lv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemButtonEdit")
                                         {
-                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)lv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemButtonEdit((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)lv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (lv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemDateEdit")
                                         {
-                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)lv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemDateEdit((DevExpress.XtraEditors.Repository.RepositoryItemDateEdit)lv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (lv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemMemoEdit")
                                         {
-                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)lv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemMemoEdit((DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit)lv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (lv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemRadioGroup")
                                         {
-                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)lv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemRadioGroup((DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup)lv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (lv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemLookUpEdit")
                                         {
-                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)lv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemLookUpEdit((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)lv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                         else if (lv.Columns[lt].ColumnEdit.GetType().Name == "RepositoryItemComboBox")
                                         {
-                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)lv.Columns[lt].ColumnEdit, (double)widthRatio);
+                                            fn_RepositoryItemComboBox((DevExpress.XtraEditors.Repository.RepositoryItemComboBox)lv.Columns[lt].ColumnEdit, widthRatio);
                                         }
                                     }
                                 }

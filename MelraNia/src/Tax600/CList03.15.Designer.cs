@@ -15,7 +15,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.S4_26_1).Tag = "1";
             ((DevExpress.XtraEditors.BaseEdit)this.S4_26_1).EditValueChanged += new System.EventHandler(this.S4_EditValueChanged);
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_28).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_28).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_28).Enabled = false;
             ((System.Windows.Forms.Control)this.S4_28).Location = new System.Drawing.Point(449, 3950);
             ((System.Windows.Forms.Control)this.S4_28).Margin = new System.Windows.Forms.Padding(4);
@@ -56,7 +56,7 @@ namespace MelraNia.Tax600
             ((DevExpress.XtraEditors.BaseEdit)this.S4_28).TabStop = false;
             ((System.Windows.Forms.Control)this.S4_28).Tag = "1";
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_24_1).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_24_1).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_24_1).Location = new System.Drawing.Point(323, 3387);
             ((System.Windows.Forms.Control)this.S4_24_1).Margin = new System.Windows.Forms.Padding(4);
             ((System.Windows.Forms.Control)this.S4_24_1).Name = "S4_24_1";
@@ -103,7 +103,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.S4_24_1).Tag = "1";
             ((DevExpress.XtraEditors.BaseEdit)this.S4_24_1).EditValueChanged += new System.EventHandler(this.S4_EditValueChanged);
 
-            ((DevExpress.XtraEditors.BaseEdit)this.B_S4_26_1).EditValue = (object)"미포함";
+            ((DevExpress.XtraEditors.BaseEdit)this.B_S4_26_1).EditValue = "미포함";
             ((System.Windows.Forms.Control)this.B_S4_26_1).ImeMode = System.Windows.Forms.ImeMode.Hangul;
             ((System.Windows.Forms.Control)this.B_S4_26_1).Location = new System.Drawing.Point(449, 3769);
             ((System.Windows.Forms.Control)this.B_S4_26_1).Margin = new System.Windows.Forms.Padding(4);
@@ -141,7 +141,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.B_S4_26_1).TabIndex = 328;
             ((System.Windows.Forms.Control)this.B_S4_26_1).Tag = "1";
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_26_2).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_26_2).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_26_2).Location = new System.Drawing.Point(323, 3797);
             ((System.Windows.Forms.Control)this.S4_26_2).Margin = new System.Windows.Forms.Padding(4);
             ((System.Windows.Forms.Control)this.S4_26_2).Name = "S4_26_2";
@@ -188,7 +188,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.S4_26_2).Tag = "1";
             ((DevExpress.XtraEditors.BaseEdit)this.S4_26_2).EditValueChanged += new System.EventHandler(this.S4_EditValueChanged);
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_24_2).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_24_2).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_24_2).Location = new System.Drawing.Point(323, 3415);
             ((System.Windows.Forms.Control)this.S4_24_2).Margin = new System.Windows.Forms.Padding(4);
             ((System.Windows.Forms.Control)this.S4_24_2).Name = "S4_24_2";
@@ -235,7 +235,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.S4_24_2).Tag = "1";
             ((DevExpress.XtraEditors.BaseEdit)this.S4_24_2).EditValueChanged += new System.EventHandler(this.S4_EditValueChanged);
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_26_3).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_26_3).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_26_3).Location = new System.Drawing.Point(323, 3825);
             ((System.Windows.Forms.Control)this.S4_26_3).Margin = new System.Windows.Forms.Padding(4);
             ((System.Windows.Forms.Control)this.S4_26_3).Name = "S4_26_3";
@@ -282,7 +282,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.S4_26_3).Tag = "1";
             ((DevExpress.XtraEditors.BaseEdit)this.S4_26_3).EditValueChanged += new System.EventHandler(this.S4_EditValueChanged);
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_25_1).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_25_1).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_25_1).Location = new System.Drawing.Point(323, 3564);
             ((System.Windows.Forms.Control)this.S4_25_1).Margin = new System.Windows.Forms.Padding(4);
             ((System.Windows.Forms.Control)this.S4_25_1).Name = "S4_25_1";
@@ -329,7 +329,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.S4_25_1).Tag = "1";
             ((DevExpress.XtraEditors.BaseEdit)this.S4_25_1).EditValueChanged += new System.EventHandler(this.S4_EditValueChanged);
 
-            ((DevExpress.XtraEditors.BaseEdit)this.B_S4_26_2).EditValue = (object)"미포함";
+            ((DevExpress.XtraEditors.BaseEdit)this.B_S4_26_2).EditValue = "미포함";
             ((System.Windows.Forms.Control)this.B_S4_26_2).ImeMode = System.Windows.Forms.ImeMode.Hangul;
             ((System.Windows.Forms.Control)this.B_S4_26_2).Location = new System.Drawing.Point(449, 3797);
             ((System.Windows.Forms.Control)this.B_S4_26_2).Margin = new System.Windows.Forms.Padding(4);
@@ -367,7 +367,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.B_S4_26_2).TabIndex = 331;
             ((System.Windows.Forms.Control)this.B_S4_26_2).Tag = "1";
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_25_2).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_25_2).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_25_2).Location = new System.Drawing.Point(323, 3592);
             ((System.Windows.Forms.Control)this.S4_25_2).Margin = new System.Windows.Forms.Padding(4);
             ((System.Windows.Forms.Control)this.S4_25_2).Name = "S4_25_2";
@@ -414,7 +414,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.S4_25_2).Tag = "1";
             ((DevExpress.XtraEditors.BaseEdit)this.S4_25_2).EditValueChanged += new System.EventHandler(this.S4_EditValueChanged);
 
-            ((DevExpress.XtraEditors.BaseEdit)this.B_S4_26_3).EditValue = (object)"미포함";
+            ((DevExpress.XtraEditors.BaseEdit)this.B_S4_26_3).EditValue = "미포함";
             ((System.Windows.Forms.Control)this.B_S4_26_3).ImeMode = System.Windows.Forms.ImeMode.Hangul;
             ((System.Windows.Forms.Control)this.B_S4_26_3).Location = new System.Drawing.Point(449, 3825);
             ((System.Windows.Forms.Control)this.B_S4_26_3).Margin = new System.Windows.Forms.Padding(4);
@@ -452,7 +452,7 @@ namespace MelraNia.Tax600
             ((System.Windows.Forms.Control)this.B_S4_26_3).TabIndex = 334;
             ((System.Windows.Forms.Control)this.B_S4_26_3).Tag = "1";
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_26_SUM).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_26_SUM).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_26_SUM).Enabled = false;
             ((System.Windows.Forms.Control)this.S4_26_SUM).Location = new System.Drawing.Point(449, 3883);
             ((System.Windows.Forms.Control)this.S4_26_SUM).Margin = new System.Windows.Forms.Padding(4);
@@ -493,7 +493,7 @@ namespace MelraNia.Tax600
             ((DevExpress.XtraEditors.BaseEdit)this.S4_26_SUM).TabStop = false;
             ((System.Windows.Forms.Control)this.S4_26_SUM).Tag = "1";
 
-            ((DevExpress.XtraEditors.BaseEdit)this.S4_25_3).EditValue = (object)"";
+            ((DevExpress.XtraEditors.BaseEdit)this.S4_25_3).EditValue = "";
             ((System.Windows.Forms.Control)this.S4_25_3).Location = new System.Drawing.Point(323, 3620);
             ((System.Windows.Forms.Control)this.S4_25_3).Margin = new System.Windows.Forms.Padding(4);
             ((System.Windows.Forms.Control)this.S4_25_3).Name = "S4_25_3";

@@ -562,7 +562,7 @@ namespace MelraNia.Tax600
             // as on first entry.
             if (qryList.RowFocus < 0) tvGrid1_FocusedRowChanged(null, null); // 첫 진입시 포커스 행을 데이터셋에 반영
 
-            Form f1 = (Form)Tax600.instance;
+            Form f1 = Tax600.instance;
             // Copying needs a saved entry, UID > 0. The parent form's timer carries out the copy
             // using the UID placed in its Tag.
             if (qryList.GetInt("UID") > 0)

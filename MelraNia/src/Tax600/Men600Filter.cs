@@ -519,7 +519,7 @@ namespace MelraNia.Tax600
             string panelName = "pnl" + Replace(((DateEdit)sender).Name, "Start", "");
 
             Control pControlEtThe = this.Controls[panelName].Controls[componentNameEnd];
-            double dValue2 = GetDateTimeNum(((DateEdit)(object)pControlEtThe).EditValue);
+            double dValue2 = GetDateTimeNum(((DateEdit)pControlEtThe).EditValue);
 
             // The check runs only when both ends hold a date. Equal dates are allowed. The edit
             // just made is cleared, not the other end.
@@ -540,7 +540,7 @@ namespace MelraNia.Tax600
             string panelName = "pnl" + Replace(((DateEdit)sender).Name, "End", "");
 
             Control pControlEtThe = this.Controls[panelName].Controls[componentNameStart];
-            double dValue2 = GetDateTimeNum(((DateEdit)(object)pControlEtThe).EditValue);
+            double dValue2 = GetDateTimeNum(((DateEdit)pControlEtThe).EditValue);
 
             // This mirrors the start check. An end earlier than the start clears the end editor,
             // and equal dates pass.
