@@ -185,8 +185,7 @@ namespace BranoMex.SDK.Server
 
         // Loads a table description on every call instead of reusing fSessionStorage.
         var storage = Table.LoadTable(fDynamoDBConnection, STORAGE_TABLE_NAME);
-        var scanner = storage.Scan(config);
-        return scanner.Count;
+        return storage.Scan(config).Count;
       }
     }
 
@@ -454,8 +453,7 @@ namespace BranoMex.SDK.Server
           isReady = true;
       }
 
-      var table = Table.LoadTable(fDynamoDBConnection, STORAGE_TABLE_NAME);
-      return table;
+      return Table.LoadTable(fDynamoDBConnection, STORAGE_TABLE_NAME);
     }
 
     private void ValidateSessionStorage()

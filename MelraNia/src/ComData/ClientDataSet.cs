@@ -520,8 +520,7 @@ namespace MelraNia.ComData
                 }
                 else
                 {
-                    DataRow[] drs = dt.Select(Filter);
-                    return drs.Count();
+                    return dt.Select(Filter).Count();
                 }
             }
             return dt.Rows.Count;
@@ -534,19 +533,16 @@ namespace MelraNia.ComData
             {
                 if (Filter == "")
                 {
-                    DataRow[] drs = dt.Select();
-                    return UniCount(drs, Column);
+                    return UniCount(dt.Select(), Column);
                 }
                 else
                 {
-                    DataRow[] drs = dt.Select(Filter);
-                    return UniCount(drs, Column);
+                    return UniCount(dt.Select(Filter), Column);
                 }
             }
             else
             {
-                DataRow[] drs = dt.Select();
-                return UniCount(drs, Column);
+                return UniCount(dt.Select(), Column);
             }
 
         }

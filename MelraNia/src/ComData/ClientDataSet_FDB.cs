@@ -580,9 +580,7 @@ namespace MelraNia.ComData
                 }
                 else
                 {
-                    DataRow[] Dr = dt.Select(Filter);
-
-                    return Dr.Count();
+                    return dt.Select(Filter).Count();
                 }
             }
             else
@@ -603,19 +601,16 @@ namespace MelraNia.ComData
             {
                 if (Filter == "")
                 {
-                    DataRow[] Dr = dt.Select();
-                    return UniCount(Dr,Column);
+                    return UniCount(dt.Select(),Column);
                 }
                 else
                 {
-                    DataRow[] Dr = dt.Select(Filter);
-                    return UniCount(Dr,Column);
+                    return UniCount(dt.Select(Filter),Column);
                 }
             }
             else
             {
-                DataRow[] Dr = dt.Select();
-                return UniCount(Dr,Column);
+                return UniCount(dt.Select(),Column);
             }
         }
 

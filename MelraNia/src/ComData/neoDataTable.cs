@@ -372,8 +372,7 @@ namespace MelraNia.ComData
                 }
                 else
                 {
-                    DataRow[] rows = Select(Filter);
-                    return rows.Count();
+                    return Select(Filter).Count();
                 }
             }
             else

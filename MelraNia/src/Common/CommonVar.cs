@@ -273,8 +273,7 @@ namespace MelraNia.Common
 
         public static DateTime IncYear(DateTime AValue, int ANumberOfYears)
         {
-            DateTime result = IncMonth(AValue, ANumberOfYears * MonthsPerYear);
-            return result;
+            return IncMonth(AValue, ANumberOfYears * MonthsPerYear);
         }
 
         /// <summary>
@@ -306,8 +305,7 @@ namespace MelraNia.Common
         /// <returns></returns>
         public static DateTime IncDay(DateTime AValue, int ANumberOfDays)
         {
-            DateTime result = AValue.AddDays(ANumberOfDays);
-            return result;
+            return AValue.AddDays(ANumberOfDays);
         }
 
         /// <summary>

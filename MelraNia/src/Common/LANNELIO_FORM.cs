@@ -361,26 +361,22 @@ namespace MelraNia.Common
         public bool show_yesno(string msg)
         {
             closeProgress();
-            bool ret = ComData.NeoMessage.mshow_yesno(msg);
-            return ret;
+            return ComData.NeoMessage.mshow_yesno(msg);
         }
         public bool show_yesno(string msg, string menu1, string menu2)
         {
             closeProgress();
-            bool ret = ComData.NeoMessage.mshow_yesno(msg, menu1, menu2);
-            return ret;
+            return ComData.NeoMessage.mshow_yesno(msg, menu1, menu2);
         }
         public bool show_yesno(string title, string msg)
         {
             closeProgress();
-            bool ret = ComData.NeoMessage.mshow_yesno(title, msg);
-            return ret;
+            return ComData.NeoMessage.mshow_yesno(title, msg);
         }
         public int show_confirm(string msg, string menu1, string menu2, string menu3, string menu4, string menu5)
         {
             closeProgress();
-            int result = ComData.NeoMessage.mshow_confirm(msg, menu1, menu2, menu3, menu4, menu5);
-            return result;
+            return ComData.NeoMessage.mshow_confirm(msg, menu1, menu2, menu3, menu4, menu5);
         }
 
         public int show_confirm(string msg,
@@ -388,8 +384,7 @@ namespace MelraNia.Common
             System.Drawing.Image img1, System.Drawing.Image img2 = null, System.Drawing.Image img3 = null, System.Drawing.Image img4 = null, System.Drawing.Image img5 = null)
         {
             closeProgress();
-            int result = ComData.NeoMessage.mshow_confirm(msg, menu1, menu2, menu3, menu4, menu5, img1, img2, img3, img4, img5);
-            return result;
+            return ComData.NeoMessage.mshow_confirm(msg, menu1, menu2, menu3, menu4, menu5, img1, img2, img3, img4, img5);
         }
         /// <summary>
         /// Date values that GetDateTimeString renders as empty are shown as blank instead of a

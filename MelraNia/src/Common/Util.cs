@@ -3072,8 +3072,7 @@ namespace MelraNia.Common
 
         public static string[] fn_GetSplit(string sString, char sChar)
         {
-            string[] sValue = sString.Split(sChar);
-            return sValue;
+            return sString.Split(sChar);
         }
 
         public static StringList fn_GetSplitList(string sString, char sChar)

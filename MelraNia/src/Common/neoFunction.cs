@@ -1369,9 +1369,7 @@ namespace MelraNia.Common
 
             // The cut is by characters, not bytes, so Korean text can come out longer in bytes
             // than ALength.
-            String vResult = Util.Copy(AStr, 0, ALength);
-
-            return vResult;
+            return Util.Copy(AStr, 0, ALength);
         }
 
         /// <summary>

@@ -410,8 +410,7 @@ namespace MelraNia.Tax600
 					{
 						// INPUTDATA was hex-encoded on save so its own commas and line breaks
 						// could not split the row's comma text. It is decoded back here.
-						bool flag5 = this.kbmList_old.Columns[j].ColumnName == "INPUTDATA";
-						if (flag5)
+						if (this.kbmList_old.Columns[j].ColumnName == "INPUTDATA")
 						{
 							this.kbmList_old.SetStr(j, Common.neoFunction.neoHexToStr(rowValues.GetRowText(j)));
 						}
@@ -435,8 +434,7 @@ namespace MelraNia.Tax600
 			this.INPUTDATA2_old.EditValue = Common.neoFunction.neoHexToStr(this.Cal600eList.GetString("INPUTDATA2_old"));
 			// The statutory filing date is filled from Cal600.SinResult only when the control is
 			// still empty. A value already present is kept.
-			bool flag2 = Common.Util.GetDateTimeString(this._LawSINDATE.EditValue, "") == "";
-			if (flag2)
+			if (Common.Util.GetDateTimeString(this._LawSINDATE.EditValue, "") == "")
 			{
 				Cal600 cal = new Cal600();
 				this._LawSINDATE.EditValue = Common.Util.GetDateTimeString(cal.SinResult(Common.DM6.svDate, this.qryJasan600.GetString("CC03W_M"), true), "-");
@@ -444,8 +442,7 @@ namespace MelraNia.Tax600
 			// Unless GetRecord has shown restored rows, FOnChanged is false until this point, so the
 			// value assignments above do not trigger the recalculation in _CC15_1_EditValueChanged.
 			this.FOnChanged = true;
-			bool flag3 = this._ed18_1.Text == "";
-			if (flag3)
+			if (this._ed18_1.Text == "")
 			{
 				this._ed18_1.Text = this.qryMen600.GetString("NAME");
 			}
@@ -454,8 +451,7 @@ namespace MelraNia.Tax600
 			stringList.Text = this.qryMen600.GetString("INPUTDATA");
 			// The alternate code is pulled from the master record's INPUTDATA only when no code
 			// was restored from saved state. It then loads immediately through btnLoad_Click.
-			bool flag4 = Common.Util.GetStr(this.emCODE.EditValue, "") == "" && stringList.GetString("ALTERCODE") != "";
-			if (flag4)
+			if (Common.Util.GetStr(this.emCODE.EditValue, "") == "" && stringList.GetString("ALTERCODE") != "")
 			{
 				this.emCODE.EditValue = stringList.GetString("ALTERCODE");
 				this.emID.EditValue = stringList.GetString("ALTERID");
@@ -480,11 +476,9 @@ namespace MelraNia.Tax600
 		{
 			// Closing by any route other than OK asks whether to save. When the asset is locked or
 			// the form is in viewer mode, there is no prompt and the result is Cancel.
-			bool flag = !bSaveButton;
-			if (flag)
+			if (!bSaveButton)
 			{
-				bool flag2 = !Common.DM6.FJasanLock && !Common.DM6.FViewer && base.show_yesno("현재 정보를 저장하시겠습니까?", "저장", "취소");
-				if (flag2)
+				if (!Common.DM6.FJasanLock && !Common.DM6.FViewer && base.show_yesno("현재 정보를 저장하시겠습니까?", "저장", "취소"))
 				{
 					this.btnOK_Click(null, null);
 				}
@@ -497,8 +491,7 @@ namespace MelraNia.Tax600
 			// State is written back only when the dialog ends with OK. A cancelled close leaves
 			// INPUTDATA2 unchanged.
 			this.fResult = (base.DialogResult == DialogResult.OK);
-			bool flag3 = this.fResult;
-			if (flag3)
+			if (this.fResult)
 			{
 				StringList stringList = new StringList();
 				StringList stringList2 = new StringList();
@@ -507,14 +500,12 @@ namespace MelraNia.Tax600
 				{
 					// Only rows whose CC15 is above 0 are kept. This drops the padding rows and
 					// any row left at zero or negative.
-					bool flag4 = this.kbmList_old.GetNum("CC15") > 0.0;
-					if (flag4)
+					if (this.kbmList_old.GetNum("CC15") > 0.0)
 					{
 						StringList stringList3 = new StringList();
 						for (int i = 0; i < this.kbmList_old.FieldCount(); i++)
 						{
-							bool flag5 = this.kbmList_old.Columns[i].ColumnName == "CC03";
-							if (flag5)
+							if (this.kbmList_old.Columns[i].ColumnName == "CC03")
 							{
 								// CC03 is stored as a date string with '-' separators so that it
 								// reads back as a date.
@@ -522,8 +513,7 @@ namespace MelraNia.Tax600
 							}
 							else
 							{
-								bool flag6 = this.kbmList_old.Columns[i].ColumnName == "INPUTDATA";
-								if (flag6)
+								if (this.kbmList_old.Columns[i].ColumnName == "INPUTDATA")
 								{
 									// INPUTDATA is hex-encoded so that its commas and line breaks
 									// survive inside the row's comma text.
@@ -562,8 +552,7 @@ namespace MelraNia.Tax600
 			// again, and the cleared flag makes those nested calls return at once. The flag is
 			// restored at the end of the method. If anything in between throws, it stays false and
 			// recalculation stops.
-			bool flag = !this.FOnChanged;
-			if (!flag)
+			if (this.FOnChanged)
 			{
 				this.FOnChanged = false;
 				// Computed tax = truncate(base × rate / 100). For example, 1,234,567 × 2.5 / 100 =
@@ -599,8 +588,7 @@ namespace MelraNia.Tax600
 				// The focused grid row is stored first, so the grand total below includes the
 				// amounts just recalculated. With no focused row, only the previously stored rows
 				// count.
-				bool flag2 = this.tvGrid1.FocusedRowHandle >= 0;
-				if (flag2)
+				if (this.tvGrid1.FocusedRowHandle >= 0)
 				{
 					this.SetRecord();
 				}
@@ -654,8 +642,7 @@ namespace MelraNia.Tax600
 		{
 			// A value that does not form a date string is cleared to null, so that it is not
 			// stored as a non-date.
-			bool flag = Common.Util.GetDateTimeString(((DateEdit)sender).EditValue, "") == "";
-			if (flag)
+			if (Common.Util.GetDateTimeString(((DateEdit)sender).EditValue, "") == "")
 			{
 				((DateEdit)sender).EditValue = null;
 			}

@@ -367,9 +367,7 @@ namespace MelraNia.Tax600
                     qryList.CommandText = string.Format(@"SELECT P.*, T.NM, T.ONLINE FROM DONG P   LEFT OUTER JOIN TAX_CODE T ON P.TAX = T.CD WHERE P.DONG LIKE '{0}%'", SqlText(FDong));
                 else
                 {
-                    bool Value = MelraNia.Common.Util.RightStr(FDong, 1) == "리";
-
-                    if (Value == true)
+                    if (MelraNia.Common.Util.RightStr(FDong, 1) == "리")
                     {
                         // For a name ending in "리", the text up to and including the first space
                         // is dropped, so "포곡읍 삼계리" searches GA for "삼계리".
@@ -454,9 +452,7 @@ namespace MelraNia.Tax600
                             SqlText(Util.GetStr(eDong.EditValue, "")));
                 else
                 {
-                    bool rValue = MelraNia.Common.Util.RightStr(eDong.EditValue, 1) == "리";
-
-                    if (rValue == true)
+                    if (MelraNia.Common.Util.RightStr(eDong.EditValue, 1) == "리")
                     {
                         qryList.CommandText = string
                             .Format(
@@ -488,9 +484,7 @@ namespace MelraNia.Tax600
                     qryList.CommandText = string.Format(@"SELECT P.*, T.NM, T.ONLINE FROM DONG P         LEFT OUTER JOIN TAX_CODE T ON P.TAX = T.CD  WHERE P.DONG LIKE '%{0}%' ORDER BY P.HNG", SqlText(FDong));
                 else
                 {
-                    bool Value = MelraNia.Common.Util.RightStr(FDong, 1) == "리";
-
-                    if (Value == true)
+                    if (MelraNia.Common.Util.RightStr(FDong, 1) == "리")
                     {
                         qryList.CommandText = string.Format(@"SELECT P.*, T.NM, T.ONLINE FROM DONG P   LEFT OUTER JOIN TAX_CODE T ON P.TAX = T.CD WHERE P.GA LIKE '{0}%'", SqlText(FDong));
                     }

@@ -575,8 +575,7 @@ namespace MelraNia.Tax600
             // Keeps only the digits, so "A12B3" becomes 123. If there are no digits, or the number
             // is too large for an int, int.Parse throws.
             string sUidNumber = new string(uid.Where(char.IsDigit).ToArray());
-            int nUid = int.Parse(sUidNumber);
-            return nUid;
+            return int.Parse(sUidNumber);
         }
         private void emNAME_KeyDown(object sender, KeyEventArgs e)
         {
