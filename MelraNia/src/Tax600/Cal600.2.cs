@@ -96,7 +96,7 @@ namespace MelraNia.Tax600
             switch (code)
             {
                 case 2:
-                    if (DM6.GAM02ToType(qryJasan600.GetString("GAM02")) == 6)
+                    if (DM6.GAM02ToType(qryJasan600.GetString("GAM02")) == (int)JasanType.Yang)
                         return new Gam600_1_FactoryMove(INPUTDATA2, qryMen600, qryJasan600, Law()[0]);
                     return new Gam600_1(INPUTDATA2, qryMen600, qryJasan600, Law()[0]);
                 case 3: return new Gam600_2(INPUTDATA2, qryMen600, qryJasan600, Law()[1], Law()[2]);

@@ -261,7 +261,7 @@ namespace MelraNia.Tax600
         /// </summary>
         private double AddTaxNotOrLittle(DataRow line, int n, StringList options)
         {
-            int mode = qryMen600.GetString("SINGOGU") == "3" ? 1 : qryMen600.GetString("SINGOGU") == "2" ? 2 : 0;
+            int mode = qryMen600.GetString("SINGOGU") == "3" ? (int)AddTaxMode.ZeroPay : qryMen600.GetString("SINGOGU") == "2" ? (int)AddTaxMode.Little : 0;
             if (mode == 0) return 0;
             if (options == null)
             {
@@ -299,7 +299,7 @@ namespace MelraNia.Tax600
         private void _CC20_Click(object sender, EventArgs e)
         {
             DataRow line = FocusedLine();
-            int mode = qryMen600.GetString("SINGOGU") == "3" ? 1 : qryMen600.GetString("SINGOGU") == "2" ? 2 : 0;
+            int mode = qryMen600.GetString("SINGOGU") == "3" ? (int)AddTaxMode.ZeroPay : qryMen600.GetString("SINGOGU") == "2" ? (int)AddTaxMode.Little : 0;
             if (line == null || mode == 0 || DM6.FJasanLock) return;
             int n = sender == _CC20_2 ? 2 : 1;
             StringList vList = new StringList();

@@ -190,9 +190,9 @@ namespace MelraNia.Tax600
                 this.btnREASON.Width = this.pnlREASON.Width - (this.btnREASON.Left * 2);
                 switch (this.itype)
                 {
-                    case 2:
-                    case 3:
-                    case 5:
+                    case (int)JasanType.Yong:
+                    case (int)JasanType.Buk:
+                    case (int)JasanType.Jang:
                     {
                         // The panel's padding around gcTarget is measured before any resizing. The
                         // new height then adds one extra row for the price field plus its spacing.
@@ -212,15 +212,15 @@ namespace MelraNia.Tax600
                         this.pnlDOC.Visible = false;
                         switch (this.itype)
                         {
-                            case 2:
+                            case (int)JasanType.Yong:
                                 this.emJGU2.Properties.Items.AddRange(new RadioGroupItem[] { new RadioGroupItem("01", "농지"), new RadioGroupItem("02", "임야"), new RadioGroupItem("03", "농업용 시설") });
                                 break;
 
-                            case 3:
+                            case (int)JasanType.Buk:
                                 this.emJGU2.Properties.Items.AddRange(new RadioGroupItem[] { new RadioGroupItem("06", "양어장 토지"), new RadioGroupItem("07", "수조") });
                                 break;
 
-                            case 5:
+                            case (int)JasanType.Jang:
                                 // The first-home type also needs a document dialog. Its panel is
                                 // shrunk to a button and placed beside the reason panel on the
                                 // same row, and the guidance panel is dropped. Gam600_1_Shown
@@ -243,7 +243,7 @@ namespace MelraNia.Tax600
                         this.emJGU2.EditValue = this.Gam600eList.GetString("emJGU2");
                         break;
                     }
-                    case 4:
+                    case (int)JasanType.Chum:
                         break;
                 }
             }
@@ -292,24 +292,24 @@ namespace MelraNia.Tax600
             }
             switch (this.itype)
             {
-                case 2:
-                case 3:
-                case 4:
-                case 5:
+                case (int)JasanType.Yong:
+                case (int)JasanType.Buk:
+                case (int)JasanType.Chum:
+                case (int)JasanType.Jang:
                 {
                     DM6.vTStr.SetString("_JGU2", allControlInfo.GetString("emJGU2"), false);
                     StringList list2 = new StringList();
                     switch (this.itype)
                     {
-                        case 2:
+                        case (int)JasanType.Yong:
                             list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_2_INPUTDATA"));
                             break;
 
-                        case 3:
+                        case (int)JasanType.Buk:
                             list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_3_INPUTDATA"));
                             break;
 
-                        case 4:
+                        case (int)JasanType.Chum:
                         {
                             list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_4_INPUTDATA"));
                             // For startups, the table part of the entries is registered as its own
@@ -336,7 +336,7 @@ namespace MelraNia.Tax600
                         }
                         // First-home loads both sets. The reason entries are loaded here, and the
                         // document entries by the shared call after the switch.
-                        case 5:
+                        case (int)JasanType.Jang:
                             list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_5_INPUTDATA"));
                             DM6.InputdataToDM6vTStr(list2);
                             list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("DOC_5_INPUTDATA"));
@@ -366,7 +366,7 @@ namespace MelraNia.Tax600
             {
                 // When an earlier law is given, the general type prints the comparison report.
                 // That report adds the old entries and the old asset data.
-                case 1:
+                case (int)JasanType.Ban:
                     if (this.lawOld != "")
                     {
                         string text2 = "";
@@ -386,19 +386,19 @@ namespace MelraNia.Tax600
                     DM6.neoReport("Gam600_1", 1, true);
                     break;
 
-                case 2:
+                case (int)JasanType.Yong:
                     DM6.neoReport("Gam600_1_Farmer", 1, true);
                     break;
 
-                case 3:
+                case (int)JasanType.Buk:
                     DM6.neoReport("Gam600_1_Fisherman", 1, true);
                     break;
 
-                case 4:
+                case (int)JasanType.Chum:
                     DM6.neoReport("Gam600_1_Startup", 1, true);
                     break;
 
-                case 5:
+                case (int)JasanType.Jang:
                     DM6.neoReport("Gam600_1_FirstHouse", 1, true);
                     break;
             }
@@ -412,7 +412,7 @@ namespace MelraNia.Tax600
         {
             switch (this.itype)
             {
-                case 2:
+                case (int)JasanType.Yong:
                 {
                     Gam600_1_Farmer farmer = new Gam600_1_Farmer(Util.GetStr(this.REASON_2_INPUTDATA.EditValue, ""));
                     farmer.ShowDialog();
@@ -423,7 +423,7 @@ namespace MelraNia.Tax600
                     this.REASON_2_INPUTDATA.EditValue = farmer.InputList;
                     return;
                 }
-                case 3:
+                case (int)JasanType.Buk:
                 {
                     Gam600_1_Fisherman fisherman = new Gam600_1_Fisherman(Util.GetStr(this.REASON_3_INPUTDATA.EditValue, ""));
                     fisherman.ShowDialog();
@@ -434,7 +434,7 @@ namespace MelraNia.Tax600
                     this.REASON_3_INPUTDATA.EditValue = fisherman.InputList;
                     return;
                 }
-                case 4:
+                case (int)JasanType.Chum:
                 {
                     Gam600_1_Startup startup = new Gam600_1_Startup(Util.GetStr(this.REASON_4_INPUTDATA.EditValue, ""));
                     startup.ShowDialog();
@@ -445,7 +445,7 @@ namespace MelraNia.Tax600
                     this.REASON_4_INPUTDATA.EditValue = startup.InputList;
                     return;
                 }
-                case 5:
+                case (int)JasanType.Jang:
                 {
                     Gam600_1_FirstHouse_R house_r = new Gam600_1_FirstHouse_R(Util.GetStr(this.REASON_5_INPUTDATA.EditValue, ""));
                     house_r.ShowDialog();
@@ -461,7 +461,7 @@ namespace MelraNia.Tax600
 
         private void btnDOC_Click(object sender, EventArgs e)
         {
-            if (this.itype != 5)
+            if (this.itype != (int)JasanType.Jang)
             {
                 return;
             }
@@ -494,7 +494,7 @@ namespace MelraNia.Tax600
             list.Text = neoFunction.GetComponentValues(Util.GetControls(base.Controls), 1);
             list.SetString("emREASON", neoFunction.neoStrToHex(Util.GetStr(this.emREASON.EditValue, ""), false), false);
             list.SetString("emDOC", neoFunction.neoStrToHex(Util.GetStr(this.emDOC.EditValue, ""), false), false);
-            if (this.itype == 2 || this.itype == 3 || this.itype == 5)
+            if (this.itype == (int)JasanType.Yong || this.itype == (int)JasanType.Buk || this.itype == (int)JasanType.Jang)
             {
                 list.SetString("emJGU2", Util.GetStr(this.emJGU2.EditValue, ""), false);
             }

@@ -160,7 +160,7 @@ namespace MelraNia.Tax600
             this.Close();
             this.dsJasan.RowFocus = this.tvGrid1.FocusedRowHandle;
             DM6.FAutoEditID = this.dsJasan.GetNum("UID").ToString();
-            DM6.NextConsole(2);
+            DM6.NextConsole(DM6.icJasan600);
         }
 
         private void btnPrior_Click(object sender, EventArgs e)

@@ -58,10 +58,10 @@ namespace MelraNia.Tax600
             // formula labels then have no prefix.
             switch (mode)
             {
-                case 1:
+                case (int)AddTaxMode.ZeroPay:
                     title = "무신고";
                     break;
-                case 2:
+                case (int)AddTaxMode.Little:
                     title = "과소신고";
                     break;
             }
@@ -125,10 +125,10 @@ namespace MelraNia.Tax600
 
             switch (mode)
             {
-                case 1:
+                case (int)AddTaxMode.ZeroPay:
                     baseAmtText = String.Format("{0:N0}", targetAmt);
                     break;
-                case 2:
+                case (int)AddTaxMode.Little:
                     baseAmtText = String.Format("({0:N0} - {1:N0})", targetAmt, paidAmt);
                     break;
             }

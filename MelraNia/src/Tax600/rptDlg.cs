@@ -61,11 +61,11 @@ namespace MelraNia.Tax600
 		        // below relies on that title.
 		        switch (DM6.GAM02ToType(qryJasan600.GetString("GAM02")))
 		        {
-			        case 2: btnPrint2.Text = "자경농민 농지등 취득세 감면 신청서"; break;
-			        case 3:	btnPrint2.Text = "자영어민의 어업용 토지 등 취득세 감면신청서"; break;
-			        case 4: btnPrint2.Text = "창업(벤처)중소기업 지방세 감면 신청서"; break;
-			        case 5	: btnPrint2.Text = "생애최초 주택 구입 취득세 감면 신청서"; break;
-			        case 6: btnPrint2.Text = "공장의 이전에 따른 지방세 감면 신청서"; break;
+			        case (int)JasanType.Yong: btnPrint2.Text = "자경농민 농지등 취득세 감면 신청서"; break;
+			        case (int)JasanType.Buk:	btnPrint2.Text = "자영어민의 어업용 토지 등 취득세 감면신청서"; break;
+			        case (int)JasanType.Chum: btnPrint2.Text = "창업(벤처)중소기업 지방세 감면 신청서"; break;
+			        case (int)JasanType.Jang	: btnPrint2.Text = "생애최초 주택 구입 취득세 감면 신청서"; break;
+			        case (int)JasanType.Yang: btnPrint2.Text = "공장의 이전에 따른 지방세 감면 신청서"; break;
 		        }
 	        }
 
