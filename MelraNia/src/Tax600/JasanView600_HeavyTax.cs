@@ -141,10 +141,10 @@ namespace MelraNia.Tax600
             string result = Code;
             if (Jgu == "4" || Jgu == "5" || Jgu == "6")
             {
-                IEnumerable<h<string>> query =
+                IEnumerable<DistinctName<string>> query =
                     JuTaxRateTable.AsEnumerable()
                         .Where(row => row.Field<string>("DATA2_CODE") == Code)
-                        .Select(row => new h<string>(row.Field<string>("DATA2_NAME")));
+                        .Select(row => new DistinctName<string>(row.Field<string>("DATA2_NAME")));
 
 
                 var distinctList = query.Distinct();
@@ -153,10 +153,10 @@ namespace MelraNia.Tax600
             }
             else
             {
-                IEnumerable<h<string>> query =
+                IEnumerable<DistinctName<string>> query =
                     TaxRateTable.AsEnumerable()
                         .Where(row => row.Field<string>("DATA2_CODE") == Code)
-                        .Select(row => new h<string>(row.Field<string>("DATA2_NAME")));
+                        .Select(row => new DistinctName<string>(row.Field<string>("DATA2_NAME")));
 
                 var distinctList = query.Distinct();
                 if (distinctList.Count() > 0) result = distinctList.First().name;

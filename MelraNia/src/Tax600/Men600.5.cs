@@ -104,28 +104,28 @@ namespace MelraNia.Tax600
             string str = Code;
             if (Jgu == "4" || Jgu == "5" || Jgu == "6")
             {
-                IEnumerable<h<string>> source =
+                IEnumerable<DistinctName<string>> source =
                     from row in JuTaxRateTable.AsEnumerable()
                     where row.Field<string>("DATA2_CODE") == Code
-                    select new h<string>(row.Field<string>("DATA2_NAME"));
-                // Distinct only removes duplicates if h<string> compares by value. Either way,
+                    select new DistinctName<string>(row.Field<string>("DATA2_NAME"));
+                // Distinct only removes duplicates if DistinctName<string> compares by value. Either way,
                 // only the first match is used.
-                IEnumerable<h<string>> source2 = source.Distinct<h<string>>();
-                if (source2.Count<h<string>>() > 0)
+                IEnumerable<DistinctName<string>> source2 = source.Distinct<DistinctName<string>>();
+                if (source2.Count<DistinctName<string>>() > 0)
                 {
-                    str = source2.First<h<string>>().name;
+                    str = source2.First<DistinctName<string>>().name;
                 }
             }
             else
             {
-                IEnumerable<h<string>> source =
+                IEnumerable<DistinctName<string>> source =
                     from row in TaxRateTable.AsEnumerable()
                     where row.Field<string>("DATA2_CODE") == Code
-                    select new h<string>(row.Field<string>("DATA2_NAME"));
-                IEnumerable<h<string>> source2 = source.Distinct<h<string>>();
-                if (source2.Count<h<string>>() > 0)
+                    select new DistinctName<string>(row.Field<string>("DATA2_NAME"));
+                IEnumerable<DistinctName<string>> source2 = source.Distinct<DistinctName<string>>();
+                if (source2.Count<DistinctName<string>>() > 0)
                 {
-                    str = source2.First<h<string>>().name;
+                    str = source2.First<DistinctName<string>>().name;
                 }
             }
             return str;

@@ -6,18 +6,18 @@ namespace MelraNia.Tax600
     /// One named value compared by value, so Distinct drops repeated names
     /// (Men600.CC03WtoString, JasanView600_HeavyTax.CC03WtoString).
     /// </summary>
-    public sealed class h<T>
+    public sealed class DistinctName<T>
     {
         public T name { get; }
 
-        public h(T name)
+        public DistinctName(T name)
         {
             this.name = name;
         }
 
         public override bool Equals(object obj)
         {
-            h<T> other = obj as h<T>;
+            DistinctName<T> other = obj as DistinctName<T>;
             return other != null && EqualityComparer<T>.Default.Equals(name, other.name);
         }
 
