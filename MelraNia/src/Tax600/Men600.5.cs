@@ -147,22 +147,22 @@ namespace MelraNia.Tax600
             if (men600View.fResult)
             {
                 var clientDataSet = new ClientDataSet();
-                var clientDataSet2 = new ClientDataSet();
+                var qryJasanSub = new ClientDataSet();
                 ClientDataSet clientDataSet3;
                 var stringList = new StringList();
-                int tid = 0;
+                int oldJasanUid = 0;
                 int newJasanUid = 0;
-                int tid2 = 0;
-                int tid3 = this.qryList.GetInt("UID");
+                int newSubUid = 0;
+                int menUid = this.qryList.GetInt("UID");
                 int jasanOffset = 1;
                 int subOffset = 1;
 
                 StringList deleteList = new StringList();
                 // Same clearing as in GetHeavyTaxMen. It runs once, before the loop, so copying
                 // several chosen returns adds to the same target instead of overwriting it.
-                deleteList.Add(string.Format("DELETE FROM MEN600SUB WHERE TID = '{0}' and PUID = {1} ;", CommonVar.gId, tid3), true);
-                deleteList.Add(string.Format("DELETE FROM JASAN600 WHERE TID = '{0}' and PUID = {1} ;", CommonVar.gId, tid3), true);
-                deleteList.Add(string.Format("DELETE FROM JASAN600SUB WHERE TID = '{0}' and MENID = {1} ;", CommonVar.gId, tid3), true);
+                deleteList.Add(string.Format("DELETE FROM MEN600SUB WHERE TID = '{0}' and PUID = {1} ;", CommonVar.gId, menUid), true);
+                deleteList.Add(string.Format("DELETE FROM JASAN600 WHERE TID = '{0}' and PUID = {1} ;", CommonVar.gId, menUid), true);
+                deleteList.Add(string.Format("DELETE FROM JASAN600SUB WHERE TID = '{0}' and MENID = {1} ;", CommonVar.gId, menUid), true);
                 deleteList.Execute();
 
                 foreach (HT_CopyList uidData in men600View.uidList)
@@ -173,12 +173,12 @@ namespace MelraNia.Tax600
                     jasanOffset = 1;
                     subOffset = 1;
                     clientDataSet = new ClientDataSet();
-                    clientDataSet2 = new ClientDataSet();
+                    qryJasanSub = new ClientDataSet();
                     clientDataSet.CommandText = string.Format("Select * From JASAN600 Where TID = '{0}' and PUID = '{1}'", MelraNia.Common.CommonVar.gId, uidData.UID);
                     clientDataSet.Open(true, false);
                     while (!clientDataSet.EOF())
                     {
-                        StringList dr = new StringList();
+                        StringList oldInputData = new StringList();
 
                         clientDataSet3 = new ClientDataSet();
                         clientDataSet3.CommandText = string.Format("Select MAX(UID) as UID From JASAN600 Where TID = '{0}'", MelraNia.Common.CommonVar.gId);
@@ -187,10 +187,10 @@ namespace MelraNia.Tax600
                         jasanOffset++;
                         clientDataSet3 = null;
 
-                        tid = clientDataSet.GetInt("UID");
+                        oldJasanUid = clientDataSet.GetInt("UID");
                         stringList.Text = clientDataSet.GetString("INPUTDATA");
                         clientDataSet.SetInt("UID", newJasanUid);
-                        clientDataSet.SetInt("PUID", tid3);
+                        clientDataSet.SetInt("PUID", menUid);
 
                         clientDataSet3 = new ClientDataSet();
                         clientDataSet3.CommandText = string.Format(
@@ -203,17 +203,17 @@ namespace MelraNia.Tax600
                             " From MEN600SUB A " + Environment.NewLine +
                             " Left Join JASAN600 B On A.TID = B.TID and A.JASANMAINID = B.UID " + Environment.NewLine +
                             " Where A.TID = '{0}' and JASANMAINID = '{1}'  Group by A.CC03, B.CC03W, B.JGU, A.CC05, A.CC06, B.GAM07, B.GAM08, B.GAM09, CAST(B.INPUTDATA as NVARCHAR(MAX))"
-                            , CommonVar.gId, tid);
+                            , CommonVar.gId, oldJasanUid);
                         clientDataSet3.Open(true, false);
 
-                        dr.Text = clientDataSet3.GetString("INPUTDATA");
+                        oldInputData.Text = clientDataSet3.GetString("INPUTDATA");
 
-                        stringList.Setint("old_UID", tid, false);
+                        stringList.Setint("old_UID", oldJasanUid, false);
                         stringList.SetString("old_CC03", clientDataSet3.GetString("CC03"), false);
                         stringList.SetString("old_CC03W", CC03WtoString(clientDataSet3.GetString("JGU"), clientDataSet3.GetString("CC03W")), false);
                         stringList.SetString("old_CC05", clientDataSet3.GetString("CC05"), false);
                         stringList.SetString("old_CC06", clientDataSet3.GetString("CC06"), false);
-                        stringList.SetString("old_CC06_GUN", dr.GetString("CC06_GUN"), false);
+                        stringList.SetString("old_CC06_GUN", oldInputData.GetString("CC06_GUN"), false);
                         stringList.SetString("old_CC04", clientDataSet3.GetString("CC04"), false);
                         stringList.SetString("old_CC15", clientDataSet3.GetString("CC15_1"), false);
                         stringList.SetString("old_CC17", clientDataSet3.GetString("CC17_1"), false);
@@ -228,24 +228,24 @@ namespace MelraNia.Tax600
 
                         clientDataSet3 = null;
                         clientDataSet.SetString("INPUTDATA", stringList.Text);
-                        clientDataSet2.CommandText = string.Format("Select * From JASAN600SUB Where TID = '{0}' and PUID = '{1}'", MelraNia.Common.CommonVar.gId, tid);
-                        clientDataSet2.Open(true, false);
-                        while (!clientDataSet2.EOF())
+                        qryJasanSub.CommandText = string.Format("Select * From JASAN600SUB Where TID = '{0}' and PUID = '{1}'", MelraNia.Common.CommonVar.gId, oldJasanUid);
+                        qryJasanSub.Open(true, false);
+                        while (!qryJasanSub.EOF())
                         {
                             clientDataSet3 = new ClientDataSet();
                             clientDataSet3.CommandText = string.Format("Select MAX(UID) as UID From JASAN600SUB Where TID = '{0}'", MelraNia.Common.CommonVar.gId);
                             clientDataSet3.Open(true, false);
-                            tid2 = clientDataSet3.GetInt("UID") + subOffset;
+                            newSubUid = clientDataSet3.GetInt("UID") + subOffset;
                             subOffset++;
                             clientDataSet3 = null;
-                            clientDataSet2.SetInt("UID", tid2);
-                            clientDataSet2.SetInt("PUID", newJasanUid);
-                            clientDataSet2.SetInt("MENID", tid3);
-                            clientDataSet2.Next();
+                            qryJasanSub.SetInt("UID", newSubUid);
+                            qryJasanSub.SetInt("PUID", newJasanUid);
+                            qryJasanSub.SetInt("MENID", menUid);
+                            qryJasanSub.Next();
                         }
-                        // Each property's lines are saved before the next property reopens clientDataSet2.
-                        clientDataSet2.dt_org.Clear();
-                        clientDataSet2.ApplyUpdates(-1, true, false);
+                        // Each property's lines are saved before the next property reopens qryJasanSub.
+                        qryJasanSub.dt_org.Clear();
+                        qryJasanSub.ApplyUpdates(-1, true, false);
                         subOffset = 1;
                         clientDataSet.Next();
                     }
@@ -255,7 +255,7 @@ namespace MelraNia.Tax600
                     clientDataSet.ApplyUpdates(-1, true, false);
                 }
                 // the copy's properties computed for the copy (its SINGOGU2, the amounts paid before in old_NAPAMT_1..4)
-                Cal600.CalcProperties(this.qryList, tid3);
+                Cal600.CalcProperties(this.qryList, menUid);
             }
 
             btnReg_Click(btnEdit, null);
@@ -266,13 +266,13 @@ namespace MelraNia.Tax600
             // under it are replaced.
             btnReg_Click(btnSave, null);
             ClientDataSet clientDataSet = new ClientDataSet();
-            ClientDataSet clientDataSet2 = new ClientDataSet();
+            ClientDataSet qryJasanSub = new ClientDataSet();
             ClientDataSet clientDataSet3;
             var stringList = new StringList();
-            int tid = 0;
+            int oldJasanUid = 0;
             int newJasanUid = 0;
-            int tid2 = 0;
-            int tid3 = this.qryList.GetInt("UID");
+            int newSubUid = 0;
+            int menUid = this.qryList.GetInt("UID");
             int jasanOffset = 1;
             int subOffset = 1;
 
@@ -281,23 +281,23 @@ namespace MelraNia.Tax600
             // The rows already attached to this return are removed before the copy is written, so
             // running it again does not leave duplicates. JASAN600SUB rows are matched by MENID,
             // not PUID.
-            deleteList.Add(string.Format("DELETE FROM MEN600SUB WHERE TID = '{0}' and PUID = {1} ;", CommonVar.gId, tid3), true);
-            deleteList.Add(string.Format("DELETE FROM JASAN600 WHERE TID = '{0}' and PUID = {1} ;", CommonVar.gId, tid3), true);
-            deleteList.Add(string.Format("DELETE FROM JASAN600SUB WHERE TID = '{0}' and MENID = {1} ;", CommonVar.gId, tid3), true);
+            deleteList.Add(string.Format("DELETE FROM MEN600SUB WHERE TID = '{0}' and PUID = {1} ;", CommonVar.gId, menUid), true);
+            deleteList.Add(string.Format("DELETE FROM JASAN600 WHERE TID = '{0}' and PUID = {1} ;", CommonVar.gId, menUid), true);
+            deleteList.Add(string.Format("DELETE FROM JASAN600SUB WHERE TID = '{0}' and MENID = {1} ;", CommonVar.gId, menUid), true);
             deleteList.Execute();
 
             jasanOffset = 1;
             subOffset = 1;
 
             clientDataSet = new ClientDataSet();
-            clientDataSet2 = new ClientDataSet();
-            // The source is the return whose UID is cUid, while tid3 is the return being rebuilt.
-            // The copied rows are written under tid3 as their PUID.
+            qryJasanSub = new ClientDataSet();
+            // The source is the return whose UID is cUid, while menUid is the return being rebuilt.
+            // The copied rows are written under menUid as their PUID.
             clientDataSet.CommandText = string.Format("Select * From JASAN600 Where TID = '{0}' and PUID = '{1}'", MelraNia.Common.CommonVar.gId, cUid);
             clientDataSet.Open(true, false);
             while (!clientDataSet.EOF())
             {
-                StringList dr = new StringList();
+                StringList oldInputData = new StringList();
                 // 건물분납부신고서
                 // 신고서 재복사시 붙여넣을 PK
                 clientDataSet3 = new ClientDataSet();
@@ -311,12 +311,12 @@ namespace MelraNia.Tax600
                 clientDataSet3 = null;
 
                 // 최초 신고서 번호
-                tid = clientDataSet.GetInt("UID");
+                oldJasanUid = clientDataSet.GetInt("UID");
                 // INPUTDATA
                 stringList.Text = clientDataSet.GetString("INPUTDATA");
                 // 재작성 시 UID 붙여넣기
                 clientDataSet.SetInt("UID", newJasanUid);
-                clientDataSet.SetInt("PUID", tid3);
+                clientDataSet.SetInt("PUID", menUid);
 
                 // 신고서
                 clientDataSet3 = new ClientDataSet();
@@ -330,19 +330,19 @@ namespace MelraNia.Tax600
                     " From MEN600SUB A " + Environment.NewLine +
                     " Left Join JASAN600 B On A.TID = B.TID and A.JASANMAINID = B.UID " + Environment.NewLine +
                     " Where A.TID = '{0}' and JASANMAINID = '{1}'  Group by A.CC03, B.CC03W, B.JGU, A.CC05, A.CC06, B.GAM07, B.GAM08, B.GAM09, CAST(B.INPUTDATA as NVARCHAR(MAX))"
-                    , CommonVar.gId, tid);
+                    , CommonVar.gId, oldJasanUid);
                 clientDataSet3.Open(true, false);
 
-                // dr holds the INPUTDATA of the earlier JASAN600 row. Only CC06_GUN is read from
-                // it.
-                dr.Text = clientDataSet3.GetString("INPUTDATA");
+                // oldInputData holds the INPUTDATA of the earlier JASAN600 row. Only CC06_GUN is read
+                // from it.
+                oldInputData.Text = clientDataSet3.GetString("INPUTDATA");
 
-                stringList.Setint("old_UID", tid, false);
+                stringList.Setint("old_UID", oldJasanUid, false);
                 stringList.SetString("old_CC03", clientDataSet3.GetString("CC03"), false);
                 stringList.SetString("old_CC03W", CC03WtoString(clientDataSet3.GetString("JGU"), clientDataSet3.GetString("CC03W")), false);
                 stringList.SetString("old_CC05", clientDataSet3.GetString("CC05"), false);
                 stringList.SetString("old_CC06", clientDataSet3.GetString("CC06"), false);
-                stringList.SetString("old_CC06_GUN", dr.GetString("CC06_GUN"), false);
+                stringList.SetString("old_CC06_GUN", oldInputData.GetString("CC06_GUN"), false);
                 stringList.SetString("old_CC04", clientDataSet3.GetString("CC04"), false);
                 stringList.SetString("old_CC15", clientDataSet3.GetString("CC15_1"), false);
                 stringList.SetString("old_CC17", clientDataSet3.GetString("CC17_1"), false);
@@ -364,9 +364,9 @@ namespace MelraNia.Tax600
                 clientDataSet.SetString("INPUTDATA", stringList.Text);
 
                 // 건물분납부신고서별 건물번호
-                clientDataSet2.CommandText = string.Format("Select * From JASAN600SUB Where TID = '{0}' and PUID = '{1}'", MelraNia.Common.CommonVar.gId, tid);
-                clientDataSet2.Open(true, false);
-                while (!clientDataSet2.EOF())
+                qryJasanSub.CommandText = string.Format("Select * From JASAN600SUB Where TID = '{0}' and PUID = '{1}'", MelraNia.Common.CommonVar.gId, oldJasanUid);
+                qryJasanSub.Open(true, false);
+                while (!qryJasanSub.EOF())
                 {
                     clientDataSet3 = new ClientDataSet();
                     // 건물분번호 PK
@@ -376,29 +376,29 @@ namespace MelraNia.Tax600
                     // offset. Rows are only written at ApplyUpdates, so MAX stays the same through
                     // the loop and the offset alone keeps the UIDs distinct. If MAX is 40, the
                     // first three rows get 41, 42 and 43.
-                    tid2 = clientDataSet3.GetInt("UID") + subOffset;
+                    newSubUid = clientDataSet3.GetInt("UID") + subOffset;
                     subOffset++;                   
                     clientDataSet3 = null;
 
                     // UID 재작성
-                    clientDataSet2.SetInt("UID", tid2);
-                    clientDataSet2.SetInt("PUID", newJasanUid);  // 건물분납부신고서 ID
-                    clientDataSet2.SetInt("MENID", tid3); // 신고서 ID
-                    clientDataSet2.Next();
+                    qryJasanSub.SetInt("UID", newSubUid);
+                    qryJasanSub.SetInt("PUID", newJasanUid);  // 건물분납부신고서 ID
+                    qryJasanSub.SetInt("MENID", menUid); // 신고서 ID
+                    qryJasanSub.Next();
                 }
                 // Clearing dt_org before ApplyUpdates appears to make every row count as new, so the
                 // rows are inserted under their new UIDs. The earlier rows were deleted at the start
                 // of this method. Each property's lines are saved before the next property reopens
-                // clientDataSet2.
-                clientDataSet2.dt_org.Clear();
-                clientDataSet2.ApplyUpdates(-1, true, false);
+                // qryJasanSub.
+                qryJasanSub.dt_org.Clear();
+                qryJasanSub.ApplyUpdates(-1, true, false);
                 subOffset = 1;
                 clientDataSet.Next();
             }
             clientDataSet.dt_org.Clear();
             clientDataSet.ApplyUpdates(-1, true, false);
             // the copy's properties computed for the copy (its SINGOGU2, the amounts paid before in old_NAPAMT_1..4)
-            Cal600.CalcProperties(this.qryList, tid3);
+            Cal600.CalcProperties(this.qryList, menUid);
 
             // Returns the screen to edit mode once the copy has been written.
             btnReg_Click(btnEdit, null);
