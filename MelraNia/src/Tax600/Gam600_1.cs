@@ -369,15 +369,15 @@ namespace MelraNia.Tax600
                 case (int)JasanType.Ban:
                     if (this.lawOld != "")
                     {
-                        string text2 = "";
-                        string text3 = "";
-                        string str4 = "";
-                        text2 = neoFunction.neoHexToStr(this.Gam600eList_Old.GetString("emREASON"));
-                        text3 = neoFunction.neoHexToStr(this.Gam600eList_Old.GetString("emDOC"));
-                        str4 = this.Gam600eList_Old.GetString("emGUIDE");
-                        DM6.vTStr.SetString("_REASON_OLD", text2, false);
-                        DM6.vTStr.SetString("_DOC_OLD", text3, false);
-                        DM6.vTStr.SetString("_GUIDE_OLD", str4, false);
+                        string reasonOld = "";
+                        string docOld = "";
+                        string guideOld = "";
+                        reasonOld = neoFunction.neoHexToStr(this.Gam600eList_Old.GetString("emREASON"));
+                        docOld = neoFunction.neoHexToStr(this.Gam600eList_Old.GetString("emDOC"));
+                        guideOld = this.Gam600eList_Old.GetString("emGUIDE");
+                        DM6.vTStr.SetString("_REASON_OLD", reasonOld, false);
+                        DM6.vTStr.SetString("_DOC_OLD", docOld, false);
+                        DM6.vTStr.SetString("_GUIDE_OLD", guideOld, false);
                         DM6.vTStr.SetString("_LAW_OLD", this.lawOld, false);
                         DM6.fR.RegisterData(this.oldJasan, "qryJasan600_Old");
                         DM6.neoReport("Gam600_1e", 1, true);
