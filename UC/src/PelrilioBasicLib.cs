@@ -119,7 +119,7 @@ namespace UC {
         }
     }
 
-    public class Form1 : XtraForm
+    public class UpdateForm : XtraForm
     {
         DataTable dt;
 
@@ -159,7 +159,7 @@ namespace UC {
         string sFolder = "";
         string sUrl = "";
 
-        public Form1()
+        public UpdateForm()
         {
             InitializeComponent();
 
@@ -337,7 +337,7 @@ namespace UC {
             this.Close();
         }
 
-        private void Form1_Shown(object sender, EventArgs e)
+        private void UpdateForm_Shown(object sender, EventArgs e)
         {
             this.TransparencyKey = Color.FromArgb(236, 249, 253);
 
@@ -453,7 +453,7 @@ namespace UC {
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UpdateForm));
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.proc2 = new DevExpress.XtraEditors.ProgressBarControl();
@@ -625,7 +625,7 @@ namespace UC {
             this.procTitle2.TabIndex = 32;
             this.procTitle2.Text = "0%";
             // 
-            // Form1
+            // UpdateForm
             // 
             this.Appearance.BackColor = System.Drawing.Color.FromArgb(236, 249, 253);
             this.Appearance.ForeColor = System.Drawing.Color.FromArgb(60, 60, 60);
@@ -651,9 +651,9 @@ namespace UC {
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.LookAndFeel.SkinName = "Office 2013";
             this.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.Name = "Form1";
+            this.Name = "UpdateForm";
             this.Text = "취득박사 업데이트";
-            this.Shown += new System.EventHandler(this.Form1_Shown);
+            this.Shown += new System.EventHandler(this.UpdateForm_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.proc2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.proc1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlCursor)).EndInit();

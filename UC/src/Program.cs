@@ -63,7 +63,7 @@ namespace UC
 
             DevExpress.UserSkins.BonusSkins.Register();
 
-            Application.Run(new Form1());
+            Application.Run(new UpdateForm());
         }
     }
 }
