@@ -53,7 +53,7 @@ namespace MelraNia.ComData
         {
             DataTable dt = new DataTable();
             this.DefaultView.Sort = SortName;
-            dt = (DataTable)this.DefaultView.ToTable();
+            dt = this.DefaultView.ToTable();
             this.Rows.Clear();
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -372,8 +372,7 @@ namespace MelraNia.ComData
                 }
                 else
                 {
-                    DataRow[] rows = Select(Filter);
-                    return rows.Count();
+                    return Select(Filter).Count();
                 }
             }
             else

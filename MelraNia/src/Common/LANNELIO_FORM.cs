@@ -113,34 +113,34 @@ namespace MelraNia.Common
 
             // Each calendar appearance gets its own Font with the editor's family and size, so the
             // popup matches the editor text.
-            eDate.Properties.Appearance.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.Button.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.ButtonHighlighted.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.ButtonPressed.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.CalendarHeader.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCell.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellDisabled.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellHighlighted.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellHoliday.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellInactive.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellPressed.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellSelected.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellSpecial.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellSpecialDisabled.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellSpecialHighlighted.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellSpecialInactive.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellSpecialPressed.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellSpecialSelected.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.DayCellToday.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.Header.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.HeaderHighlighted.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.HeaderPressed.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.WeekDay.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceCalendar.WeekNumber.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceDisabled.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceDropDown.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceFocused.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
-            eDate.Properties.AppearanceReadOnly.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, (float)Convert.ToDouble(eDate.Properties.Appearance.Font.Size));
+            eDate.Properties.Appearance.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.Button.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.ButtonHighlighted.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.ButtonPressed.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.CalendarHeader.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCell.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellDisabled.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellHighlighted.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellHoliday.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellInactive.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellPressed.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellSelected.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellSpecial.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellSpecialDisabled.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellSpecialHighlighted.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellSpecialInactive.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellSpecialPressed.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellSpecialSelected.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.DayCellToday.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.Header.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.HeaderHighlighted.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.HeaderPressed.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.WeekDay.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceCalendar.WeekNumber.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceDisabled.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceDropDown.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceFocused.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
+            eDate.Properties.AppearanceReadOnly.Font = new System.Drawing.Font(eDate.Properties.Appearance.Font.FontFamily, eDate.Properties.Appearance.Font.Size);
         }
         public void fn_ComboBoxEdit_Setting(ComboBoxEdit eComnoBoxEdit)
         {
@@ -361,26 +361,22 @@ namespace MelraNia.Common
         public bool show_yesno(string msg)
         {
             closeProgress();
-            bool ret = ComData.NeoMessage.mshow_yesno(msg);
-            return ret;
+            return ComData.NeoMessage.mshow_yesno(msg);
         }
         public bool show_yesno(string msg, string menu1, string menu2)
         {
             closeProgress();
-            bool ret = ComData.NeoMessage.mshow_yesno(msg, menu1, menu2);
-            return ret;
+            return ComData.NeoMessage.mshow_yesno(msg, menu1, menu2);
         }
         public bool show_yesno(string title, string msg)
         {
             closeProgress();
-            bool ret = ComData.NeoMessage.mshow_yesno(title, msg);
-            return ret;
+            return ComData.NeoMessage.mshow_yesno(title, msg);
         }
         public int show_confirm(string msg, string menu1, string menu2, string menu3, string menu4, string menu5)
         {
             closeProgress();
-            int result = ComData.NeoMessage.mshow_confirm(msg, menu1, menu2, menu3, menu4, menu5);
-            return result;
+            return ComData.NeoMessage.mshow_confirm(msg, menu1, menu2, menu3, menu4, menu5);
         }
 
         public int show_confirm(string msg,
@@ -388,8 +384,7 @@ namespace MelraNia.Common
             System.Drawing.Image img1, System.Drawing.Image img2 = null, System.Drawing.Image img3 = null, System.Drawing.Image img4 = null, System.Drawing.Image img5 = null)
         {
             closeProgress();
-            int result = ComData.NeoMessage.mshow_confirm(msg, menu1, menu2, menu3, menu4, menu5, img1, img2, img3, img4, img5);
-            return result;
+            return ComData.NeoMessage.mshow_confirm(msg, menu1, menu2, menu3, menu4, menu5, img1, img2, img3, img4, img5);
         }
         /// <summary>
         /// Date values that GetDateTimeString renders as empty are shown as blank instead of a
