@@ -43,7 +43,7 @@ namespace MelraNia.ComData
                 else if (str == "System.DateTime")
                 {
                     DateTime time = new DateTime();
-                    time = Convert.ToDateTime(this.dt.Rows[this.RowFocus][num]);
+                    time = (this.dt.Rows[this.RowFocus][num] == DBNull.Value) ? new DateTime() : Convert.ToDateTime(this.dt.Rows[this.RowFocus][num]);
                     if (time.Year >= 1900)
                     {
                         text = text + Environment.NewLine + "," + this.dt.Columns[num].ColumnName;
@@ -53,7 +53,7 @@ namespace MelraNia.ComData
                 else if (str == "System.Int32")
                 {
                     text = text + Environment.NewLine + "," + this.dt.Columns[num].ColumnName;
-                    str2 = str2 + Environment.NewLine + "," + this.dt.Rows[this.RowFocus][num];
+                    str2 = str2 + Environment.NewLine + "," + ((this.dt.Rows[this.RowFocus][num].ToString().Length > 0) ? this.dt.Rows[this.RowFocus][num].ToString() : "NULL");
                 }
                 else if (str == "System.Decimal")
                 {
