@@ -628,8 +628,8 @@ namespace MelraNia.ComData
         }
 
         /// <summary>
-        /// Looks forward from the current row, then again from row 0. On the second pass LIKE is
-        /// reversed: it checks whether the cell text occurs inside KeyValues. AcceptChanges clears
+        /// Looks forward from the current row, then again from row 0. The second pass uses the
+        /// same tests as the first. AcceptChanges clears
         /// dt's own row states, but ApplyUpdates does not use them.
         /// </summary>
         public bool Locate(string KeyFields, string KeyValues, string Option = "")
@@ -664,7 +664,7 @@ namespace MelraNia.ComData
             {
                 if (Option == "LIKE")
                 {
-                    if (Util.Pos(KeyValues, dt.Rows[i][KeyFields].ToString()) >= 0)
+                    if (Util.GetStr(dt.Rows[i][KeyFields].ToString()).IndexOf(KeyValues) >= 0)
                     {
                         RowFocus = i;
                         return true;
@@ -689,9 +689,8 @@ namespace MelraNia.ComData
         {
             RowFocus = -1;
 
-            // Count() may be the filtered count, so the loop runs over the first that many rows of
-            // dt, not over the matching rows.
-            for (int i = 0; i < Count(); i++)
+            // The loop runs over every row of dt, whatever the filter.
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (Util.Trim(dt.Rows[i][KeyFields].ToString()) == KeyValues && Util.Trim(dt.Rows[i][KeyFields2].ToString()) == KeyValues2)
                 {
@@ -1111,8 +1110,7 @@ namespace MelraNia.ComData
         /// Builds an UPDATE for the row at RowFocus against TableName, walking dt_org's columns so
         /// columns added to dt after loading are skipped. Empty values become null, or 0 for
         /// decimal columns once a SET item has been written. The WHERE key is UID, or FYEAR when
-        /// the table is SWS. If neither key column holds a value, Where stays empty and the
-        /// statement has no WHERE clause.
+        /// the table is SWS. If neither key column holds a value, the WHERE clause matches no row.
         /// </summary>
         public string UpdateQuery()
         {
@@ -1211,6 +1209,7 @@ namespace MelraNia.ComData
                     }
                 }
             }
+            if (Where == "") Where = "WHERE 1 = 0";
             RetQuery = Query + Environment.NewLine + Where;
             return RetQuery;
 
