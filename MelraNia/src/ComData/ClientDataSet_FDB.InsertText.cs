@@ -38,7 +38,7 @@ namespace MelraNia.ComData
                             if (dataType == "System.DateTime")
                             {
                                 strSql_Head += Environment.NewLine + dt.Columns[i].ColumnName;
-                                strSql_Context += Environment.NewLine + "'" + Convert.ToDateTime(dt.Rows[RowFocus][i]).ToString("yyyy-MM-dd") + "'";
+                                strSql_Context += Environment.NewLine + (Convert.IsDBNull(dt.Rows[RowFocus][i]) ? "NULL" : "'" + Convert.ToDateTime(dt.Rows[RowFocus][i]).ToString("yyyy-MM-dd") + "'");
                             }
                             else
                             {
@@ -51,7 +51,8 @@ namespace MelraNia.ComData
                             if (dataType == "System.DateTime")
                             {
                                 DateTime dTime = new DateTime();
-                                dTime = Convert.ToDateTime(dt.Rows[RowFocus][i]);
+                                if (!Convert.IsDBNull(dt.Rows[RowFocus][i]))
+                                    dTime = Convert.ToDateTime(dt.Rows[RowFocus][i]);
                                 if (dTime.Year < 1900)
                                 { }
                                 else
@@ -63,7 +64,7 @@ namespace MelraNia.ComData
                             else if (dataType == "System.Int32")
                             {
                                 strSql_Head += Environment.NewLine + "," + dt.Columns[i].ColumnName;
-                                strSql_Context += Environment.NewLine + "," + dt.Rows[RowFocus][i]; // 수량시 ''문자 제거
+                                strSql_Context += Environment.NewLine + "," + (Convert.IsDBNull(dt.Rows[RowFocus][i]) ? "NULL" : dt.Rows[RowFocus][i].ToString()); // 수량시 ''문자 제거
                             }
                             else if (dataType == "System.Double")
                             {
