@@ -80,11 +80,11 @@ namespace MelraNia.ComData
             {
                 dt.DefaultView.Sort = sSort;
               
-                dt = dt.DefaultView.ToTable(true);
+                dt = dt.DefaultView.ToTable();
 
                 dt_org.DefaultView.Sort = sSort;
 
-                dt_org = dt_org.DefaultView.ToTable(true);
+                dt_org = dt_org.DefaultView.ToTable();
             }
             catch (Exception ex)
             {
@@ -735,7 +735,7 @@ namespace MelraNia.ComData
             {
                 if (Option == "LIKE")
                 {
-                    if (Util.Pos(KeyValues, dt.Rows[i][KeyFields].ToString(), false) >= 0)
+                    if (Util.GetStr(dt.Rows[i][KeyFields].ToString(), "").IndexOf(KeyValues) >= 0)
                     {
                         RowFocus = i;
                         return true;
@@ -758,7 +758,7 @@ namespace MelraNia.ComData
         public bool Locate(string KeyFields, string KeyValues, string KeyFields2, string KeyValues2, string Option)
         {
             RowFocus =-1;
-            for (int i = 0; i < Count(); i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (Util.Trim(dt.Rows[i][KeyFields].ToString()) == KeyValues && Util.Trim(dt.Rows[i][KeyFields2].ToString()) == KeyValues2)
                 {
