@@ -34,14 +34,14 @@ namespace ComData
         public string Value
         {
             get { return text; }
-            set { text = value; }
+            set { text = value; this.Invalidate(); }
         }
         [EditorBrowsable(EditorBrowsableState.Always)]
         [Browsable(true)]
         [Description("Sets Label Border Style")]
         [Category("Appearance")]
         [RefreshProperties(RefreshProperties.All)]
-        [DefaultValue(LabelBorderStyle.None)]
+        [DefaultValue(LabelBorderStyle.Top)]
         public LabelBorderStyle LabelBorderStyle
         {
             get { return label_border_style; }
@@ -59,14 +59,14 @@ namespace ComData
         public Color LabelBorderColor
         {
             get { return label_border_color; }
-            set { label_border_color = value; }
+            set { label_border_color = value; this.Invalidate(); }
         }
         [Category("Appearance")]
         [Description("Sets Label Background Style")]
         public Color LabelBackColor
         {
             get { return label_back_color; }
-            set { label_back_color = value; }
+            set { label_back_color = value; this.Invalidate(); }
         }
         private void SPLabel_Paint(object sender, PaintEventArgs e)
         {
