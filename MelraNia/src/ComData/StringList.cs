@@ -47,7 +47,7 @@ namespace MelraNia.ComData
         /// <returns></returns>
         public string ReplaceStrOrg(ref string Source, string findtext, string replacetext)
         {
-            int point = Util.Pos(findtext, Source, false);
+            int point = Util.Pos(Source, findtext, true);
             if (point >= 0)
             {
                 // Recursion replaces every occurrence to the right of the first match. The
@@ -971,22 +971,35 @@ namespace MelraNia.ComData
             fcsb.ServerType = FirebirdSql.Data.FirebirdClient.FbServerType.Embedded;
             fcsb.ClientLibrary = "libfbclient.so.2"; fcsb.Pooling = false;
             FirebirdSql.Data.FirebirdClient.FbConnection conn = new FirebirdSql.Data.FirebirdClient.FbConnection(fcsb.ToString());
-            conn.Open();
-            FirebirdSql.Data.FirebirdClient.FbTransaction transaction = conn.BeginTransaction();
+            FirebirdSql.Data.FirebirdClient.FbTransaction transaction = null;
             FirebirdSql.Data.FirebirdClient.FbCommand cmd = null;
-            // Every row's Data is run as SQL inside one transaction and committed only after all
-            // of them succeed. An exception skips the commit.
-            for (int i = 0; i < sListData.Count(); i++)
+            try
             {
-                qry = sListData[i].Data;
-                cmd = new FirebirdSql.Data.FirebirdClient.FbCommand(qry, conn, transaction);
-                cmd.CommandType = System.Data.CommandType.Text;
-                cmd.ExecuteNonQuery();
+                conn.Open();
+                transaction = conn.BeginTransaction();
+                // Every row's Data is run as SQL inside one transaction and committed only after all
+                // of them succeed. An exception skips the commit.
+                for (int i = 0; i < sListData.Count(); i++)
+                {
+                    qry = sListData[i].Data;
+                    cmd = new FirebirdSql.Data.FirebirdClient.FbCommand(qry, conn, transaction);
+                    cmd.CommandType = System.Data.CommandType.Text;
+                    cmd.ExecuteNonQuery();
+                    cmd.Dispose();
+                }
+                transaction.Commit();
             }
-            transaction.Commit();
-            // Only the last command created is disposed.
-            cmd?.Dispose();
-            conn.Close();
+            catch
+            {
+                transaction?.Rollback();
+                throw;
+            }
+            finally
+            {
+                // Each command created is disposed.
+                cmd?.Dispose();
+                conn.Close();
+            }
             // sCommandData is cleared even though only sListData is executed here.
             sCommandData.Clear();
         }
