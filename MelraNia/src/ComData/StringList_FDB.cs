@@ -26,7 +26,7 @@ namespace MelraNia.ComData
             /// </summary>
             public string ReplaceStrOrg(ref string Source, string findtext, string replacetext)
             {
-                int position = Util.Pos(findtext, Source);
+                int position = Util.Pos(Source, findtext, true);
                 if (position >= 0)
                 {
                     string aftertext = Util.Copy(Source, position + Util.Length(findtext));
@@ -780,7 +780,7 @@ namespace MelraNia.ComData
 
                     sListData.Add(Value);
                 }
-                else if (Util.Copy(sValue, i, 1) == "\"")// "이면 \,를 무시하고 다음 ,를 찾고 return함 없으면 그냥 return함
+                else if (i == lpoint && Util.Copy(sValue, i, 1) == "\"")// "이면 \,를 무시하고 다음 ,를 찾고 return함 없으면 그냥 return함
                 {
                     rpoint = FindComma(sValue, i + 1);
                     if (rpoint > 0)
@@ -939,6 +939,8 @@ namespace MelraNia.ComData
             FbTransaction transaction = conn.BeginTransaction();
 
             FbCommand cmd = null;
+            try
+            {
 
             for (int i = 0; i < sListData.Count(); i++)
             {
@@ -962,6 +964,14 @@ namespace MelraNia.ComData
             }
 
             transaction.Commit();
+            }
+            catch
+            {
+                transaction.Rollback();
+                transaction.Dispose();
+                conn.Close();
+                throw;
+            }
 
             if (cmd != null) cmd.Dispose();
             conn.Close();
