@@ -903,12 +903,14 @@ namespace MelraNia.ComData
 
 
         /// <summary>
-        /// Clears the columns before ImportRow, so the imported row finds no columns to fill.
+        /// Rebuilds the columns from the row's table before ImportRow, so the imported row fills them.
         /// </summary>
         public void SetRecord(DataRow dr)
         {
             this.Columns.Clear();
             this.Rows.Clear();
+            for (int i = 0; i < dr.Table.Columns.Count; i++)
+                Columns.Add(dr.Table.Columns[i].ColumnName, dr.Table.Columns[i].DataType);
             ImportRow(dr);
         }
 
