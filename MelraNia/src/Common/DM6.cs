@@ -159,7 +159,7 @@ namespace MelraNia.Common
                                 rv = null;
                                 break;
                             case 2:
-                                fR.PrintPrepared();
+                                fR.Prepare();
                                 try
                                 {
                                     fR.PrintSettings.ShowDialog = FShowDialog;//print option show
@@ -168,7 +168,7 @@ namespace MelraNia.Common
                                         fR.PrintSettings.Printer = FPrint;
                                         fR.PrintSettings.Copies = fPrintCopies;
                                     }
-                                    fR.Print();
+                                    fR.PrintPrepared();
                                     // The printer and copy count chosen in the dialog are kept for
                                     // later prints in this session.
                                     if (FShowDialog)
