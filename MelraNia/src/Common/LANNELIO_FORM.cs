@@ -616,9 +616,8 @@ namespace MelraNia.Common
                 if (Util.Pos(sText, ".") >= 0)
                 {
                     string[] mArr = sText.Split('.');
-                    // A lone "." makes double.Parse throw a FormatException, so this input is not
-                    // handled gracefully.
-                    if (sText == ".") return string.Format("{0:n0}", double.Parse(sText));
+                    // A lone "." has no digits to parse, so it is shown as zero.
+                    if (sText == ".") return string.Format("{0:n0}", 0);
                     if (mArr[1].Length == 0) return string.Format("{0:n0}", double.Parse(sText));
                     if (mArr[1].Length == 1) return string.Format("{0:n1}", double.Parse(sText));
                     if (mArr[1].Length == 2) return string.Format("{0:n2}", double.Parse(sText));
