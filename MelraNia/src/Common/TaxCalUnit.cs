@@ -525,10 +525,10 @@ namespace MelraNia.Common
 			}
 			if (BuGubun == 1)
 			{
-                // The luxury-house addition of 8 points is skipped when the tax name already
-                // carries the combined ②,⑤ heavy tax, so the amusement-facility addition is not
-                // charged twice.
-                if (FList.GetString("JC002") == "1" && Util.Pos(TaxName, "제13조②,⑤", false) < 0)
+                // The luxury-house addition of 8 points is skipped when the amusement-facility
+                // flag is set or the tax name already carries the combined ②,⑤ heavy tax, so the
+                // amusement-facility addition is not charged twice.
+                if (FList.GetString("JC002") == "1" && LOCAL_LAW_13_5 <= 0 && Util.Pos(TaxName, "제13조②,⑤", false) < 0)
 				{
 					cc16_1 += TaxCalUnit.AddRate * 4.0;
 					nongRate += TaxCalUnit.AddRate * 4.0 / 100.0;
@@ -559,7 +559,7 @@ namespace MelraNia.Common
 			cc17_1 = Util.Trunc(cc15_1 * cc16_1 / 100.0);
             // Reductions are not applied to amusement-facility heavy tax, whether it comes from
             // the flag or from the tax name, or to luxury houses.
-            if (LOCAL_LAW_13_5 <= 0 && Util.Pos(TaxName, "제13조⑤", false) < 0)
+            if (LOCAL_LAW_13_5 <= 0 && Util.Pos(TaxName, "제13조⑤", false) < 0 && Util.Pos(TaxName, "제13조②,⑤", false) < 0)
             {
                 if (FList.GetString("JC002") != "1")
                 {
