@@ -678,7 +678,7 @@ namespace MelraNia.Common
             string _formName = formName;
             // Closes every open child except Main and Main600 before the type is resolved, so they
             // close even when formName turns out to be invalid.
-            for (int x = 0; x < parentForm.MdiChildren.Length; x++)
+            for (int x = parentForm.MdiChildren.Length - 1; x >= 0; x--)
             {
                 if (parentForm.MdiChildren[x].Name != "Main" && parentForm.MdiChildren[x].Name != "Main600")
                 {
@@ -1140,7 +1140,7 @@ namespace MelraNia.Common
         public static string GetDate(string sDate)
         {
             if (sDate.Length >= 8)
-                return sDate.Substring(0, 10).Replace(":", "");
+                return Copy(sDate, 0, 10).Replace(":", "");
             else
                 return null;
         }
@@ -1653,7 +1653,7 @@ namespace MelraNia.Common
         {
             try
             {
-                if (sType == "R") return GetDouble(Math.Round(GetDouble(obj), area));
+                if (sType == "R") return GetDouble(Math.Round(GetDouble(obj), area, MidpointRounding.AwayFromZero));
                 else if (sType == "T")
                 {
                     if (area == 0) return (GetDouble(Math.Floor(GetDouble(obj))));
