@@ -56,15 +56,16 @@ namespace MelraNia.Common
                 // The staging copy and any archive with today's name are removed first, because
                 // File.Copy without overwrite throws when the target exists. File.Delete does not
                 // throw when a file is already absent.
-                System.IO.File.Delete(DM6.svCurPath + "BACKUP\\Data\\neoTax.fdb");
-                System.IO.File.Delete(DM6.svCurPath + "BACKUP\\" + ziName);
+                System.IO.File.Delete(FPath + "BACKUP\\Data\\neoTax.fdb");
+                System.IO.File.Delete(FPath + "BACKUP\\" + ziName);
+                Util.DirectoryCreate(String.Format("{0}:\\neoic_backup\\", FDrv));
                 System.IO.File.Delete(Util.GetStr(String.Format("{0}:\\neoic_backup\\", FDrv) + ziName, ""));
 
-                System.IO.File.Copy(DM6.svCurPath + "Data\\neoTax.fdb", DM6.svCurPath + "BACKUP\\Data\\neoTax.fdb");
+                System.IO.File.Copy(FPath + "Data\\neoTax.fdb", FPath + "BACKUP\\Data\\neoTax.fdb");
                 // CreateFromDirectory zips everything in BACKUP\Data, so the staging folder must
                 // hold only the fresh database copy.
-                ZipFile.CreateFromDirectory(DM6.svCurPath + "BACKUP\\Data", DM6.svCurPath + "BACKUP\\" + ziName);
-                System.IO.File.Delete(DM6.svCurPath + "BACKUP\\Data\\neoTax.fdb");
+                ZipFile.CreateFromDirectory(FPath + "BACKUP\\Data", FPath + "BACKUP\\" + ziName);
+                System.IO.File.Delete(FPath + "BACKUP\\Data\\neoTax.fdb");
 
                 Util.DirectoryCreate(String.Format("{0}:\\neoic_backup\\", FDrv));
                 System.IO.File.Copy(Util.GetStr(FPath + "BACKUP\\" + ziName, ""), Util.GetStr(String.Format("{0}:\\neoic_backup\\", FDrv) + ziName, ""));
