@@ -200,7 +200,7 @@ namespace MelraNia.Common
             re.Appearance.Font = new System.Drawing.Font("굴림", (float)(Convert.ToDouble(re.Appearance.Font.Size) * _form_ratio_width), re.Appearance.Font.Style);
             re.AppearanceDisabled.Font = new System.Drawing.Font("굴림", (float)(Convert.ToDouble(re.AppearanceDisabled.Font.Size) * _form_ratio_width), re.AppearanceDisabled.Font.Style);
             re.AppearanceFocused.Font = new System.Drawing.Font("굴림", (float)(Convert.ToDouble(re.AppearanceFocused.Font.Size) * _form_ratio_width), re.AppearanceFocused.Font.Style);
-            re.AppearanceDropDown.Font = new System.Drawing.Font("굴림", (float)(Convert.ToDouble(re.AppearanceFocused.Font.Size) * _form_ratio_width), re.AppearanceFocused.Font.Style);
+            re.AppearanceDropDown.Font = new System.Drawing.Font("굴림", (float)(Convert.ToDouble(re.AppearanceDropDown.Font.Size) * _form_ratio_width), re.AppearanceDropDown.Font.Style);
             re.AppearanceReadOnly.Font = new System.Drawing.Font("굴림", (float)(Convert.ToDouble(re.AppearanceReadOnly.Font.Size) * _form_ratio_width), re.AppearanceReadOnly.Font.Style);
         }
 
