@@ -707,7 +707,7 @@ namespace MelraNia.Common
                     // When the seventh digit is 5 or more, the expected check digit is moved up by
                     // 2 before the comparison.
                     if (Util.Trunc(sValue[6]) >= 5)
-                        nSum = nSum + 2;
+                        nSum = (nSum + 2) % 10;
 
                     // nSum + 48 turns the number into its ASCII digit character, so it can be
                     // compared with the thirteenth character.
@@ -1305,17 +1305,16 @@ namespace MelraNia.Common
 
                         if (APage == 0)
                         {
-                            // The first date field is written unformatted, while the ones after it
-                            // use "-" separators.
+                            // Every date field is written with "-" separators.
                             if (vResult == "")
-                                vResult = "_" + ((DateEdit)AObject[i]).Name + "=" + Util.GetStr(((DateEdit)AObject[i]).EditValue, "");
+                                vResult = "_" + ((DateEdit)AObject[i]).Name + "=" + Util.GetDateTimeString(((DateEdit)AObject[i]).EditValue, "-");
                             else
                                 vResult = vResult + Environment.NewLine + "_" + ((DateEdit)AObject[i]).Name + "=" + Util.GetDateTimeString(((DateEdit)AObject[i]).EditValue, "-");
                         }
                         else
                         {
                             if (vResult == "")
-                                vResult = "_" + Util.GetStr(APage, "") + ((DateEdit)AObject[i]).Name + "=" + Util.GetStr(((DateEdit)AObject[i]).EditValue, "");
+                                vResult = "_" + Util.GetStr(APage, "") + ((DateEdit)AObject[i]).Name + "=" + Util.GetDateTimeString(((DateEdit)AObject[i]).EditValue, "-");
                             else
                                 vResult = vResult + Environment.NewLine + "_" + Util.GetStr(APage, "") + ((DateEdit)AObject[i]).Name + "=" + Util.GetDateTimeString(((DateEdit)AObject[i]).EditValue, "-");
                         }
