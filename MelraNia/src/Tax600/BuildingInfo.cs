@@ -126,7 +126,15 @@ namespace MelraNia.Tax600
       if (!this.bSaveButton)
       {
         if (!DM6.FJasanLock && !DM6.FViewer && this.show_yesno("현재 정보를 저장하시겠습니까?", "저장", "취소"))
+        {
           this.btnOK_Click(null, null);
+          if (this.DialogResult != DialogResult.OK)
+          {
+            this.bSaveButton = false;
+            e.Cancel = true;
+            return;
+          }
+        }
         else
         {
           this.DialogResult = DialogResult.Cancel;
