@@ -95,15 +95,15 @@ namespace MelraNia.Tax600
                      ?? -1;
                 if (i < 0)
                 {
-                    // The focused row handle is used as a DataTable row index, so this assumes
-                    // grid order matches table order, with no sorting or filtering.
-                    kbmList_old.Rows.Add(kbmList_old.Rows[tvGrid1.FocusedRowHandle].ItemArray);
+                    // The focused row's data row is taken from the view, so grid sorting or
+                    // filtering does not change which row is copied.
+                    kbmList_old.Rows.Add(tvGrid1.GetDataRow(tvGrid1.FocusedRowHandle).ItemArray);
                 }
                 else
                 {
                     // Overwrites the blank row in place. If the focused row is itself the blank
                     // one, it is copied onto itself and nothing changes.
-                    kbmList_old.Rows[i].ItemArray = kbmList_old.Rows[tvGrid1.FocusedRowHandle].ItemArray;
+                    kbmList_old.Rows[i].ItemArray = tvGrid1.GetDataRow(tvGrid1.FocusedRowHandle).ItemArray;
                 }
             }
         }
