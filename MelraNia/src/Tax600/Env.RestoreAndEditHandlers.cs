@@ -91,7 +91,7 @@ namespace MelraNia.Tax600
                     System.IO.File.Copy(Common.Util.GetStr(Path + "BACKUP\\" + newFileName, ""), Common.Util.GetStr(Common.DM6.svCurPath + "neoic_backup\\" + newFileName, ""), true);
                     Common.Util.DeleteFile(Common.Util.GetStr(Path + "BACKUP\\" + newFileName, ""), false);
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { return false; }
             }
 
             return true;
@@ -140,7 +140,16 @@ namespace MelraNia.Tax600
                 {
                     if (Common.Util.FileExists(InitPath + "DAY_TEMP\\neoTax.fdb"))
                     {
-                        System.IO.File.Copy(InitPath + "DAY_TEMP\\neoTax.fdb", Common.DM6.svCurPath + "Data\\neoTax.fdb", true);
+                        try
+                        {
+                            System.IO.File.Copy(InitPath + "DAY_TEMP\\neoTax.fdb", Common.DM6.svCurPath + "Data\\neoTax.fdb", true);
+                        }
+                        catch (Exception ex)
+                        {
+                            closeProgress();
+                            show("복원에 실패하였습니다." + System.Environment.NewLine + ex.Message);
+                            return;
+                        }
                     }
                 }
                 show("복원 완료하였습니다.");
