@@ -102,7 +102,7 @@ namespace MelraNia.Tax600
             // Closing without a button press asks whether to save; declining, or DM6.FJasanLock or
             // DM6.FViewer being set, forces Cancel, otherwise the OK path runs the same area
             // checks as the button.
-            if (!bSaveButton)
+            if (!bSaveButton && !bDeleteButton)
             {
                 if (DM6.FJasanLock || DM6.FViewer || !show_yesno("현재 정보를 저장하시겠습니까?", "저장", "취소"))
                 {
@@ -110,7 +110,10 @@ namespace MelraNia.Tax600
                     bCloseButton = true;
                 }
                 else
+                {
                     btnOK_Click(btnOK, null);
+                    if (!bSaveButton) e.Cancel = true;
+                }
             }
 
             // fResult is derived from DialogResult after the save prompt above may have changed
