@@ -148,6 +148,8 @@ namespace MelraNia.Tax600
 
 		private void tvGrid1_DoubleClick(object sender, EventArgs e)
 		{
+			if (qryComSelect.Count() == 0)
+				return;
 			this.DialogResult = DialogResult.OK;
 			this.Close();
 		}
@@ -249,8 +251,9 @@ namespace MelraNia.Tax600
 			}
 			else
 			{
-				// Reuses the row left open by GetDataCount when it found a single match; only when
-				// the dataset is closed is the code queried again.
+				// Any result left open by another query is closed first, so the code is always
+				// queried again.
+				qryComSelect.Close();
 				if (!qryComSelect.Active())
 				{
 					qryComSelect.CommandText = "SELECT * FROM GUJO2 WHERE CD = '" + EscapeSql(vCode) + "' AND VYEAR = '" + EscapeSql(pYear) + "'";
