@@ -79,10 +79,18 @@ namespace MelraNia.Tax600
         private void HousebuildingAmt_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Closing without Save asks whether to save, unless the record is locked or opened for
-            // viewing. If the save fails validation, DialogResult stays unchanged.
+            // viewing. If the save fails validation, the form stays open.
             if (bSaveButton == false)
             {
-                if (!DM6.FJasanLock && !DM6.FViewer && show_yesno("현재 정보를 저장하시겠습니까?", "저장", "취소")) btnOK_Click(null, null);
+                if (!DM6.FJasanLock && !DM6.FViewer && show_yesno("현재 정보를 저장하시겠습니까?", "저장", "취소"))
+                {
+                    btnOK_Click(null, null);
+                    if (bSaveButton == false)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
+                }
                 else
                 {
                     DialogResult = DialogResult.Cancel;
@@ -411,8 +419,8 @@ namespace MelraNia.Tax600
         private void CGNAME_ButtonClick(object sender, int AButtonIndex)
         {
             TGujoRec_House RecValue = new TGujoRec_House();
-            // Seeds the lookup with the use code column as it stands.
-            RecValue.Code = neoGrid1.GetValue(gridView1.FocusedRowHandle, gridColumn1CYCODE);
+            // Seeds the lookup with the structure code column as it stands.
+            RecValue.Code = neoGrid1.GetValue(gridView1.FocusedRowHandle, gridColumn1CGCODE);
             string value = neoGrid1.GetValue(gridView1.FocusedRowHandle, gridView1.FocusedColumn);
             GujoView_House GujoView = new GujoView_House(value, RecValue, Util.GetDateTimeString(emBuyDate.EditValue, ""), AButtonIndex == 1);
             if (AButtonIndex == 1 && GujoView.fResult)
