@@ -417,6 +417,8 @@ namespace MelraNia.Tax600
                 // the blank row is overwritten with them.
                 if (nIdx < 0) dtMaGrid.Rows.Add(dtMaGrid.Rows[tvMaGrid.FocusedRowHandle].ItemArray);
                 else dtMaGrid.Rows[nIdx].ItemArray = dtMaGrid.Rows[tvMaGrid.FocusedRowHandle].ItemArray;
+                if (((BarManager)sender).Form == cxGrid1 || ((BarManager)sender).Form == cxBUGrid1)
+                    dtMaGrid.Rows[nIdx < 0 ? dtMaGrid.Rows.Count - 1 : nIdx]["MASTER"] = "0";
             }
         }
 
