@@ -1428,19 +1428,22 @@ namespace MelraNia.Tax600
                 if (Util.GetStr(e2.EditValue, "") == "") ResultJuso = Util.GetStr(e1.EditValue, "");
                 else if (Util.GetStr(e2.EditValue, "") != "") ResultJuso = String.Format("{0} {1}", Util.GetStr(e1.EditValue, ""), Util.GetStr(e2.EditValue, ""));
 
-                // A town-level name ending in 읍 or 면 is added here, before the lot or road part.
+                // A town-level name ending in 읍 or 면 is added here, before the road part (only for
+                // a road address, as a lot address adds the whole of e3 below).
                 // When e3 holds two words, only the first word is checked and added.
                 string[] sDongRi = Util.GetStr(e3.EditValue, "").Split(' ');
                 if (sDongRi.Length == 2)
                 {
-                    if (Util.RightStr(sDongRi[0], 1) == "읍" ||
-                        Util.RightStr(sDongRi[0], 1) == "면")
+                    if (Util.GetStr(e4.EditValue, "") != "" &&
+                        (Util.RightStr(sDongRi[0], 1) == "읍" ||
+                        Util.RightStr(sDongRi[0], 1) == "면"))
                         ResultJuso = String.Format("{0} {1}", ResultJuso, Util.GetStr(sDongRi[0], ""));
                 }
                 else
                 {
-                    if (Util.RightStr(e3.EditValue, 1) == "읍" ||
-                        Util.RightStr(e3.EditValue, 1) == "면")
+                    if (Util.GetStr(e4.EditValue, "") != "" &&
+                        (Util.RightStr(e3.EditValue, 1) == "읍" ||
+                        Util.RightStr(e3.EditValue, 1) == "면"))
                         ResultJuso = String.Format("{0} {1}", ResultJuso, Util.GetStr(e3.EditValue, ""));
                 }
 
