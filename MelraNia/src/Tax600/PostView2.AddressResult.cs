@@ -125,24 +125,31 @@ namespace MelraNia.Tax600
 
             // sDong may be "<읍면> <법정동>". Only a first part ending in 읍 or 면 is added here, and the
             // rest is added below as dong or ri. For example, "가나읍 다리" adds "가나읍" here.
+            string sDongRest = sDong;
             if (sDong.Split(' ').Length == 2)
             {
                 if (MelraNia.Common.Util.RightStr(sDong.Split(' ')[0], 1) == "읍" || MelraNia.Common.Util.RightStr(sDong.Split(' ')[0], 1) == "면")
+                {
                     sJuso = string.Format("{0} {1}", sJuso, MelraNia.Common.Util.GetStr(sDong.Split(' ')[0], ""));
+                    sDongRest = sDong.Split(' ')[1];
+                }
             }
             else
             {
                 if (MelraNia.Common.Util.RightStr(sDong, 1) == "읍" ||
                    MelraNia.Common.Util.RightStr(sDong, 1) == "면")
+                {
                     sJuso = string.Format("{0} {1}", sJuso, MelraNia.Common.Util.GetStr(sDong, ""));
+                    sDongRest = "";
+                }
             }
 
             // The ri takes the place of the dong when present. In the road tab ResultRi holds the
             // road name, so a road address takes the else branch.
             if (MelraNia.Common.Util.GetStr(sRi, "") == "")
             {
-                if (MelraNia.Common.Util.GetStr(sDong, "") != "")
-                    sJuso = string.Format("{0} {1}", sJuso, MelraNia.Common.Util.GetStr(sDong, ""));
+                if (MelraNia.Common.Util.GetStr(sDongRest, "") != "")
+                    sJuso = string.Format("{0} {1}", sJuso, MelraNia.Common.Util.GetStr(sDongRest, ""));
             }
             else sJuso = string.Format("{0} {1}", sJuso, MelraNia.Common.Util.GetStr(sRi, ""));
 
