@@ -384,7 +384,7 @@ namespace MelraNia.Tax600
             // Stale table files are deleted first because each table file is built with
             // AppendAllText below; leftovers would otherwise be appended to.
             for (iIndex = 0; iIndex <= lbTableList.Items.Count - 1; iIndex++)
-                if (Util.FileExists(sSavePath + lbTableList.Items[iIndex].ToString())) System.IO.File.Delete(sSavePath + lbTableList.Items[iIndex].ToString());
+                if (Util.FileExists(sPath + lbTableList.Items[iIndex].ToString())) System.IO.File.Delete(sPath + lbTableList.Items[iIndex].ToString());
 
             for (iIndex = 0; iIndex <= lbTableList.Items.Count - 1; iIndex++)
             {
@@ -564,9 +564,13 @@ namespace MelraNia.Tax600
                     fileJ.Clear();
                     qryTmp.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     closeProgress();
+                    pnlProgress.Visible = false;
+                    CopyStateReset();
+                    show(ex.Message);
+                    return;
                 }
             }
 
@@ -1199,6 +1203,7 @@ namespace MelraNia.Tax600
                                 if (fileJ.GetRowText(iIndex) == "INPUTDATA"
                                     || fileJ.GetRowText(iIndex) == "INPUTDATA2"
                                     || fileJ.GetRowText(iIndex) == "INPUTDATA3"
+                                    || fileJ.GetRowText(iIndex) == "MEMO"
                                     || fileJ.GetRowText(iIndex) == "CALLOG"
                                 )
                                 {
