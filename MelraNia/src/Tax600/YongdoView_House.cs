@@ -234,6 +234,7 @@ namespace MelraNia.Tax600
 
         private void tvGrid1_DoubleClick(object sender, EventArgs e)
         {
+            if (qryComSelect.Count() == 0) return;
             this.DialogResult = DialogResult.OK;
             Close();
         }
