@@ -185,6 +185,12 @@ namespace MelraNia.Tax600
                 lb12.Visible = false;
                 rb13.Visible = false;
                 lb13.Visible = false;
+                rb90.Visible = false;
+                lb90.Visible = false;
+                rb75.Visible = false;
+                lb75.Visible = false;
+                rb30.Visible = false;
+                lb30.Visible = false;
                 rb11.Checked = AList.GetString("rb50") == "1";
                 pl1.Visible = true;
                 pnlGU7.Visible = false;
