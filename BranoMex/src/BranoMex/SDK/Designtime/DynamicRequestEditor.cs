@@ -129,15 +129,15 @@ namespace BranoMex.SDK.Designtime
           listbox.SelectedIndexChanged += new EventHandler(OnListBoxDoubleClick);
           listbox.BorderStyle = BorderStyle.FixedSingle;
           ListServiceMethods(context, listbox, availableMethods, request.MethodName);
+          int initialIndex = listbox.SelectedIndex;
           // Blocks until the drop-down closes.
           fEditorService.DropDownControl(listbox);
 
-          if (listbox.SelectedItem != null)
+          if ((listbox.SelectedItem != null) && (listbox.SelectedIndex != initialIndex))
           {
             RodlOperation operation = ((RodlOperationReference)listbox.SelectedItem).Operation;
             request.MethodName = operation.Name;
-            // Picking a method resets the request's parameters from the RODL operation, even when
-            // the same method is picked again.
+            // Picking a different method resets the request's parameters from the RODL operation.
             request.UpdateParamsFromRodlOperation(operation);
             MessageBox.Show(String.Format("The parameters list has been reset. Method \"{0}\" has {1} parameters", request.MethodName, request.Parameters.Count));
           }
