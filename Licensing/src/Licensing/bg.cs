@@ -62,6 +62,7 @@ namespace Licensing
         {
             public IAsyncResult AsyncResult;
             public Action Action;
+            private ManualResetEvent poolDone;
 
             private AsyncAction(Action action, int mode)
             {
@@ -99,13 +100,21 @@ namespace Licensing
 
             void Run(Object state)
             {
-                Action.Invoke();
+                try
+                {
+                    Action.Invoke();
+                }
+                finally
+                {
+                    poolDone.Set();
+                }
             }
 
             public void Start(Boolean useThreadPool)
             {
                 if (useThreadPool)
                 {
+                    poolDone = new ManualResetEvent(false);
                     System.Threading.ThreadPool.QueueUserWorkItem(new WaitCallback(Run));
                 }
                 else
@@ -125,9 +134,12 @@ namespace Licensing
                     if (Action != null)
                     {
                         // EndInvoke blocks until the begun call ends and rethrows its exception;
-                        // with no AsyncResult the action runs here on the caller's thread.
+                        // a queued pool run is waited for, and otherwise the action runs here on
+                        // the caller's thread.
                         if (AsyncResult != null)
                             Action.EndInvoke(AsyncResult);
+                        else if (poolDone != null)
+                            poolDone.WaitOne();
                         else
                             Action.Invoke();
                         Action = null;
