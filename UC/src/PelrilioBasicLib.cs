@@ -292,11 +292,13 @@ namespace UC {
         }
 
         // A file counts as fetched when its download completes: no progress reaches 100% for an empty file.
+        // A failed download starts the program as it is.
         void wc_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
             if (e.Error == null && !e.Cancelled)
             {
                 bComplete = true;
+                proc1.Position = 100; proc1.Refresh();
 
                 if (sCnt + 1 < sCntTotal)
                 {
@@ -315,6 +317,8 @@ namespace UC {
                     tStart.Enabled = true;                    
                 }
             }
+            else
+                fn_Start();
         }
 
         void tCopy_Tick(object sender, EventArgs e)
