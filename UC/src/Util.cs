@@ -342,12 +342,19 @@ namespace UC
             catch (Exception)
             {
                 // This branch runs only after the first parse failed, so the ToDateTime call below
-                // can throw again and the exception escapes to the caller.
+                // can throw again, in which case "" is returned.
                 if (sType == "yyyymmdd")
                 {
                     if (Length(sDate) == 8)
                         return GetStr(sDate);
-                    return Convert.ToDateTime(sDate).ToString("yyyy-MM-dd hh:mm:ss");
+                    try
+                    {
+                        return Convert.ToDateTime(sDate).ToString("yyyy-MM-dd hh:mm:ss");
+                    }
+                    catch (Exception)
+                    {
+                        return "";
+                    }
                 }
                 if (sType == ".")
                 {
