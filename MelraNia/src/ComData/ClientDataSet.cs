@@ -71,21 +71,20 @@ namespace MelraNia.ComData
         }
 
         /// <summary>
-        /// Rebuilds dt and dt_org in the new order. ToTable(true) keeps only distinct rows, so
-        /// duplicate rows are dropped. The two tables are sorted on their own, so rows stay matched
-        /// by index only when both hold the same data. Errors from a bad sort expression are
-        /// swallowed and leave the order as it was.
+        /// Rebuilds dt and dt_org in the new order, duplicate rows included. The two tables are
+        /// sorted on their own, so rows stay matched by index only when both hold the same data.
+        /// Errors from a bad sort expression are swallowed and leave the order as it was.
         /// </summary>
         public void Sort(string sSort)
         {
             try
             {
                 dt.DefaultView.Sort = sSort;
-                dt = dt.DefaultView.ToTable(true);
+                dt = dt.DefaultView.ToTable();
 
 
                 dt_org.DefaultView.Sort = sSort;
-                dt_org = dt_org.DefaultView.ToTable(true);
+                dt_org = dt_org.DefaultView.ToTable();
 
             }
             catch (Exception e) { }
