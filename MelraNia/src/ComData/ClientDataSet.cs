@@ -705,7 +705,7 @@ namespace MelraNia.ComData
         {
             RowFocus = -1;
 
-            for (int i = 0; i < Count(); i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (Util.Trim(dt.Rows[i][KeyFields].ToString()) == Util.Trim(KeyValues) && Util.Trim(dt.Rows[i][KeyFields2].ToString()) == Util.Trim(KeyValues2) && Util.Trim(dt.Rows[i][KeyFields3].ToString()) == Util.Trim(KeyValues3))
                 {
