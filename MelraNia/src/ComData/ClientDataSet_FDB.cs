@@ -772,7 +772,7 @@ namespace MelraNia.ComData
         public bool Locate(string KeyFields, string KeyValues, string KeyFields2, string KeyValues2, string KeyFields3, string KeyValues3, string Option)
         {
             RowFocus =-1;
-            for (int i = 0; i < Count(); i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (Util.Trim(dt.Rows[i][KeyFields].ToString()) == Util.Trim(KeyValues) && 
                     Util.Trim(dt.Rows[i][KeyFields2].ToString()) == Util.Trim(KeyValues2) && 
