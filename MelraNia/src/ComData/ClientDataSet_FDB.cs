@@ -1358,6 +1358,7 @@ namespace MelraNia.ComData
                 }
             }
 
+            if (WhereValues == "") WhereValues = "WHERE 1 = 0";
             UpdateResult = UpdateValues + System.Environment.NewLine + WhereValues;
 
             return UpdateResult;
