@@ -32,7 +32,7 @@ namespace MelraNia.ComData
                     if (str == "System.DateTime")
                     {
                         text = (text + Environment.NewLine + this.dt.Columns[num].ColumnName);
-                        str2 = str2 + Environment.NewLine + "'" + Convert.ToDateTime(this.dt.Rows[this.RowFocus][num]).ToString("yyyy-MM-dd") + "'";
+                        str2 = str2 + Environment.NewLine + ((this.dt.Rows[this.RowFocus][num] == DBNull.Value) ? "NULL" : "'" + Convert.ToDateTime(this.dt.Rows[this.RowFocus][num]).ToString("yyyy-MM-dd") + "'");
                     }
                     else
                     {
