@@ -838,7 +838,7 @@ namespace MelraNia.ComData
                     }
                     sListData.Add(stTemp);
                 }
-                else if (Util.Copy(sValue, i, 1) == "\"")
+                else if (i == iStart && Util.Copy(sValue, i, 1) == "\"")
                 {
                     // FindComma returns the index of the closing quote of a quoted field, or the
                     // last index of the string when none is found, so isNext - (i + 2) is the
