@@ -950,6 +950,7 @@ namespace MelraNia.ComData
                 // If any statement throws, the transaction is never committed and the queued
                 // commands stay in sCommandData.
                 cmd.ExecuteNonQuery();
+                cmd.Dispose();
             }
 
             for (int i = 0; i < sCommandData.Count(); i++)
