@@ -100,6 +100,18 @@ namespace MelraNia.Tests
         }
 
         [Fact]
+        public void Locate_UnderAFilter_LooksAtEveryRow_AndByPartFindsOnlyCellsHoldingThePart()
+        {
+            var qry = new ClientDataSet { dt = Table("UID,TID,NAME", new object[] { "1", "a", "김철수" }, new object[] { "2", "a", "이영희" }, new object[] { "2", "b", "박민수" }), Filter = "TID = 'b'" };
+
+            // The filter leaves one row, the third.
+            Assert.True(qry.Locate("UID", "2", "TID", "b"));
+            Assert.Equal(2, qry.RowFocus);
+            // Searching again from row 0, a cell that only lies inside the text is no match.
+            Assert.False(qry.Locate("NAME", "이영희님", "LIKE"));
+        }
+
+        [Fact]
         public void ApplyUpdates_SendsChangedRowsAsUpdatesAndNewRowsAsInserts()
         {
             var service = Serve();
@@ -129,6 +141,18 @@ namespace MelraNia.Tests
             Assert.Equal("홍길순", cmd.Parameters["@NAME"].Value);
             Assert.Equal("8001011234567", Seed_Encrypt.Decrypt((string)cmd.Parameters["@JUMIN"].Value));
             Assert.NotEqual("8001011234567", cmd.Parameters["@JUMIN"].Value);
+        }
+
+        [Fact]
+        public void ApplyUpdates_ARowWithNoKeyValue_NeverUpdatesTheWholeTable()
+        {
+            var service = Serve();
+            // SHAREID on the data server has no UID column.
+            var share = new ClientDataSet { TableName = "SHAREID", dt = Table("TID,SID", new object[] { "kim", "lee" }, new object[] { "kim", "park" }) };
+            share.dt_org = share.dt.Copy();
+            share.dt.Rows[1]["SID"] = "choi";
+            share.ApplyUpdates(-1);
+            Assert.Contains("WHERE", Assert.Single(service.Lists).Data);
         }
     }
 }
