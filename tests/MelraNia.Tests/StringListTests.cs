@@ -21,5 +21,16 @@ namespace MelraNia.Tests
             Assert.Equal(new[] { "TAX2007", "UID,CODE", "", "1,0001" }, new[] { list.GetRowText(0), list.GetRowText(1), list.GetRowText(2), list.GetRowText(3) });
             Assert.Equal(4, list.Count());
         }
+
+        [Fact]
+        public void CommaText_ReadsBackAValueWithAQuoteInside()
+        {
+            // A backup row: a value with a quote but no comma is written without quotes around it.
+            var row = new StringList();
+            foreach (string value in new[] { "0001", "24\"모니터", "홍길동" }) row.Add(value, true);
+            var back = new StringList { CommaText = row.CommaText };
+            Assert.Equal(new[] { "0001", "24\"모니터", "홍길동" }, new[] { back.GetRowText(0), back.GetRowText(1), back.GetRowText(2) });
+            Assert.Equal(3, back.Count());
+        }
     }
 }
