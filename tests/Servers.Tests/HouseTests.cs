@@ -154,6 +154,23 @@ namespace Servers.Tests
         }
 
         [Fact]
+        public void House_BoughtBackByATwoHouseHousehold_IsChargedTheHeavyRate()
+        {
+            ClientDataSet men = Acquirer("house5");
+            var jasan = new ClientDataSet { CommandText = "SELECT * FROM Jasan600 WHERE TID = 'house5'" };
+            jasan.Open();
+            jasan.Append();
+            foreach (var v in new Dictionary<string, string> { { "JGU", "4" }, { "CC03W", "011" }, { "CC06", "단독주택" }, { "CC09", "1" }, { "CC10", "500000000" } })
+                jasan.SetString(v.Key, v.Value);
+            jasan.SetString("INPUTDATA", "CC03=20250701\r\nJC005=1\r\niJuCount=2");
+            neoDataTable sub = TaxCalUnit.Jasan600SubTable();
+            TaxCalUnit.JasanTaxCalc(jasan, men, sub);
+
+            // 환매 of a house of 3억 or more in an adjusted area (row 073): 4% + 8%.
+            Assert.Equal(12.0, sub.Rows[0]["CC16_1"]);
+        }
+
+        [Fact]
         public void ShopHouse_GivenWithDebt_HasHouseAndOtherLinesForTheGiftAndTheDebt()
         {
             ClientDataSet men = Acquirer("house4");
