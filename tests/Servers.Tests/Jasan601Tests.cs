@@ -126,6 +126,21 @@ namespace Servers.Tests
         }
 
         [Fact]
+        public void Land_OfAGolfCourseUnderTheCombinedHeavyTax_GetsNoReduction()
+        {
+            var men = Acquirer("jasan5");
+            var values = Land();
+            foreach (var v in new Dictionary<string, object> { { "DATA5", "007" }, { "GAM01", "공장의 지방 이전" }, { "GAM02", "61_1" }, { "GAM03", "100" },
+                { "GAM04", "107" }, { "GAM05", "과세" }, { "GAM06", "적용" }, { "GAM07", "60" }, { "GAM08", "120" } })
+                values[v.Key] = v.Value;
+            Assert.Empty(Add(men, "1", values));
+
+            DataRow line = Lines("jasan5").Rows.Cast<DataRow>().Single();
+            // 지방세법 제13조②,⑤: (4% x 3) + 4% = 16%, with no reduction, as under the flag of a 13⑤ floor.
+            Assert.Equal(new object[] { 16m, 80000000m, 0m }, new[] { line["CC16_1"], line["CC17_1"], line["CC18_1"] });
+        }
+
+        [Fact]
         public void Save_RefusesWhatTheTaxLinesCannotBeComputedFrom()
         {
             var men = Acquirer("jasan4");
