@@ -31,6 +31,23 @@ namespace Servers.Tests
         }
 
         [Fact]
+        public void LotNumberAddressInATown_NamesTheTownOnce()
+        {
+            // picked on the lot-number page and confirmed there, then taken over by the address window
+            PostReg.ResultInfo = "";
+            var post = new PostView2("", 0, false);
+            Dialogs.Field<BaseEdit>(post, "eAddr").EditValue = "양근리 12-3";
+            Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(post, "tc").SelectedTabPageIndex = 0;
+            Dialogs.Click(post, "btnOk2_Click");
+            Assert.Equal("경기도 양평군 양평읍 양근리 12-3", PostReg.ResultJuso);
+
+            var reg = Dialogs.Shown(new PostReg());
+            typeof(PostReg).GetMethod("PostView2Save", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(reg, null);
+            reg.Close();
+            Assert.Equal("경기도 양평군 양평읍 양근리 12-3", PostReg.ResultJuso);
+        }
+
+        [Fact]
         public void StructureAndUseLookups_GiveTheIndexOfTheYear()
         {
             var structure = new TGujoRec_House();
