@@ -149,6 +149,17 @@ namespace UC.Tests
             Assert.True(File.Exists(folder + "MelraNia.started"));
         }
 
+        [Fact]
+        public void FileServerDown_StartsTheProgramWithoutTheUpdate()
+        {
+            string folder = fServers.Folder(1, null, "http://127.0.0.1:" + Servers.FreePort());
+            Servers.RunUC(folder);
+
+            Assert.Equal("old", File.ReadAllText(folder + "notes.txt"));
+            Assert.Contains("Rev=1", File.ReadAllText(folder + "FileUpdate.ini"));
+            Assert.True(File.Exists(folder + "MelraNia.started"));
+        }
+
         /// <summary>
         /// Program.Main ends when a process whose name holds the [FileUpdate] Service runs (here a copy of sleep named
         /// TelvaBex): nothing is fetched and nothing is started, though a newer version is published.
