@@ -145,6 +145,20 @@ namespace Designtime.Tests
     }
 
     [Fact]
+    public void MethodPicker_ClosedOnTheCurrentMethod_KeepsTheParametersValues()
+    {
+      using (var server = new TestServer(null))
+      {
+        var request = new DynamicRequest { RemoteService = new RemoteService { Channel = server.Channel, ServiceName = "LoginService" }, MethodName = "Login" };
+        request.Parameters.Add(new DynamicRequestParameter { Name = "UserName", DataTypeName = "Utf8String", Value = "admin" });
+        var editor = (UITypeEditor)TypeDescriptor.GetProperties(request)["MethodName"].GetEditor(typeof(UITypeEditor));
+        TestServer.WhenShown(form => true, form => form.Close());
+        Assert.Equal("Login", editor.EditValue(new Context(request), new PickingEditorService("Login"), "Login"));
+        Assert.Equal("admin", request.ParameterByName("UserName").Value);
+      }
+    }
+
+    [Fact]
     public void LoginNeededForm_SendsTheLoginCallWithTheValuesEntered()
     {
       string sent = null;
