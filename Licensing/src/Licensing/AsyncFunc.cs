@@ -7,8 +7,8 @@ namespace Licensing
         public partial class AsyncFunc<T>
         {
             /// <summary>
-            /// As AsyncAction.Complete: waits for the begun call, or runs the function here when
-            /// it was not begun, once; later calls return the same result.
+            /// As AsyncAction.Complete: waits for the begun or queued call, or runs the function here
+            /// when it was not started, once; later calls return the same result.
             /// </summary>
             T Complete()
             {
@@ -16,7 +16,10 @@ namespace Licensing
                 {
                     if (Function != null)
                     {
-                        Result = AsyncResult != null ? Function.EndInvoke(AsyncResult) : Function.Invoke();
+                        if (poolDone != null)
+                            poolDone.WaitOne();
+                        else
+                            Result = AsyncResult != null ? Function.EndInvoke(AsyncResult) : Function.Invoke();
                         Function = null;
                     }
                     return Result;

@@ -10,6 +10,7 @@ namespace Licensing
             public IAsyncResult AsyncResult;
             public Func<T> Function;
             public T Result;
+            private ManualResetEvent poolDone;
 
             /// <summary>
             /// Mode 0 only stores the function and leaves it unstarted, 1 starts it with
@@ -40,13 +41,21 @@ namespace Licensing
             /// </summary>
             void Run(Object state)
             {
-                Function.Invoke();
+                try
+                {
+                    Result = Function.Invoke();
+                }
+                finally
+                {
+                    poolDone.Set();
+                }
             }
 
             public void Start(Boolean useThreadPool)
             {
                 if (useThreadPool)
                 {
+                    poolDone = new ManualResetEvent(false);
                     System.Threading.ThreadPool.QueueUserWorkItem(new WaitCallback(Run));
                 }
                 else
