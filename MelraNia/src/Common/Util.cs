@@ -1243,8 +1243,14 @@ namespace MelraNia.Common
                 {
                     if (Length(sDate) == 8)
                         return GetStr(sDate);
-                    else
+                    try
+                    {
                         return Convert.ToDateTime(sDate).ToString("yyyy-MM-dd hh:mm:ss");
+                    }
+                    catch (Exception)
+                    {
+                        return "";
+                    }
                 }
 
                 if (sType == ".")
