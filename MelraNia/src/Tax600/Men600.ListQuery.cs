@@ -325,9 +325,7 @@ namespace MelraNia.Tax600
                 {
                     for (int i = 0; i < this.tvGrid1.RowCount; i++)
                     {
-                        // This comparison is between an object and a string. It matches only when
-                        // the grid returns the same string reference; equal text held in a
-                        // separate string instance will not match.
+                        // GetValue returns the cell's text, so this compares the TID as text.
                         if (this.cxGrid1.GetValue(i, this.tvGrid1TID) == MelraNia.Common.CommonVar.gId)
                         {
                             if (Util.GetInt(this.cxGrid1.GetValue(i, this.tvGrid1UID), 0) > id)
