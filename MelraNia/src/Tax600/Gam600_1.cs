@@ -538,7 +538,7 @@ namespace MelraNia.Tax600
             // of dpi(0x69).
             int height = dpi(0x69);
             height += this.pnlTop.Height;
-            Control[] array = Enumerable.Cast<Control>(this.pnlMain.Controls).Where<Control>((Func<Control, bool>)(x => ((x.GetType().Name == "PanelControl") && x.Visible))).OrderBy<Control, int>((Func<Control, int>)(x => x.Top)).ToArray<Control>();
+            Control[] array = Enumerable.Cast<Control>(this.pnlMain.Controls).Where<Control>(x => ((x.GetType().Name == "PanelControl") && x.Visible)).OrderBy<Control, int>(x => x.Top).ToArray<Control>();
             // These are the names of panels that share a Top, meaning they sit side by side, like
             // reason and document for first-home. Each such group is counted as one row.
             List<string> list2 = (

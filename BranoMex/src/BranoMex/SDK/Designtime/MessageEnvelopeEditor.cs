@@ -48,7 +48,7 @@ namespace BranoMex.SDK.Designtime
         // An envelope without a site has no field name to point to, so null is written in its
         // place.
         if ((item.Envelope as IComponent).Site != null)
-          publicVar = new CodeFieldReferenceExpression((CodeExpression)(new CodeThisReferenceExpression()), (item.Envelope as IComponent).Site.Name);
+          publicVar = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), (item.Envelope as IComponent).Site.Name);
         else
           publicVar = new CodePrimitiveExpression(null);
       }
@@ -163,7 +163,7 @@ namespace BranoMex.SDK.Designtime
         // A message without a site cannot be referenced by field name, so a message box notes this
         // and null is written.
         if ((item.Message as IComponent).Site != null)
-          publicVar = new CodeFieldReferenceExpression((CodeExpression)(new CodeThisReferenceExpression()), (item.Message as IComponent).Site.Name);
+          publicVar = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), (item.Message as IComponent).Site.Name);
         else
 		{
           System.Windows.Forms.MessageBox.Show("No site for message");
