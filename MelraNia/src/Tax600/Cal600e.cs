@@ -392,12 +392,12 @@ namespace MelraNia.Tax600
 			// Each saved row is one line of comma text, and the whole row block is hex-encoded
 			// once more. An empty result means no rows were ever saved.
 			savedRows.Text = Common.neoFunction.neoHexToStr(this.Cal600eList.GetString("kbmList_old"));
-			bool flag = savedRows.Text != "";
+			bool hasSavedRows = savedRows.Text != "";
 			// The rows are filled with the grid's focus handler detached, as btnLoad_Click does:
 			// appending a row moves the focus, and GetRecord would then store the still empty editors
 			// over the row. The first restored row is shown once all are in.
 			this.tvGrid1.FocusedRowChanged -= this.tvGrid1_FocusedRowChanged;
-			if (flag)
+			if (hasSavedRows)
 			{
 				for (int i = 0; i < savedRows.Count(); i++)
 				{
@@ -423,7 +423,7 @@ namespace MelraNia.Tax600
 			}
 			this.kbmList_old.First();
 			this.tvGrid1.FocusedRowChanged += this.tvGrid1_FocusedRowChanged;
-			if (flag)
+			if (hasSavedRows)
 			{
 				this.GetRecord();
 			}
@@ -494,7 +494,7 @@ namespace MelraNia.Tax600
 			if (this.fResult)
 			{
 				StringList stringList = new StringList();
-				StringList stringList2 = new StringList();
+				StringList savedRows = new StringList();
 				this.kbmList_old.First();
 				while (!this.kbmList_old.EOF())
 				{
@@ -502,14 +502,14 @@ namespace MelraNia.Tax600
 					// any row left at zero or negative.
 					if (this.kbmList_old.GetNum("CC15") > 0.0)
 					{
-						StringList stringList3 = new StringList();
+						StringList rowValues = new StringList();
 						for (int i = 0; i < this.kbmList_old.FieldCount(); i++)
 						{
 							if (this.kbmList_old.Columns[i].ColumnName == "CC03")
 							{
 								// CC03 is stored as a date string with '-' separators so that it
 								// reads back as a date.
-								stringList3.Add(Common.Util.GetDateTimeString(this.kbmList_old.GetStr(i), "-"), true);
+								rowValues.Add(Common.Util.GetDateTimeString(this.kbmList_old.GetStr(i), "-"), true);
 							}
 							else
 							{
@@ -517,15 +517,15 @@ namespace MelraNia.Tax600
 								{
 									// INPUTDATA is hex-encoded so that its commas and line breaks
 									// survive inside the row's comma text.
-									stringList3.Add(Common.neoFunction.neoStrToHex(this.kbmList_old.GetStr(i), false), true);
+									rowValues.Add(Common.neoFunction.neoStrToHex(this.kbmList_old.GetStr(i), false), true);
 								}
 								else
 								{
-									stringList3.Add(this.kbmList_old.GetStr(i), true);
+									rowValues.Add(this.kbmList_old.GetStr(i), true);
 								}
 							}
 						}
-						stringList2.Add(stringList3.CommaText, true);
+						savedRows.Add(rowValues.CommaText, true);
 					}
 					this.kbmList_old.Next();
 				}
@@ -533,7 +533,7 @@ namespace MelraNia.Tax600
 				stringList.SetString("emCODE", Common.Util.GetStr(this.emCODE.EditValue, ""), false);
 				stringList.SetString("emID", Common.Util.GetStr(this.emID.EditValue, ""), false);
 				stringList.SetString("INPUTDATA2_old", Common.neoFunction.neoStrToHex(Common.Util.GetStr(this.INPUTDATA2_old.EditValue, ""), false), false);
-				stringList.SetString("kbmList_old", Common.neoFunction.neoStrToHex(stringList2.Text, false), false);
+				stringList.SetString("kbmList_old", Common.neoFunction.neoStrToHex(savedRows.Text, false), false);
 				// This writes into the StringList the caller passed in, so the caller sees the
 				// saved state without any return value.
 				this.INPUTDATA2.SetString("Cal600e", Common.neoFunction.neoStrToHex(stringList.Text, false), false);
@@ -594,14 +594,14 @@ namespace MelraNia.Tax600
 				}
 				// The grand total is the sum of _CC22_SUM over every row's INPUTDATA. Blank rows
 				// add 0.
-				double num = 0.0;
+				double grandTotal = 0.0;
 				StringList stringList = new StringList();
 				for (int i = 0; i < this.kbmList_old.Rows.Count; i++)
 				{
 					stringList.Text = Common.Util.GetStr(this.kbmList_old.Rows[i]["INPUTDATA"], "");
-					num += stringList.GetNum("_CC22_SUM");
+					grandTotal += stringList.GetNum("_CC22_SUM");
 				}
-				this.lblAmt.Text = string.Format("총 납부할 세액    {0:n0} 원", num);
+				this.lblAmt.Text = string.Format("총 납부할 세액    {0:n0} 원", grandTotal);
 				this.FOnChanged = true;
 			}
 		}
