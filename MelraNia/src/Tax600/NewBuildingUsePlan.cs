@@ -441,34 +441,34 @@ namespace MelraNia.Tax600
         //*** 격자셀값변경 ******************************************/
         private void GridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            // flag1 is true only for OWN_AREA and PUBLIC_AREA: TOTAL_AREA contains "AREA" but is
+            // isPartArea is true only for OWN_AREA and PUBLIC_AREA: TOTAL_AREA contains "AREA" but is
             // excluded because it is the derived column, so typing into it never triggers a
             // recompute of itself.
-            bool flag1 = Util.Pos(e.Column.FieldName, "AREA") >= 0 && Util.Pos( e.Column.FieldName, "TOTAL") < 0;
-            // flag2 covers every numeric column, TOTAL_AREA included, so editing any area or use
+            bool isPartArea = Util.Pos(e.Column.FieldName, "AREA") >= 0 && Util.Pos( e.Column.FieldName, "TOTAL") < 0;
+            // isNumeric covers every numeric column, TOTAL_AREA included, so editing any area or use
             // value refreshes the footer totals; NUMBER and YDNAME edits do not.
-            bool flag2 = e.Column.FieldName != "NUMBER" && e.Column.FieldName != "YDNAME";
+            bool isNumeric = e.Column.FieldName != "NUMBER" && e.Column.FieldName != "YDNAME";
 
-            if (flag1 || flag2)
+            if (isPartArea || isNumeric)
             {
                 GridView view = (GridView)sender;
 
-                if (flag1)
+                if (isPartArea)
                 {
-                    double num = 0;
+                    double otherArea = 0;
 
                     if (e.Column.FieldName == "OWN_AREA")
-                        num = Util.GetNum(view.GetRowCellValue(e.RowHandle, "PUBLIC_AREA"), 0);
+                        otherArea = Util.GetNum(view.GetRowCellValue(e.RowHandle, "PUBLIC_AREA"), 0);
                     else if (e.Column.FieldName == "PUBLIC_AREA")
-                        num = Util.GetNum(view.GetRowCellValue(e.RowHandle, "OWN_AREA"), 0);
+                        otherArea = Util.GetNum(view.GetRowCellValue(e.RowHandle, "OWN_AREA"), 0);
 
                     // TOTAL_AREA is rebuilt from the new value plus the other area cell, e.g.
                     // OWN_AREA changed to 85.5 with PUBLIC_AREA 14.5 gives 100. The
                     // SetRowCellValue call raises CellValueChanged again for TOTAL_AREA, which
-                    // only reaches the flag2 branch.
-                    view.SetRowCellValue(e.RowHandle, "TOTAL_AREA", num + Util.GetNum(e.Value, 0));
+                    // only reaches the isNumeric branch.
+                    view.SetRowCellValue(e.RowHandle, "TOTAL_AREA", otherArea + Util.GetNum(e.Value, 0));
                 }
-                if (flag2)
+                if (isNumeric)
                 {
                     TotalCalc();
                 }
