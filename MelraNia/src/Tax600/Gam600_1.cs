@@ -131,8 +131,8 @@ namespace MelraNia.Tax600
             // the bulk restore. The bulk restore assigned them their raw hex text.
             this.emREASON.EditValue = neoFunction.neoHexToStr(this.Gam600eList.GetString("emREASON"));
             this.emDOC.EditValue = neoFunction.neoHexToStr(this.Gam600eList.GetString("emDOC"));
-            StringList list = new StringList();
-            list.Text = this.qryJasan.GetString("INPUTDATA");
+            StringList jasanInputData = new StringList();
+            jasanInputData.Text = this.qryJasan.GetString("INPUTDATA");
             // For a personal taxpayer NAME is the person. Otherwise NAME is the business name, and
             // the representative comes from DNAME inside the taxpayer's INPUTDATA list.
             if (this.qryMen.GetString("BUINESS") == "개인")
@@ -141,9 +141,9 @@ namespace MelraNia.Tax600
             }
             else
             {
-                StringList list2 = new StringList();
-                list2.Text = this.qryMen.GetString("INPUTDATA");
-                this.emNAME.EditValue = list2.GetString("DNAME");
+                StringList menInputData = new StringList();
+                menInputData.Text = this.qryMen.GetString("INPUTDATA");
+                this.emNAME.EditValue = menInputData.GetString("DNAME");
                 this.emBNAME.EditValue = this.qryMen.GetString("NAME");
             }
             this.emJUMIN.EditValue = this.qryMen.GetString("JUMIN");
@@ -196,7 +196,7 @@ namespace MelraNia.Tax600
                     {
                         // The panel's padding around gcTarget is measured before any resizing. The
                         // new height then adds one extra row for the price field plus its spacing.
-                        int num = this.pnlTarget.Height - this.gcTarget.Height;
+                        int padding = this.pnlTarget.Height - this.gcTarget.Height;
                         this.emJGU.Visible = false;
                         this.lbCC04.Visible = false;
                         this.emCC04.Visible = false;
@@ -207,7 +207,7 @@ namespace MelraNia.Tax600
                         this.lbCC01.Top = this.lbCC15_1_Sub.Top + this.lbCC15_1_Sub.Height + dpi(3);
                         this.emCC01.Top = this.emCC15_1_Sub.Top + this.emCC15_1_Sub.Height + dpi(6);
                         this.emCC15_1_Sub.EditValue = this.qryJasan.GetNum("CC15_1");
-                        this.pnlTarget.Height = (this.gcTarget.Height + this.lbCC15_1_Sub.Height) + dpi(3) + num;
+                        this.pnlTarget.Height = (this.gcTarget.Height + this.lbCC15_1_Sub.Height) + dpi(3) + padding;
                         this.pnlLaw.Visible = false;
                         this.pnlDOC.Visible = false;
                         switch (this.itype)
@@ -252,7 +252,7 @@ namespace MelraNia.Tax600
             // A logged document text takes precedence over the generated wording. Otherwise
             // exactly "100" reads as a full exemption, and any other rate reads as a tax
             // reduction. For example "50" gives "50% 세액감면".
-            if (list.GetString("GAM_DOCUMENTLOG") == "")
+            if (jasanInputData.GetString("GAM_DOCUMENTLOG") == "")
             {
                 if (this.qryJasan.GetString("GAM03") == "100")
                 {
@@ -265,7 +265,7 @@ namespace MelraNia.Tax600
             }
             else
             {
-                this.emGAM03.EditValue = list.GetString("GAM_DOCUMENTLOG");
+                this.emGAM03.EditValue = jasanInputData.GetString("GAM_DOCUMENTLOG");
             }
             this.emCC15_1.EditValue = this.qryJasan.GetNum("CC15_1");
             this.emCC17_1.EditValue = this.qryJasan.GetNum("CC17_1");
@@ -298,51 +298,51 @@ namespace MelraNia.Tax600
                 case (int)JasanType.Jang:
                 {
                     DM6.vTStr.SetString("_JGU2", allControlInfo.GetString("emJGU2"), false);
-                    StringList list2 = new StringList();
+                    StringList entries = new StringList();
                     switch (this.itype)
                     {
                         case (int)JasanType.Yong:
-                            list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_2_INPUTDATA"));
+                            entries.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_2_INPUTDATA"));
                             break;
 
                         case (int)JasanType.Buk:
-                            list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_3_INPUTDATA"));
+                            entries.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_3_INPUTDATA"));
                             break;
 
                         case (int)JasanType.Chum:
                         {
-                            list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_4_INPUTDATA"));
+                            entries.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_4_INPUTDATA"));
                             // For startups, the table part of the entries is registered as its own
                             // data source. That part is then cut out of the text, up to and
                             // including its line break or to the end, so the remaining key/value
                             // lines can be loaded into vTStr below.
                             Gam600_1_Startup startup = new Gam600_1_Startup(allControlInfo.GetString("REASON_4_INPUTDATA"));
                             DM6.fR.RegisterData(startup.kbmList.filter_toDataTable(), "kbmList");
-                            int index = list2.Text.IndexOf(startup.kbmList.ToString());
+                            int index = entries.Text.IndexOf(startup.kbmList.ToString());
                             if (index < 0)
                             {
                                 break;
                             }
-                            int startIndex = list2.Text.IndexOf(Environment.NewLine, index);
+                            int startIndex = entries.Text.IndexOf(Environment.NewLine, index);
                             if (startIndex >= 0)
                             {
-                                list2.Text = list2.Text.Remove(index, (startIndex + Environment.NewLine.Length) - index);
+                                entries.Text = entries.Text.Remove(index, (startIndex + Environment.NewLine.Length) - index);
                             }
                             else
                             {
-                                list2.Text = Util.Copy(list2.Text, 0, index);
+                                entries.Text = Util.Copy(entries.Text, 0, index);
                             }
                             break;
                         }
                         // First-home loads both sets. The reason entries are loaded here, and the
                         // document entries by the shared call after the switch.
                         case (int)JasanType.Jang:
-                            list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_5_INPUTDATA"));
-                            DM6.InputdataToDM6vTStr(list2);
-                            list2.Text = neoFunction.neoHexToStr(allControlInfo.GetString("DOC_5_INPUTDATA"));
+                            entries.Text = neoFunction.neoHexToStr(allControlInfo.GetString("REASON_5_INPUTDATA"));
+                            DM6.InputdataToDM6vTStr(entries);
+                            entries.Text = neoFunction.neoHexToStr(allControlInfo.GetString("DOC_5_INPUTDATA"));
                             break;
                     }
-                    DM6.InputdataToDM6vTStr(list2);
+                    DM6.InputdataToDM6vTStr(entries);
                     break;
                 }
             }
@@ -538,31 +538,31 @@ namespace MelraNia.Tax600
             // of dpi(0x69).
             int height = dpi(0x69);
             height += this.pnlTop.Height;
-            Control[] array = Enumerable.Cast<Control>(this.pnlMain.Controls).Where<Control>(x => ((x.GetType().Name == "PanelControl") && x.Visible)).OrderBy<Control, int>(x => x.Top).ToArray<Control>();
+            Control[] panels = Enumerable.Cast<Control>(this.pnlMain.Controls).Where<Control>(x => ((x.GetType().Name == "PanelControl") && x.Visible)).OrderBy<Control, int>(x => x.Top).ToArray<Control>();
             // These are the names of panels that share a Top, meaning they sit side by side, like
             // reason and document for first-home. Each such group is counted as one row.
-            List<string> list2 = (
-                from g in Enumerable.GroupBy(array, c => c.Top)
+            List<string> sideBySideNames = (
+                from g in Enumerable.GroupBy(panels, c => c.Top)
                 where Enumerable.Count(g) > 1
                 select Enumerable.Select(g, c => c.Name)
             ).SelectMany(g => g).ToList<string>();
-            for (int i = 0; i < array.Count<Control>(); i++)
+            for (int i = 0; i < panels.Count<Control>(); i++)
             {
-                if (i == (array.Count<Control>() - 1))
+                if (i == (panels.Count<Control>() - 1))
                 {
                     break;
                 }
                 // A side-by-side panel pulls the next one to its own Top, and its height is not
                 // added. The next panel of the group then advances the stack normally.
-                if ((list2.Count > 1) && list2.Any<string>(s => (s == array[i].Name)))
+                if ((sideBySideNames.Count > 1) && sideBySideNames.Any<string>(s => (s == panels[i].Name)))
                 {
-                    array[i + 1].Top = array[i].Top;
-                    list2.Remove(array[i].Name);
+                    panels[i + 1].Top = panels[i].Top;
+                    sideBySideNames.Remove(panels[i].Name);
                 }
                 else
                 {
-                    array[i + 1].Top = array[i].Top + array[i].Height;
-                    height += array[i].Height + dpi(1);
+                    panels[i + 1].Top = panels[i].Top + panels[i].Height;
+                    height += panels[i].Height + dpi(1);
                 }
             }
             height += this.pnlBottom.Height;
