@@ -101,34 +101,34 @@ namespace MelraNia.Tax600
         /// </summary>
         internal static string CC03WtoString(string Jgu, string Code)
         {
-            string str = Code;
+            string name = Code;
             if (Jgu == "4" || Jgu == "5" || Jgu == "6")
             {
-                IEnumerable<DistinctName<string>> source =
+                IEnumerable<DistinctName<string>> matches =
                     from row in JuTaxRateTable.AsEnumerable()
                     where row.Field<string>("DATA2_CODE") == Code
                     select new DistinctName<string>(row.Field<string>("DATA2_NAME"));
                 // Distinct only removes duplicates if DistinctName<string> compares by value. Either way,
                 // only the first match is used.
-                IEnumerable<DistinctName<string>> source2 = source.Distinct<DistinctName<string>>();
-                if (source2.Count<DistinctName<string>>() > 0)
+                IEnumerable<DistinctName<string>> distinctMatches = matches.Distinct<DistinctName<string>>();
+                if (distinctMatches.Count<DistinctName<string>>() > 0)
                 {
-                    str = source2.First<DistinctName<string>>().name;
+                    name = distinctMatches.First<DistinctName<string>>().name;
                 }
             }
             else
             {
-                IEnumerable<DistinctName<string>> source =
+                IEnumerable<DistinctName<string>> matches =
                     from row in TaxRateTable.AsEnumerable()
                     where row.Field<string>("DATA2_CODE") == Code
                     select new DistinctName<string>(row.Field<string>("DATA2_NAME"));
-                IEnumerable<DistinctName<string>> source2 = source.Distinct<DistinctName<string>>();
-                if (source2.Count<DistinctName<string>>() > 0)
+                IEnumerable<DistinctName<string>> distinctMatches = matches.Distinct<DistinctName<string>>();
+                if (distinctMatches.Count<DistinctName<string>>() > 0)
                 {
-                    str = source2.First<DistinctName<string>>().name;
+                    name = distinctMatches.First<DistinctName<string>>().name;
                 }
             }
-            return str;
+            return name;
         }
 
         /// <summary>A property table as a form prints it: 취득원인 (CC03W) by its name, the row's JGU picking the rate table.</summary>
@@ -460,7 +460,7 @@ namespace MelraNia.Tax600
         }
         private bool FilterInputCheck()
         {
-            bool len = false;
+            bool isActive = false;
 
             StringList stringList = new StringList();
             // Filter data is stored hex-encoded. The filter counts as active only if it decodes to
@@ -479,14 +479,14 @@ namespace MelraNia.Tax600
                         stringList.GetString("chkSingoGu2") == "1" ||
                     stringList.GetInt("cbYear") > 0))
             {
-                len = true;
+                isActive = true;
             }
             else
             {
-                len = false;
+                isActive = false;
             }
 
-            return len;
+            return isActive;
         }
         private void FilterFormShow()
         {

@@ -466,15 +466,15 @@ namespace MelraNia.Tax600
             // their own labels, and every other code is shown as "토지".
             if (toEdit == toJGU)
             {
-                string str = "";
+                string label = "";
                 for (int i = 0; i < stringList.Count(); i++)
                 {
-                    if (stringList.GetString(i) == "2") str = "주택외건물";
-                    else if (stringList.GetString(i) == "4") str = "단독주택";
-                    else if (stringList.GetString(i) == "5") str = "공동주택";
-                    else if (stringList.GetString(i) == "6") str = "상가주택";
-                    else str = "토지";
-                    toEdit.Properties.Tokens.AddToken(str, stringList.GetString(i));
+                    if (stringList.GetString(i) == "2") label = "주택외건물";
+                    else if (stringList.GetString(i) == "4") label = "단독주택";
+                    else if (stringList.GetString(i) == "5") label = "공동주택";
+                    else if (stringList.GetString(i) == "6") label = "상가주택";
+                    else label = "토지";
+                    toEdit.Properties.Tokens.AddToken(label, stringList.GetString(i));
                 }
             }
             else
