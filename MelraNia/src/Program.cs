@@ -69,12 +69,12 @@ namespace MelraNia
                     // A launcher form is built only to read its caption, which FindWindow uses to
                     // locate the running copy's window.
                     TaxLauncher tc = new TaxLauncher(null);
-                    IntPtr index = FindWindow(null, tc.Text);
+                    IntPtr hWnd = FindWindow(null, tc.Text);
                     tc = null;
                     // Restores the window if it is minimized, then brings it to the front before
                     // this copy exits.
-                    ShowWindow(index, SW_SHOWNORMAL);
-                    SetForegroundWindow(index);
+                    ShowWindow(hWnd, SW_SHOWNORMAL);
+                    SetForegroundWindow(hWnd);
                     return;
                 }
             }
