@@ -9,69 +9,69 @@ namespace MelraNia.ComData
     {
         public string InsertQuery(int opt = -1)
         {
-            string text = "";
-            string str2 = "";
-            bool flag = false;
+            string strSql_Head = "";
+            string strSql_Context = "";
+            bool First = false;
             DataTable table = (MelraNia.Common.CommonVar.gCloud) ? ((this.dt_org.Columns.Count == 0) ? this.dt : this.dt_org) : this.dt_org;
-            text = (text + Environment.NewLine + "INSERT INTO " + this.TableName + "(");
-            str2 = str2 + Environment.NewLine + ") VALUES (";
-            for (int num = 0; num < table.Columns.Count; num++)
+            strSql_Head = (strSql_Head + Environment.NewLine + "INSERT INTO " + this.TableName + "(");
+            strSql_Context = strSql_Context + Environment.NewLine + ") VALUES (";
+            for (int i = 0; i < table.Columns.Count; i++)
             {
-                if ((this.dt.Columns[num].ColumnName == "UID") && (opt != 0) && (opt != 2))
+                if ((this.dt.Columns[i].ColumnName == "UID") && (opt != 0) && (opt != 2))
                 {
                     continue;
                 }
-                string str = this.dt.Columns[num].DataType.ToString();
-                if ((this.dt.Rows[this.RowFocus][num].ToString().Length <= 0) && (opt != 2))
+                string dataType = this.dt.Columns[i].DataType.ToString();
+                if ((this.dt.Rows[this.RowFocus][i].ToString().Length <= 0) && (opt != 2))
                 {
                     continue;
                 }
-                if (!flag)
+                if (!First)
                 {
-                    flag = true;
-                    if (str == "System.DateTime")
+                    First = true;
+                    if (dataType == "System.DateTime")
                     {
-                        text = (text + Environment.NewLine + this.dt.Columns[num].ColumnName);
-                        str2 = str2 + Environment.NewLine + ((this.dt.Rows[this.RowFocus][num] == DBNull.Value) ? "NULL" : "'" + Convert.ToDateTime(this.dt.Rows[this.RowFocus][num]).ToString("yyyy-MM-dd") + "'");
+                        strSql_Head = (strSql_Head + Environment.NewLine + this.dt.Columns[i].ColumnName);
+                        strSql_Context = strSql_Context + Environment.NewLine + ((this.dt.Rows[this.RowFocus][i] == DBNull.Value) ? "NULL" : "'" + Convert.ToDateTime(this.dt.Rows[this.RowFocus][i]).ToString("yyyy-MM-dd") + "'");
                     }
                     else
                     {
-                        text = (text + Environment.NewLine + this.dt.Columns[num].ColumnName);
-                        str2 = str2 + Environment.NewLine + "'" + Convert.ToString(this.dt.Rows[this.RowFocus][num]).Replace("'", "''") + "'";
+                        strSql_Head = (strSql_Head + Environment.NewLine + this.dt.Columns[i].ColumnName);
+                        strSql_Context = strSql_Context + Environment.NewLine + "'" + Convert.ToString(this.dt.Rows[this.RowFocus][i]).Replace("'", "''") + "'";
                     }
                 }
-                else if (str == "System.DateTime")
+                else if (dataType == "System.DateTime")
                 {
                     DateTime time = new DateTime();
-                    time = (this.dt.Rows[this.RowFocus][num] == DBNull.Value) ? new DateTime() : Convert.ToDateTime(this.dt.Rows[this.RowFocus][num]);
+                    time = (this.dt.Rows[this.RowFocus][i] == DBNull.Value) ? new DateTime() : Convert.ToDateTime(this.dt.Rows[this.RowFocus][i]);
                     if (time.Year >= 1900)
                     {
-                        text = text + Environment.NewLine + "," + this.dt.Columns[num].ColumnName;
-                        str2 = str2 + Environment.NewLine + ",'" + Convert.ToDateTime(this.dt.Rows[this.RowFocus][num]).ToString("yyyy-MM-dd") + "'";
+                        strSql_Head = strSql_Head + Environment.NewLine + "," + this.dt.Columns[i].ColumnName;
+                        strSql_Context = strSql_Context + Environment.NewLine + ",'" + Convert.ToDateTime(this.dt.Rows[this.RowFocus][i]).ToString("yyyy-MM-dd") + "'";
                     }
                 }
-                else if (str == "System.Int32")
+                else if (dataType == "System.Int32")
                 {
-                    text = text + Environment.NewLine + "," + this.dt.Columns[num].ColumnName;
-                    str2 = str2 + Environment.NewLine + "," + ((this.dt.Rows[this.RowFocus][num].ToString().Length > 0) ? this.dt.Rows[this.RowFocus][num].ToString() : "NULL");
+                    strSql_Head = strSql_Head + Environment.NewLine + "," + this.dt.Columns[i].ColumnName;
+                    strSql_Context = strSql_Context + Environment.NewLine + "," + ((this.dt.Rows[this.RowFocus][i].ToString().Length > 0) ? this.dt.Rows[this.RowFocus][i].ToString() : "NULL");
                 }
-                else if (str == "System.Decimal")
+                else if (dataType == "System.Decimal")
                 {
-                    text = text + Environment.NewLine + "," + this.dt.Columns[num].ColumnName;
-                    str2 = str2 + Environment.NewLine + "," + Util.GetNum(this.dt.Rows[this.RowFocus][num], 0.0);
+                    strSql_Head = strSql_Head + Environment.NewLine + "," + this.dt.Columns[i].ColumnName;
+                    strSql_Context = strSql_Context + Environment.NewLine + "," + Util.GetNum(this.dt.Rows[this.RowFocus][i], 0.0);
                 }
-                else if ((Util.GetStr(this.dt.Columns[num].ColumnName, "") == "NO") && !MelraNia.Common.CommonVar.gCloud)
+                else if ((Util.GetStr(this.dt.Columns[i].ColumnName, "") == "NO") && !MelraNia.Common.CommonVar.gCloud)
                 {
-                    text = text + Environment.NewLine + ",\"" + this.dt.Columns[num].ColumnName + "\"";
-                    str2 = str2 + Environment.NewLine + ",'" + Convert.ToString(this.dt.Rows[this.RowFocus][num]).Replace("'", "''") + "'";
+                    strSql_Head = strSql_Head + Environment.NewLine + ",\"" + this.dt.Columns[i].ColumnName + "\"";
+                    strSql_Context = strSql_Context + Environment.NewLine + ",'" + Convert.ToString(this.dt.Rows[this.RowFocus][i]).Replace("'", "''") + "'";
                 }
                 else
                 {
-                    text = text + Environment.NewLine + "," + this.dt.Columns[num].ColumnName;
-                    str2 = str2 + Environment.NewLine + ",'" + Convert.ToString(this.dt.Rows[this.RowFocus][num]).Replace("'", "''") + "'";
+                    strSql_Head = strSql_Head + Environment.NewLine + "," + this.dt.Columns[i].ColumnName;
+                    strSql_Context = strSql_Context + Environment.NewLine + ",'" + Convert.ToString(this.dt.Rows[this.RowFocus][i]).Replace("'", "''") + "'";
                 }
             }
-            return (text + Environment.NewLine + str2 + ")");
+            return (strSql_Head + Environment.NewLine + strSql_Context + ")");
         }
     }
 }

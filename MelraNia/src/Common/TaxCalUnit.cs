@@ -27,37 +27,37 @@ namespace MelraNia.Common
 			bool found;
 			string result = "";
 			found = false;
-			ClientDataSet ClientDataSet = new ClientDataSet();
-			ClientDataSet.CommandText = " SELECT * FROM SIGADATE   where GU = 'TOJI' and TERM = 'R'   ORDER BY  GOSIDATE DESC";
-			ClientDataSet.Open(true, false);
+			ClientDataSet qrySigaDate = new ClientDataSet();
+			qrySigaDate.CommandText = " SELECT * FROM SIGADATE   where GU = 'TOJI' and TERM = 'R'   ORDER BY  GOSIDATE DESC";
+			qrySigaDate.Open(true, false);
 			int index = 0;
 			// Rows are newest first; the loop skips notice dates later than pDate, so index lands
 			// on the latest notice on or before it.
-			while (index < ClientDataSet.dt.Rows.Count && Util.Trunc(pDate) < Util.Trunc(Util.Copy(Util.GetStr(ClientDataSet.dt.Rows[index]["GOSIDATE"], ""), 0, 8)))
+			while (index < qrySigaDate.dt.Rows.Count && Util.Trunc(pDate) < Util.Trunc(Util.Copy(Util.GetStr(qrySigaDate.dt.Rows[index]["GOSIDATE"], ""), 0, 8)))
 			{
 				index++;
 			}
-			found = index < ClientDataSet.dt.Rows.Count;
-			if (index >= ClientDataSet.dt.Rows.Count)
+			found = index < qrySigaDate.dt.Rows.Count;
+			if (index >= qrySigaDate.dt.Rows.Count)
 			{
 				// Index is clamped only to stay in range; with no match nothing is read and the
 				// result stays empty.
-				index = ClientDataSet.dt.Rows.Count - 1;
+				index = qrySigaDate.dt.Rows.Count - 1;
 			}
 			if (found)
 			{
 				switch (vOpt)
 				{
 				case "D":
-					result = Util.Copy(Util.GetStr(ClientDataSet.dt.Rows[index]["GOSIDATE"], ""), 0, 8);
+					result = Util.Copy(Util.GetStr(qrySigaDate.dt.Rows[index]["GOSIDATE"], ""), 0, 8);
 					break;
 				case "M":
 					// "M" gives the months between the previous notice and the day before this
 					// one; with no earlier notice it falls back to "12".
-					if (ClientDataSet.dt.Rows.Count > index + 1)
+					if (qrySigaDate.dt.Rows.Count > index + 1)
 					{
-						string fromDate = Util.Copy(Util.GetStr(ClientDataSet.dt.Rows[index + 1]["GOSIDATE"], ""), 0, 8);
-						string toDate = Util.Copy(Util.AddDay(Util.GetStr(ClientDataSet.dt.Rows[index]["GOSIDATE"], ""), -1), 0, 8);
+						string fromDate = Util.Copy(Util.GetStr(qrySigaDate.dt.Rows[index + 1]["GOSIDATE"], ""), 0, 8);
+						string toDate = Util.Copy(Util.AddDay(Util.GetStr(qrySigaDate.dt.Rows[index]["GOSIDATE"], ""), -1), 0, 8);
 						result = Util.GetStr(neoFunction.LengthDate(fromDate, toDate, "M"), "");
 					}
 					else
@@ -67,7 +67,7 @@ namespace MelraNia.Common
 					break;
 				}
 			}
-			ClientDataSet = null;
+			qrySigaDate = null;
 			return result;
 		}
 

@@ -675,7 +675,6 @@ namespace MelraNia.Common
             }
 
 
-            string _formName = formName;
             // Closes every open child except Main and Main600 before the type is resolved, so they
             // close even when formName turns out to be invalid.
             for (int x = parentForm.MdiChildren.Length - 1; x >= 0; x--)
@@ -2380,8 +2379,7 @@ namespace MelraNia.Common
         /// </summary>
         public static void SaveToFile(string savePath, string sStr)
         {
-            string text = sStr;
-            File.WriteAllText(savePath, text, System.Text.Encoding.Default); // default 형식으로 파일 쓰기
+            File.WriteAllText(savePath, sStr, System.Text.Encoding.Default); // default 형식으로 파일 쓰기
         }
         #endregion
 
@@ -2791,14 +2789,13 @@ namespace MelraNia.Common
         /// <returns></returns>
         public static string StringEncoding(string sStr)
         {
-            string str = sStr;
             // Only inner spaces cause quoting, because the test runs on the trimmed text, but the
             // untrimmed text is what gets quoted.
             if (Pos(Trim(sStr), " ") >= 0) // " " 가 발견되면 묶음
             {
                 return "\"" + sStr + "\"";
             }
-            return str;
+            return sStr;
         }
 
         /// <summary>

@@ -1888,8 +1888,8 @@ namespace MelraNia.Tax600
                     // sub numbers, each left-padded to 4 digits. For example, code C with index 0,
                     // main 12 and sub 3 gives C + "1" + "0012" + "0003".
                     sToji = String.Format("{0}{1}{2}{3}", Util.GetStr(eE.EditValue, ""), Util.GetStr(e6.SelectedIndex + 1, ""), Util.LPad(Util.GetStr(e7.EditValue, ""), 4, '0'), Util.LPad(Util.GetStr(e8.EditValue, ""), 4, '0'));
-                    string str = String.Format("{2}/getIndvdLandPriceAttr?key={0}&pnu={1}&numOfRows=1000&format=xml", System.Configuration.ConfigurationManager.AppSettings["VworldKey"] ?? "YOUR_VWORLD_API_KEY", sToji, System.Configuration.ConfigurationManager.AppSettings["VworldUrl"] ?? "https://api.vworld.kr/ned/data");
-                    System.Uri uri = new System.Uri(str);
+                    string url = String.Format("{2}/getIndvdLandPriceAttr?key={0}&pnu={1}&numOfRows=1000&format=xml", System.Configuration.ConfigurationManager.AppSettings["VworldKey"] ?? "YOUR_VWORLD_API_KEY", sToji, System.Configuration.ConfigurationManager.AppSettings["VworldUrl"] ?? "https://api.vworld.kr/ned/data");
+                    System.Uri uri = new System.Uri(url);
 
                     // The download runs asynchronously and the completion handler is attached
                     // before it starts. Any exception raised while starting it is swallowed, and
@@ -1912,8 +1912,8 @@ namespace MelraNia.Tax600
                 {
                     Util.DeleteFile(DM6.svCurPath + "GetPrice2.xml", false);
                     sToji = String.Format("{0}{1}{2}{3}", Util.GetStr(eE.EditValue, ""), Util.GetStr(e6.SelectedIndex + 1, ""), Util.LPad(Util.GetStr(e7.EditValue, ""), 4, '0'), Util.LPad(Util.GetStr(e8.EditValue, ""), 4, '0'));
-                    string str = String.Format("{2}/getIndvdHousingPriceAttr?key={0}&pnu={1}&numOfRows=1000&format=xml", System.Configuration.ConfigurationManager.AppSettings["VworldKey"] ?? "YOUR_VWORLD_API_KEY", sToji, System.Configuration.ConfigurationManager.AppSettings["VworldUrl"] ?? "https://api.vworld.kr/ned/data");
-                    System.Uri uri = new System.Uri(str);
+                    string url = String.Format("{2}/getIndvdHousingPriceAttr?key={0}&pnu={1}&numOfRows=1000&format=xml", System.Configuration.ConfigurationManager.AppSettings["VworldKey"] ?? "YOUR_VWORLD_API_KEY", sToji, System.Configuration.ConfigurationManager.AppSettings["VworldUrl"] ?? "https://api.vworld.kr/ned/data");
+                    System.Uri uri = new System.Uri(url);
 
                     using (WebClient wc = new WebClient())
                     {

@@ -426,12 +426,12 @@ namespace MelraNia.Tax600
         private void RemoveClickEvent(System.Windows.Forms.RadioButton b)
         {
             System.Reflection.FieldInfo f1 = typeof(Control).GetField("EventClick", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic) ?? typeof(Control).GetField("ClickEvent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-            object obj = f1.GetValue(b);
+            object clickEventKey = f1.GetValue(b);
             System.Reflection.PropertyInfo pi = b.GetType().GetProperty("Events", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             EventHandlerList list = (EventHandlerList)pi.GetValue(b, null);
             // Removes the whole combined delegate stored under the key, so any number of stacked
             // handlers go in one call.
-            list.RemoveHandler(obj, list[obj]);
+            list.RemoveHandler(clickEventKey, list[clickEventKey]);
         }
     }
 }
