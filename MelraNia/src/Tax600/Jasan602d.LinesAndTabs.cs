@@ -135,8 +135,8 @@ namespace MelraNia.Tax600
         /// <summary>
         /// Closing through any path other than the close or delete buttons asks whether to save.
         /// The prompt is skipped when the record is locked or opened as a viewer. Answering yes
-        /// runs the OK handler with null arguments, so btnOK_Click must not depend on sender or e.
-        /// Any other answer closes as Cancel.
+        /// runs the OK handler with null arguments, so btnOK_Click must not depend on sender or e;
+        /// if its checks fail, the form stays open. Any other answer closes as Cancel.
         /// </summary>
         private void Jasan602d_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -145,6 +145,7 @@ namespace MelraNia.Tax600
                 if (!Common.DM6.FJasanLock && !Common.DM6.FViewer && show_yesno("현재 정보를 저장 하시겠습니까?"))
                 {
                     btnOK_Click(null, null);
+                    if (!bCloseButton) e.Cancel = true;
                 }
                 else
                 {
