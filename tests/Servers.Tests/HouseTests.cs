@@ -76,6 +76,29 @@ namespace Servers.Tests
             form.Dispose();
         }
 
+        [Fact]
+        public void HouseholdAndBuildingValue_ClosedChoosingSave_StayOpenWhenTheirCheckFails()
+        {
+            ClientDataSet men = Acquirer("house5");
+            var household = new Jasan602d(0, men, "서울특별시 강남구 역삼동 1", "001", "2025-07-01", "001", false,
+                "", "", "", "", "", "", "", "", "", "", "0", "", "0");
+            List<string> said = Dialogs.CloseSaving(household, "예", out bool stayed,
+                window => { neoDataTable members = Dialogs.Field<neoDataTable>(window, "dtGrid1"); members.Append(); members.SetStr("NAME", "이영희"); });
+            Assert.Contains("세대주와의 관계를 선택해 주세요.", said);
+            Assert.True(stayed);
+
+            // A building row with its structure and area, and no use.
+            said = Dialogs.CloseSaving(new HousebuildingAmt(""), "저장", out stayed, window =>
+            {
+                System.Data.DataRow row = Dialogs.Field<neoDataTable>(window, "kbmList").Rows[0];
+                row["CGCODE"] = "1";
+                row["CGNAME"] = "철근콘크리트조";
+                row["AREA"] = 100;
+            });
+            Assert.Contains("용도를 입력해 주세요.", said);
+            Assert.True(stayed);
+        }
+
         private static System.Data.DataTable Lines(string tid)
         {
             return AccountTests.Rows(StandInServers.Services.Data, "SELECT * FROM JASAN600SUB WHERE TID = @id ORDER BY UID", "@id", tid);

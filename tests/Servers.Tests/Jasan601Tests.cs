@@ -167,6 +167,18 @@ namespace Servers.Tests
         }
 
         [Fact]
+        public void FloorsAndReduction_ClosedChoosingSave_StayOpenWhenTheirCheckFails()
+        {
+            Acquirer("jasan5");
+            var floors = new StringList();
+            floors.Add("FLOOR=1,YDCODE=201,YDNAME=제1종근린생활시설,OWN_AREA=100", false);
+            Assert.Contains("층수를 입력해 주세요.", Dialogs.CloseSaving(new BuildingInfo(floors), "저장", out bool stayed));
+            Assert.True(stayed);
+            Assert.Contains("전체면적(㎡)을 입력해 주세요.", Dialogs.CloseSaving(new GamView("21_1", "", "", 0, 0, "2025"), "저장", out stayed));
+            Assert.True(stayed);
+        }
+
+        [Fact]
         public void UseLookup_FillsTheCodeSilentlyOnAUniqueMatchOnly()
         {
             var use = new TYongdoRec();

@@ -116,6 +116,33 @@ namespace Servers.Tests
             target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, new object[] { null, null });
         }
 
+        /// <summary>
+        /// Shows form as a dialog, lets entered change it, closes it by its window button and answers the save
+        /// prompt with the button named yes; a form still open after that is closed again without saving.
+        /// Returns the messages shown; stayed tells whether the first close left the form open.
+        /// </summary>
+        public static List<string> CloseSaving(Form form, string yes, out bool stayed, Action<Form> entered = null)
+        {
+            string button = yes;
+            bool closing = false, open = false;
+            // The closes run outside the timer's tick, which would not tick again while their prompts are shown.
+            List<string> said = Run(() => form.ShowDialog(), window =>
+            {
+                if (window != form || closing) return;
+                closing = true;
+                window.BeginInvoke((Action)(() =>
+                {
+                    entered?.Invoke(window);
+                    window.Close();
+                    open = window.Visible;
+                    button = null;
+                    if (window.Visible) window.Close();
+                }));
+            }, reply: message => message.StartsWith("현재 정보를 저장") ? button : null);
+            stayed = open;
+            return said;
+        }
+
         /// <summary>Shows a form and lets its Shown handler run.</summary>
         public static T Shown<T>(T form) where T : Form
         {
