@@ -179,6 +179,25 @@ namespace Servers.Tests
         }
 
         [Fact]
+        public void NoReduction_ClosesWithoutAsking_AndClearsTheReduction()
+        {
+            var men = Acquirer("jasan6");
+            var form = Dialogs.Shown(new Jasan601(0, List(), men, "1", "001"));
+            foreach (var value in new[] { "GAM01", "공장의 지방 이전", "GAM02", "61_1", "GAM07", "60", "GAM08", "120" }.Pairs())
+                Dialogs.Field<BaseEdit>(form, value.Key).EditValue = value.Value;
+            bool pressed = false;
+            List<string> said = Dialogs.Run(() => Dialogs.Click(form, "GAM01_ButtonClick"), window =>
+            {
+                if (!(window is GamView) || pressed) return;
+                pressed = true;
+                window.BeginInvoke((System.Action)(() => Dialogs.Field<SimpleButton>(window, "btnCancel").PerformClick()));
+            });
+            Assert.Empty(said);
+            Assert.Equal(new object[] { "", "", "" }, new[] { "GAM01", "GAM02", "GAM07" }.Select(n => Dialogs.Field<BaseEdit>(form, n).EditValue).ToArray());
+            form.Close();
+        }
+
+        [Fact]
         public void UseLookup_FillsTheCodeSilentlyOnAUniqueMatchOnly()
         {
             var use = new TYongdoRec();
