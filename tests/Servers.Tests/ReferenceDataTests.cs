@@ -65,6 +65,33 @@ namespace Servers.Tests
         }
 
         [Fact]
+        public void StructureAndUseLists_DoubleClickedWhenTheSearchFoundNothing_ReturnNothing()
+        {
+            System.Action<System.Windows.Forms.Form> doubleClicked = form =>
+            {
+                Dialogs.Run(() => form.ShowDialog(), window =>
+                {
+                    if (window != form) return;
+                    Dialogs.Field<BaseEdit>(window, "emSearch").EditValue = "없는이름";
+                    Dialogs.Click(window, "btnSearch_Click");
+                    Dialogs.Click(window, "tvGrid1_DoubleClick");
+                    if (window.Visible) Dialogs.Click(window, "btnClose_Click");
+                });
+            };
+            var structure = new TGujoRec_House { Code = "2" };
+            var gujo = new GujoView_House("벽돌조", structure, "20250701", false);
+            doubleClicked(gujo);
+            Assert.False(gujo.fResult);
+            Assert.Equal("2", structure.Code);
+
+            var use = new TYongdoRec_House { Code = "02" };
+            var yongdo = new YongdoView_House("아파트", use, "20250701", false);
+            doubleClicked(yongdo);
+            Assert.False(yongdo.fResult);
+            Assert.Equal("02", use.Code);
+        }
+
+        [Fact]
         public void ReductionList_ShowsTheYearsRows_AndSearchesThem()
         {
             var form = Dialogs.Shown(new GamView("21_1", "", "", 0, 0, "2025"));
