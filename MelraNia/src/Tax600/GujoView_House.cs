@@ -254,11 +254,8 @@ namespace MelraNia.Tax600
 				// Any result left open by another query is closed first, so the code is always
 				// queried again.
 				qryComSelect.Close();
-				if (!qryComSelect.Active())
-				{
-					qryComSelect.CommandText = "SELECT * FROM GUJO2 WHERE CD = '" + EscapeSql(vCode) + "' AND VYEAR = '" + EscapeSql(pYear) + "'";
-					qryComSelect.Open(true, false);
-				}
+				qryComSelect.CommandText = "SELECT * FROM GUJO2 WHERE CD = '" + EscapeSql(vCode) + "' AND VYEAR = '" + EscapeSql(pYear) + "'";
+				qryComSelect.Open(true, false);
 
 				// If no row matches, the ref arguments keep whatever the caller passed in.
 				if (qryComSelect.dt.Rows.Count > 0)
