@@ -929,9 +929,9 @@ namespace MelraNia.Tax600
             this.qryList.dt.AcceptChanges();
             tvGrid1_FocusedRowChanged(null, null);
 
-            for (int i = 0; i < tvGrid1.RowCount; i++)
+            for (int i = 0; i < qryList.dt.Rows.Count; i++)
             {
-                cxGrid1.SetValue(i, tvGrid1CHK, "0");
+                qryList.dt.Rows[i]["CHK"] = 0;
             }
             cxGrid1.SetValue(tvGrid1.FocusedRowHandle, tvGrid1CHK, "1");
 
