@@ -208,6 +208,8 @@ namespace MelraNia.Tax600
         private void btn20_Click(object sender, EventArgs e)
         {
             pnl7X.Tag = 20;
+            lbN7_Caption.Text = "▶ 일반무신고 가산세 = 신고세액";
+            lbN7.Text = "=                                    ";
             // For example, e71 = 123456 gives 24691, and rb11 then halves it to 12345 after
             // truncation.
             e70.EditValue = Util.Trunc(Util.GetNum(e71.EditValue, 0) * 20 / 100);
