@@ -843,9 +843,9 @@ namespace MelraNia.Common
             DataTable qrytemp = new DataTable();
 
             FbConnectionStringBuilder sb = new FbConnectionStringBuilder();
-            sb.UserID = "SYSDBA";
-            sb.Password = "masterkey";
-            sb.Database = @"D:\CS\LANNELIO\YANGDO\TaxLauncher\neoPost.FDB";
+            sb.UserID = DB.UserId2;
+            sb.Password = DB.Password2;
+            sb.Database = DB.Database2;
             sb.ServerType = FbServerType.Embedded;
 
             string sQuery = "SELECT * FROM TAX_CODE ORDER BY NM";
