@@ -139,7 +139,7 @@ namespace Servers.Tests
         }
 
         /// <summary>rptDlg's code 10 in Cal600e's mode gu (1 경정청구서, 0 수정신고서), or its button's code, printed with the agent from Attorney, or without.</summary>
-        private static string PrintClaim(bool attorney, int gu = 1, string button = "btnPrint10")
+        private static string PrintClaim(bool attorney, int gu = 1, string button = "btnPrint10", Action<Form> before = null)
         {
             File.Delete(StandIns.Folder + "PrintOut.txt");
             var form = new Compare600();
@@ -148,6 +148,7 @@ namespace Servers.Tests
             {
                 if (window is Cal600e)
                 {
+                    before?.Invoke(window);
                     Dialogs.Field<RadioGroup>(window, "rgGu").SelectedIndex = gu;
                     Dialogs.Click(window, "btnOK_Click");
                 }
@@ -207,6 +208,15 @@ namespace Servers.Tests
             Assert.Contains("CC15_1: 100000000\nCC15_2: 4000000", text);
             Assert.Contains("CC17_1: 4000000\nCC18_1: 0", text);
             Assert.Contains("CC21_SUM: 0\nCC22_SUM: 4000000", text);
+            Assert.Contains(line, text);
+
+            // with every earlier line deleted, as the row menu's 삭제 does, the form prints the amended line alone
+            text = PrintClaim(false, 0, "btnPrint1", window =>
+            {
+                var view = Dialogs.Field<DevExpress.XtraGrid.Views.Grid.GridView>(window, "tvGrid1");
+                while (view.RowCount > 0) view.DeleteRow(view.FocusedRowHandle);
+            });
+            Assert.Contains("=== Cal600e 1/1 ===", text);
             Assert.Contains(line, text);
         }
     }

@@ -204,7 +204,7 @@ namespace MelraNia.Tax600
             DM6.fR = new Report();
 
             neoDataTable vKbmList = (neoDataTable)kbmList_old.Clone();
-            if (Util.GetNum(kbmList_old.Rows[tvGrid1.FocusedRowHandle]["CC15"], 0) > 0)
+            if (tvGrid1.FocusedRowHandle >= 0 && Util.GetNum(kbmList_old.Rows[tvGrid1.FocusedRowHandle]["CC15"], 0) > 0)
             {
                 vKbmList.Rows.Add(kbmList_old.Rows[tvGrid1.FocusedRowHandle].ItemArray);
                 vKbmList.SetStr("CC03", Util.GetDateTimeString(vKbmList.GetStr("CC03"), "-"));
