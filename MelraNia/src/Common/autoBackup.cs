@@ -48,7 +48,7 @@ namespace MelraNia.Common
             nBackup1.Enabled = false;
             nBackup2.Enabled = false;
             nClose.Enabled = false;
-            // Any failure ends the backup without a message, and files written before the failure
+            // Any failure ends the backup with a message, and files written before the failure
             // stay where they are.
             try
             {
@@ -56,6 +56,7 @@ namespace MelraNia.Common
                 // The staging copy and any archive with today's name are removed first, because
                 // File.Copy without overwrite throws when the target exists. File.Delete does not
                 // throw when a file is already absent.
+                Util.DirectoryCreate(FPath + "BACKUP\\Data");
                 System.IO.File.Delete(FPath + "BACKUP\\Data\\neoTax.fdb");
                 System.IO.File.Delete(FPath + "BACKUP\\" + ziName);
                 Util.DirectoryCreate(String.Format("{0}:\\neoic_backup\\", FDrv));
@@ -71,8 +72,9 @@ namespace MelraNia.Common
                 System.IO.File.Copy(Util.GetStr(FPath + "BACKUP\\" + ziName, ""), Util.GetStr(String.Format("{0}:\\neoic_backup\\", FDrv) + ziName, ""));
                 System.IO.File.Delete(Util.GetStr(FPath + "BACKUP\\" + ziName, ""));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                show("백업에 실패하였습니다." + System.Environment.NewLine + ex.Message);
             }
         }
 
